@@ -1,0 +1,6 @@
+namespace Rennonor.BrivoVan.DatabaseManage.DataEntity
+{
+    internal class POE
+    {
+    }
+}

@@ -1,0 +1,36 @@
+using System.Data;
+using Rennonor.BrivoVan.DatabaseManage.DataEntity; 
+namespace Rennonor.BrivoVan.DatabaseManage.Engine
+{
+	/// <summary>
+	/// 接口层CollectOIDThreshold
+	/// </summary>	
+	public abstract class CollectOIDThresholdDAO
+	{
+		protected CollectOIDThresholdDAO()
+		{}
+		#region  Method
+				
+		public abstract DataSet GetDataSet(string strWhere);
+
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public abstract void Add(Rennonor.BrivoVan.DatabaseManage.DataEntity.CollectOIDThreshold collectOIDThreshold);
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public abstract void Update(Rennonor.BrivoVan.DatabaseManage.DataEntity.CollectOIDThreshold collectOIDThreshold);
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		public abstract void Delete(int id);
+	
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public abstract Rennonor.BrivoVan.DatabaseManage.DataEntity.CollectOIDThreshold GetCollectOIDThreshold(int id);
+
+		#endregion  Method
+	}
+}

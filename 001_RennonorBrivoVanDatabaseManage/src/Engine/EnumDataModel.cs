@@ -1,0 +1,29 @@
+namespace Rennonor.BrivoVan.DatabaseManage.Engine
+{
+    /// <summary>
+    /// 数据库类型枚举（一般用于工厂类）
+    /// </summary>
+    public enum EnumDataModel
+    {
+        /// <summary>
+        /// SQLServer数据库
+        /// </summary>
+        MSSQL = 1,
+
+        /// <summary>
+        /// MySql数据库
+        /// </summary>
+        MySQL = 2,
+
+        /// <summary>
+        /// Access数据库
+        /// </summary>
+        Access = 3,
+		/// <summary>
+		/// config配置文件
+		/// </summary>
+		Config = 4
+        
+
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Data;
+using Rennonor.BrivoVan.DatabaseManage.DataEntity;
+
+namespace Rennonor.BrivoVan.DatabaseManage.Engine
+{
+    /// <summary>
+    /// 数据访问抽象基础类
+    /// </summary>
+    public abstract class ScheduleDAO
+    {
+
+        #region 公共方法
+
+        public abstract DataSet GetDataSet(string strWhere);
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        public abstract void Add(Schedule schedule);
+
+        /// <summary>
+        /// 更新一行数据
+        /// </summary>
+        public abstract void Update(Schedule schedule);
+
+        /// <summary>
+        /// 删除一行数据
+        /// </summary>
+        public abstract void Delete(Int64 id);
+
+        /// <summary>
+        /// 得到一个对象实体
+        /// </summary>
+        public abstract Schedule GetSchedule(Int64 id);
+        #endregion
+    }
+}

@@ -1,0 +1,6 @@
+namespace Rennonor.BrivoVan.DatabaseManage.SQLDAL
+{
+    class POEMSSQLDAO
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace MIB.WLAN.Switch
+{
+	/// <summary>
+	/// An empty static constructor. Nothing is set up.
+	/// </summary>
+	public class wsTraps
+	{
+		static wsTraps()
+		{
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace WirelessPlugIn.Common
+{
+    /// <summary>
+    /// Passes the new checked state of a clicked check box to listeners.
+    /// </summary>
+    public delegate void CheckBoxClickedHandler(bool state);
+}
