@@ -3,7 +3,6 @@ using System.Text;
 using Rennonor.BrivoVan.DatabaseManage.Engine;
 using Rennonor.BrivoVan.DatabaseManage.DataEntity;
 using Rennonor.BrivoVan.DatabaseManage.Tools;
-using Rennonor.BrivoVan.DatabaseManage.ConvertLib;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;

@@ -32,6 +32,30 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             return helper.GetDataSet(strSql.ToString());
         }
 
+        public override DataSet GetDataSet(string strWhere, System.DateTime beginTime)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select Top 96 [ID],[DeviceID],[DataClass],[Data],[Time],[ConnectedDeviceID],[IPAddress] ");
+            strSql.Append(" FROM Report120 ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere + " And [Time]>=@Time ");
+            }
+            else
+            {
+                strSql.Append(" where [Time]>=@Time ");
+            }
+
+            OleDbParameter[] parameters = {
+					new OleDbParameter("@Time", OleDbType.Date)
+			};
+            parameters[0].Value = beginTime;
+
+            strSql.Append(" order by [Time] desc");
+            OleDbHelper helper = new OleDbHelper();
+            return helper.GetDataSet(strSql.ToString(), parameters);
+        }
+
         /// <summary>
         /// 重写定时查询120的获取数据方法 加上IP地址字段
         /// </summary>

@@ -35,6 +35,30 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL{
             return DbHelper.GetDataSet(strSql.ToString());
         }
 
+        public override DataSet GetDataSet(string strWhere, System.DateTime beginTime)
+        {
+            StringBuilder strSql = new StringBuilder();
+            strSql.Append("select Top 96 [ID],[DeviceID],[DataClass],[Data],[Time],[ConnectedDeviceID],[IPAddress] ");
+            strSql.Append(" FROM Report480 ");
+            if (strWhere.Trim() != "")
+            {
+                strSql.Append(" where " + strWhere + " And [Time]>=@Time ");
+            }
+            else
+            {
+                strSql.Append(" where [Time]>=@Time ");
+            }
+
+            OleDbParameter[] parameters = {
+					new OleDbParameter("@Time", OleDbType.Date)
+			};
+            parameters[0].Value = beginTime;
+
+            strSql.Append(" order by [Time] desc");
+            OleDbHelper DbHelper = new OleDbHelper();
+            return DbHelper.GetDataSet(strSql.ToString(), parameters);
+        }
+
         /// <summary>
         /// 根据条件查询480个周期数据
         /// </summary>

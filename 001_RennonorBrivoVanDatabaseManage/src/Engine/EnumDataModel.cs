@@ -22,7 +22,15 @@ namespace Rennonor.BrivoVan.DatabaseManage.Engine
 		/// <summary>
 		/// config配置文件
 		/// </summary>
-		Config = 4
+		Config = 4,
+		/// <summary>
+		/// SQL（按Access工厂创建）
+		/// </summary>
+		SQL = 5,
+		/// <summary>
+		/// 演示模式（按Access工厂创建，显示更多报表）
+		/// </summary>
+		DEMO = 6
         
 
     }

@@ -138,7 +138,11 @@ public enum EnumCollectorStatus
     /// <summary>
     /// 最终态，即处理完成
     /// </summary>
-    Finished
+    Finished,
+    /// <summary>
+    /// 启用，即参与采集（与运行态同值）
+    /// </summary>
+    Yes = Running
 }
 /// <summary>
 /// 模板类型

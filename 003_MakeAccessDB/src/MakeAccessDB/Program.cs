@@ -1,4 +1,4 @@
-using Rennonor.BrivoVan.ReportPlugInManagement.Tools;
+using Rennonor.BrivoVan.DatabaseManage.Tools;
 namespace MakeAccessDB
 {
     class Program
