@@ -193,9 +193,9 @@ namespace Bradanor.Net.Snmp
 							char[] chars = new char[1];
 							Marshal.Copy( chars, 0, temp, 1 );
 						}
-						// When there is no request the object is null, so processTrap is never
-						// reached from this loop.
-						SNMPObject obj = ( request != null ) ? request.getRequest(i) : null;
+						// Without a request (a trap or inform) each binding gets a new object for
+						// processTrap.
+						SNMPObject obj = ( request != null ) ? request.getRequest(i) : new SNMPObject( Marshal.PtrToStringAnsi( temp ) );
 						if ( obj != null )
 						{
 							obj.setValue(val );
