@@ -1,8 +1,11 @@
 // Stands in for the network-management host program (BrivoVanNMS), which starts the plug-ins, owns
 // the shared database and receives traps; it is not in the repository and cannot be had. Each mode
 // does one part of the host's work:
-//   NmsHost.exe traps   receive the traps 004 forwards and print one line per trap
+//   NmsHost.exe traps            receive the traps 004 forwards and print one line per trap
+//   NmsHost.exe setup [folder]   do the host installer's part: register the install folder (default:
+//                                this exe's folder) and create dvision3.mdb with the host's tables
 using System;
+using System.IO;
 
 namespace NmsHost
 {
@@ -14,8 +17,9 @@ namespace NmsHost
             switch (mode)
             {
                 case "traps": return TrapSink.Run();
+                case "setup": return HostSetup.Run(args.Length > 1 ? Path.GetFullPath(args[1]) : Path.GetDirectoryName(typeof(Program).Assembly.Location));
                 default:
-                    Console.Error.WriteLine("usage: NmsHost.exe traps");
+                    Console.Error.WriteLine("usage: NmsHost.exe traps | setup [install folder]");
                     return 2;
             }
         }

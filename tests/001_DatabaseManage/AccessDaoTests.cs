@@ -13,7 +13,7 @@ namespace Tests.DatabaseManage
     /// on the tables 003 and 005 create, through the OleDb stand-in over SQLite.
     /// </summary>
     [Collection("Access database")]
-    public class AccessDaoTests
+    public partial class AccessDaoTests
     {
         private static readonly DateTime When = new DateTime(2026, 3, 1, 8, 30, 0);
         private readonly DataFactory factory;

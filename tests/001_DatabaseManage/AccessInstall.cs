@@ -1,15 +1,14 @@
 using System;
 using System.IO;
 using System.Reflection;
-using Microsoft.Win32;
 
 namespace Tests.DatabaseManage
 {
     /// <summary>
     /// The host's install folder as its installer leaves it, made once per test process (001's
     /// OleDbHelper reads the registry once, in its static constructor): a temporary folder registered
-    /// under App Paths\BrivoVanNMS.exe in a temporary Mono registry, with dvision3.mdb made by the
-    /// schema tools 003 and 005 themselves.
+    /// under App Paths\BrivoVanNMS.exe in a temporary Mono registry by the host stand-in's setup, which
+    /// also makes dvision3.mdb with the host's tables; the schema tools 003 and 005 then add theirs.
     /// </summary>
     internal static class AccessInstall
     {
@@ -32,10 +31,8 @@ namespace Tests.DatabaseManage
             EventHandler removeRoot = (sender, e) => { if (Directory.Exists(root)) Directory.Delete(root, true); };
             AppDomain.CurrentDomain.DomainUnload += removeRoot;
             AppDomain.CurrentDomain.ProcessExit += removeRoot;
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\BrivoVanNMS.exe"))
-            {
-                key.SetValue("path", install);
-            }
+            // The host's installer: the registry value and dvision3.mdb with the host's tables (Device, ...).
+            NmsHost.HostSetup.Run(install);
             foreach (string tool in new[] { "MakeAccessDB.Report", "MakeAccessDB.Wireless" })
             {
                 Assembly.Load(tool).EntryPoint.Invoke(null, new object[] { new string[0] });

@@ -309,6 +309,81 @@ namespace MakeAccessDB
                  sqlString = "CREATE TABLE [WCM_UnifiedSwitchs]([MACAddress] text(50) NOT NULL primary key ,[IPAddress] text(50) NULL ,[DeviceType] text(50) NULL ,[DeviceName] text(50) NULL ,[Location] text(50) NULL ,[FWversion] text(50) NULL ,[PeerID] text(50) NULL ,[ManagedAPCount] int NULL ,[SystemUpTime] text(50) NULL ,[WLANUtilization] text(50) NULL ,[Description] text(50) NULL ,[SortIPAddress] text(50) NULL,[SortWLANUtilization] int NULL,[SortSystemUpTime] int NULL)";
                  RunSQL(accessDB, sqlString);
              }
+             if (!IsTableExisted("APStatus"))
+             {
+                 sqlString = "CREATE TABLE [APStatus]([APID] int identity(1,1) primary key ,[MacAddress] text(50) NULL,[IPAddress] text(50) NULL,[SwitchIP] text(50) NULL,[SoftwareVersion] text(64) NULL,[HWType] memo NULL,[Status] int NULL,[AuthClients] int NULL,[SysUpTime] Date NULL,[Profileid] int NULL,[ProfileName] text(50) NULL,[Location] text(50) NULL,[Age] int NULL,[SwitchMacAddress] text(50) NULL,[SwitchIpAddress] text(50) NULL,[FailureType] int NULL,[ValidationFailureCount] int NULL,[RadioInterface] int NULL,[BaseMacAddress] text(50) NULL,[SSID] text(50) NULL,[PhysicalMode] int NULL,[Channel] int NULL,[TxRate] int NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("ClientStatus"))
+             {
+                 sqlString = "CREATE TABLE [ClientStatus]([ClientID] int identity(1,1) primary key ,[MacAddress] text(50) NULL,[IPAddress] text(50) NULL,[UserName] text(50) NULL,[SSID] text(50) NULL,[VLAN] int NULL,[Status] int NULL,[TxDataRate] int NULL,[Age] int NULL,[NetBiosName] text(50) NULL,[Dot11nCapable] int NULL,[LastFailureType] int NULL,[AuthFailureCount] int NULL,[AssoFailureCount] int NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("MonitorTask"))
+             {
+                 sqlString = "CREATE TABLE [MonitorTask]([TaskID] int identity(1,1) primary key ,[Name] text(128) NULL,[Type] int NULL,[Status] int NULL,[Description] memo NULL,[CreateTime] Date NULL,[StartTime] Date NULL,[EndTime] Date NULL,[Interval] int NULL,[Params1] text(128) NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("MonitorData"))
+             {
+                 sqlString = "CREATE TABLE [MonitorData]([MonitorDataID] int identity(1,1) primary key ,[TaskTargetID] int NOT NULL,[Data1] int NULL,[Data2] int NULL,[Time] Date NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("MonitorData_Day"))
+             {
+                 sqlString = "CREATE TABLE [MonitorData_Day]([MonitorDataID] int identity(1,1) primary key ,[TaskTargetID] int NOT NULL,[Data1] int NULL,[Data2] int NULL,[Time] Date NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("MonitorData_Week"))
+             {
+                 sqlString = "CREATE TABLE [MonitorData_Week]([MonitorDataID] int identity(1,1) primary key ,[TaskTargetID] int NOT NULL,[Data1] int NULL,[Data2] int NULL,[Time] Date NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("MonitorData_Month"))
+             {
+                 sqlString = "CREATE TABLE [MonitorData_Month]([MonitorDataID] int identity(1,1) primary key ,[TaskTargetID] int NOT NULL,[Data1] int NULL,[Data2] int NULL,[Time] Date NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("TaskTargetAsso"))
+             {
+                 sqlString = "CREATE TABLE [TaskTargetAsso]([TaskTargetAssoID] int identity(1,1) primary key ,[TaskID] int NOT NULL,[TagetID] int NOT NULL,[TargetType] int NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("Report030"))
+             {
+                 sqlString = "CREATE TABLE [Report030] ([ID] int identity(1,1) primary key ,[DeviceID] text(20) NOT NULL,[DataClass] tinyint NOT NULL ,[Data] int NOT NULL,[Time] Date NULL,[ConnectedDeviceID] text(20) NOT NULL Default -1,[IPAddress] text(50) NOT NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("Report120"))
+             {
+                 sqlString = "CREATE TABLE [Report120] ([ID] int identity(1,1) primary key ,[DeviceID] text(20) NOT NULL,[DataClass] tinyint NOT NULL ,[Data] int NOT NULL,[Time] Date NULL,[ConnectedDeviceID] text(20) NOT NULL Default -1,[IPAddress] text(50) NOT NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("Report480"))
+             {
+                 sqlString = "CREATE TABLE [Report480] ([ID] int identity(1,1) primary key ,[DeviceID] text(20) NOT NULL,[DataClass] tinyint NOT NULL ,[Data] int NOT NULL,[Time] Date NULL,[ConnectedDeviceID] text(20) NOT NULL Default -1,[IPAddress] text(50) NOT NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("BackupTask"))
+             {
+                 sqlString = "CREATE TABLE [BackupTask]([BackupTaskID] int identity(1,1) primary key ,[TaskName] text(50) NULL,[TaskState] int NULL,[TaskExecTime] Date NULL,[ExecFinishTime] Date NULL,[PeriodType] int NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("BackupTaskDevice"))
+             {
+                 sqlString = "CREATE TABLE [BackupTaskDevice]([ID] int identity(1,1) primary key ,[DeviceMac] text(17) NULL,[BackupTaskID] int NOT NULL,[TaskState] int NULL,[BackupFileID] int NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("BackupFile"))
+             {
+                 sqlString = "CREATE TABLE [BackupFile]([BackupFileID] int identity(1,1) primary key ,[FileName] text(31) NULL,[CreateTime] Date NULL,[DeviceType] text(50) NULL,[LastChangeTime] Date NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
+             if (!IsTableExisted("BackupStrategyFile"))
+             {
+                 sqlString = "CREATE TABLE [BackupStrategyFile]([BackupStrategyFileID] int identity(1,1) primary key ,[BackupStrategyFileName] text(31) NULL,[CreateTime] Date NULL,[DeviceType] text(50) NULL)";
+                 RunSQL(accessDB, sqlString);
+             }
             Console.WriteLine("creating tables finished");
         }
 
