@@ -240,7 +240,39 @@ public enum EnumProfileTaskState
     /// <summary>
     /// 中断
     /// </summary>
-    Break
+    Break,
+    // The names 011 and 010 use, each on the state it means: waiting, working, success,
+    // failure, invalid (canceled). DTS_None ("no result") has its own value, apart from the
+    // waiting state, so a finished task is not picked up again.
+    Wait = Preparing,
+    Waiting = Preparing,
+    wait = Preparing,
+    Perform = Executing,
+    Working = Executing,
+    doing = Executing,
+    DTS_Success = Finished,
+    Success = Finished,
+    succeed = Finished,
+    DTS_Fail = Failed,
+    Fail = Failed,
+    fail = Failed,
+    taskisinvalid = Canceled,
+    DTS_None = 6
+}
+
+/// <summary>
+/// 模板来源
+/// </summary>
+public enum EnumProfileSource
+{
+    /// <summary>
+    /// ProfileInfo表
+    /// </summary>
+    ProfileInfo = 0,
+    /// <summary>
+    /// ProfileInfoHis表
+    /// </summary>
+    ProfileInfoHis = 1
 }
 
 /// <summary>

@@ -90,12 +90,13 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                     // every device.
                     ProfileContentHis contentHis = profileContentHisDAO.GetProfileContentHis(task.ProfileHisID);
 
-                    // A device with no resource row counts as failed. The continue skips the
-                    // failDeviceIDList update below for this device.
+                    // A device with no resource row counts as failed and is recorded before the
+                    // continue skips the update below.
                     if (ds == null || ds.Tables[0].Rows.Count == 0)
                     {
                         curFailDevices += idList[i] + "$";
                         state = EnumProfileTaskState.DTS_Fail;
+                        failDeviceIDList = curFailDevices;
 
                         continue;
                     }
@@ -176,6 +177,7 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                     {
                         curFailDevices += idList[i] + "$";
                         state = EnumProfileTaskState.DTS_Fail;
+                        failDeviceIDList = curFailDevices;
 
                         continue;
                     }

@@ -1,0 +1,150 @@
+// Stands in for the vendor's COM device engine DVDATACOMLib.DVDataComInterfaceClass (the
+// "DVWebServ" server) and for the switches and access points behind it; neither can be had here.
+// Each device is one XML store, <folder>/<address>.xml, where the folder is the environment
+// variable DEVICE_STORE_FOLDER, else "Devices" beside this assembly. A store holds the device's
+// communities and, below them, its values in the same shape as the profile XML callers send:
+//   <Device ReadCommunity="public" WriteCommunity="private">
+//     <Profiles><Profile><ProfileManage><Device><DeviceList><SysName>ap1</SysName>...
+//   </Device>
+// A table is a node of <Item .../> rows. The function and command maps are accepted and not read.
+using System;
+using System.IO;
+using System.Xml;
+
+namespace DVDATACOMLib
+{
+    public class DVDataComInterfaceClass
+    {
+        /// <summary>Error codes: no device at the address, community refused, request not XML.</summary>
+        public const int ErrNoDevice = 1, ErrCommunity = 2, ErrRequest = 3;
+
+        private static readonly object storeLock = new object();
+        private int snmpTimeout;
+
+        public static string StoreFolder
+        {
+            get
+            {
+                string folder = Environment.GetEnvironmentVariable("DEVICE_STORE_FOLDER");
+                return string.IsNullOrEmpty(folder)
+                    ? Path.Combine(Path.GetDirectoryName(typeof(DVDataComInterfaceClass).Assembly.Location), "Devices")
+                    : folder;
+            }
+        }
+
+        public void SetSnmpTimeout(int timeout)
+        {
+            snmpTimeout = timeout;
+        }
+
+        /// <summary>
+        /// deviceInfo: address, operation ("Read"/"Write"), community. A read fills the asked nodes
+        /// of dataXml from the store; a write puts them into the store and marks them Result="Success".
+        /// </summary>
+        public void ExcuteCommandCPlus(string[] deviceInfo, string dataXml, string funcXml, string cmdXml, ref string resXml, ref int err)
+        {
+            resXml = "";
+            string file = Path.Combine(StoreFolder, deviceInfo[0] + ".xml");
+            lock (storeLock)
+            {
+                if (!File.Exists(file))
+                {
+                    err = ErrNoDevice;
+                    return;
+                }
+                XmlDocument store = new XmlDocument();
+                store.Load(file);
+                XmlElement device = store.DocumentElement;
+
+                bool write = deviceInfo[1] != null && deviceInfo[1].IndexOf("Write") >= 0;
+                string community = deviceInfo[2];
+                if (string.IsNullOrEmpty(community)
+                    || (community != device.GetAttribute("WriteCommunity") && (write || community != device.GetAttribute("ReadCommunity"))))
+                {
+                    err = ErrCommunity;
+                    return;
+                }
+
+                XmlDocument data = new XmlDocument();
+                try
+                {
+                    data.LoadXml(dataXml);
+                }
+                catch (XmlException)
+                {
+                    err = ErrRequest;
+                    return;
+                }
+
+                if (write)
+                {
+                    Write(data, device);
+                    store.Save(file);
+                }
+                else
+                {
+                    Read(data, device);
+                }
+                err = 0;
+                resXml = data.InnerXml;
+            }
+        }
+
+        private static void Read(XmlNode asked, XmlNode stored)
+        {
+            foreach (XmlNode node in asked.ChildNodes)
+            {
+                XmlElement element = node as XmlElement;
+                XmlElement value = element == null ? null : stored[element.Name];
+                if (value == null)
+                {
+                    continue;
+                }
+                if (IsValue(element))
+                {
+                    element.InnerXml = value.InnerXml;
+                }
+                else
+                {
+                    Read(element, value);
+                }
+            }
+        }
+
+        private static void Write(XmlNode given, XmlElement stored)
+        {
+            foreach (XmlNode node in given.ChildNodes)
+            {
+                XmlElement element = node as XmlElement;
+                if (element == null)
+                {
+                    continue;
+                }
+                XmlElement value = stored[element.Name]
+                    ?? (XmlElement)stored.AppendChild(stored.OwnerDocument.CreateElement(element.Name));
+                if (IsValue(element))
+                {
+                    value.InnerXml = element.InnerXml;
+                    element.SetAttribute("Result", "Success");
+                }
+                else
+                {
+                    Write(element, value);
+                }
+            }
+        }
+
+        /// <summary>A leaf, or a table (only Item rows), is read and written whole.</summary>
+        private static bool IsValue(XmlElement element)
+        {
+            foreach (XmlNode child in element.ChildNodes)
+            {
+                if (child is XmlElement && child.Name != "Item")
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+    }
+}
