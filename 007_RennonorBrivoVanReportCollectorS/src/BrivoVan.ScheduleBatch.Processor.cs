@@ -1,11 +1,11 @@
 using System;
 using System.Text;
-using Rennonor.BrivoVan.ReportPlugInManagement.Tools;
+using Rennonor.BrivoVan.DatabaseManage.Tools;
 using System.Net.Sockets;
 using System.Net;
-using Rennonor.BrivoVan.ReportPlugInManagement.Event;
-using Rennonor.BrivoVan.ReportPlugInManagement.DataEntity;
-using Rennonor.BrivoVan.ReportPlugInManagement.Engine;
+using Rennonor.BrivoVan.DatabaseManage.Event;
+using Rennonor.BrivoVan.DatabaseManage.DataEntity;
+using Rennonor.BrivoVan.DatabaseManage.Engine;
 
 namespace Rennonor.BrivoVan.ReportCollectorService
 {
@@ -76,7 +76,7 @@ namespace Rennonor.BrivoVan.ReportCollectorService
                     char parasLength = System.Convert.ToChar(applicationPara.Length); 
                     string request = requestHead + one + parasLength + applicationPara;
                     // The whole frame, header included, is encrypted before sending.
-                    byte[] resBA = Rennonor.BrivoVan.ReportPlugInManagement.Tools.Crypt.EnCrypt(System.Text.ASCIIEncoding.ASCII.GetBytes(request), crypKeyArray);
+                    byte[] resBA = Rennonor.BrivoVan.DatabaseManage.Tools.Crypt.EnCrypt(System.Text.ASCIIEncoding.ASCII.GetBytes(request), crypKeyArray);
                     socket.Send(resBA);
                     byte[] data = new byte[1024];
                     // The reply content is not examined. Receive only blocks until the agent

@@ -2,7 +2,7 @@ using System;
 using System.Threading;
 using System.Configuration;
 using System.Net;
-using Rennonor.BrivoVan.ReportPlugInManagement.Event;
+using Rennonor.BrivoVan.DatabaseManage.Event;
 
 namespace Rennonor.BrivoVan.ReportCollectorService
 {

@@ -1,9 +1,9 @@
 using System;
-using Rennonor.BrivoVan.ReportPlugInManagement.Engine;
+using Rennonor.BrivoVan.DatabaseManage.Engine;
 using Glaxen.SingleTon;
 using System.Threading;
-using Rennonor.BrivoVan.ReportPlugInManagement.Event;
-using Rennonor.BrivoVan.ReportPlugInManagement.Tools;
+using Rennonor.BrivoVan.DatabaseManage.Event;
+using Rennonor.BrivoVan.DatabaseManage.Tools;
 
 using System.Net;
 

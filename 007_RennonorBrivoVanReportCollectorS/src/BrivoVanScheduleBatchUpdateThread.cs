@@ -1,5 +1,5 @@
 using System;
-using Rennonor.BrivoVan.ReportPlugInManagement.Engine;
+using Rennonor.BrivoVan.DatabaseManage.Engine;
 using Glaxen.SingleTon;
 using System.Net.Sockets;
 using System.Net;
@@ -40,7 +40,7 @@ namespace Rennonor.BrivoVan.ReportCollectorService
 				DataFactory factory = DataFactory.CreateFactory();
 				TaskDAO taskDAO = factory.GetTaskDAO();
 
-				System.Data.DataSet ds = taskDAO.GetDataSet(" TaskType =" + (int)Rennonor.BrivoVan.ReportPlugInManagement.Data.EnumTaskType.Schedule_BatchTask );
+				System.Data.DataSet ds = taskDAO.GetDataSet(" TaskType =" + (int)Rennonor.BrivoVan.DatabaseManage.Data.EnumTaskType.Schedule_BatchTask );
 				if( ds == null || ds.Tables[ 0 ].Rows.Count == 0 )
 				{
 					return;
@@ -66,9 +66,9 @@ namespace Rennonor.BrivoVan.ReportCollectorService
 				{
 					socket.Connect( ipep );
 				
-					string strKey = Rennonor.BrivoVan.ReportPlugInManagement.Tools.Crypt.Key;
+					string strKey = Rennonor.BrivoVan.DatabaseManage.Tools.Crypt.Key;
 
-					string strCmd = Rennonor.BrivoVan.ReportPlugInManagement.Tools.Crypt.Cmd_BatchUpdateTask;
+					string strCmd = Rennonor.BrivoVan.DatabaseManage.Tools.Crypt.Cmd_BatchUpdateTask;
 					
 					byte[] bufferKey = System.Text.Encoding.ASCII.GetBytes( strKey );
 
@@ -77,7 +77,7 @@ namespace Rennonor.BrivoVan.ReportCollectorService
 
 					string strSend = strCmd + chrSep + strPara;
 
-					byte[] bufferSend = Rennonor.BrivoVan.ReportPlugInManagement.Tools.Crypt.EnCrypt( 
+					byte[] bufferSend = Rennonor.BrivoVan.DatabaseManage.Tools.Crypt.EnCrypt( 
 						System.Text.Encoding.ASCII.GetBytes( strSend ), bufferKey );
 
 					socket.Send( bufferSend );

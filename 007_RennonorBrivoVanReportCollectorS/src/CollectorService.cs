@@ -6,11 +6,11 @@ using System.Collections;
 using System.Net.Sockets;
 using System.Configuration;
 using SnmpSharpNet;
-using Rennonor.BrivoVan.ReportPlugInManagement.Tools;
-using Rennonor.BrivoVan.ReportPlugInManagement.Engine;
-using Rennonor.BrivoVan.ReportPlugInManagement.DataEntity;
-using Rennonor.BrivoVan.ReportPlugInManagement.Cache;
-using Rennonor.BrivoVan.ReportPlugInManagement.Event;
+using Rennonor.BrivoVan.DatabaseManage.Tools;
+using Rennonor.BrivoVan.DatabaseManage.Engine;
+using Rennonor.BrivoVan.DatabaseManage.DataEntity;
+using Rennonor.BrivoVan.DatabaseManage.Cache;
+using Rennonor.BrivoVan.DatabaseManage.Event;
 
 namespace Rennonor.BrivoVan.ReportCollectorService
 {
@@ -134,16 +134,16 @@ namespace Rennonor.BrivoVan.ReportCollectorService
                             Schedule schedule = sd.GetSchedule(scheduleID);
 
                             //(1)判断此任务是否需要被运行
-                            if (task.TaskType == (int)ReportPlugInManagement.Tools.TaskType.Collector)
+                            if (task.TaskType == (int)DatabaseManage.Tools.TaskType.Collector)
                             {
-                                if (schedule.ScheduleType == (int)ReportPlugInManagement.Tools.ScheduleType.NOW)
+                                if (schedule.ScheduleType == (int)DatabaseManage.Tools.ScheduleType.NOW)
                                 {
                                     if (task.TaskStartDate == Constant.TaskStartTimeInial && task.TaskNextRunDate <= DateTime.Now)
                                     {
                                         //如果是一次性的立即执行，则立即开始
                                         //说明任务未被执行，且到了起始运行时间
                                         task.TaskStartDate = DateTime.Now;
-                                        task.TaskStatus = (int)ReportPlugInManagement.Tools.TaskStatus.Working; //设置Task状态为“正在运行”，防止下次扫描Task时被再次执行
+                                        task.TaskStatus = (int)DatabaseManage.Tools.TaskStatus.Working; //设置Task状态为“正在运行”，防止下次扫描Task时被再次执行
                                         td.Update(task);
                                         needRunFlag = true;
 
@@ -196,7 +196,7 @@ namespace Rennonor.BrivoVan.ReportCollectorService
                                         }
                                         task.TaskStartDate = task.TaskNextRunDate;
                                         task.TaskNextRunDate = nextRunTime;
-                                        task.TaskStatus = (int)ReportPlugInManagement.Tools.TaskStatus.Working; ;
+                                        task.TaskStatus = (int)DatabaseManage.Tools.TaskStatus.Working; ;
                                         td.Update(task);
                                         needRunFlag = true;
                                     }
@@ -214,17 +214,17 @@ namespace Rennonor.BrivoVan.ReportCollectorService
                                     }
                                }
                             }
-                            else if (task.TaskType == (int)ReportPlugInManagement.Tools.TaskType.BrivoVanScheduleBatch)
+                            else if (task.TaskType == (int)DatabaseManage.Tools.TaskType.BrivoVanScheduleBatch)
                             {
                                 // Batch tasks have no resume branch. A one-shot batch runs only if
                                 // it was never started.
-                                if (schedule.ScheduleType == (int)ReportPlugInManagement.Tools.ScheduleType.NOW)
+                                if (schedule.ScheduleType == (int)DatabaseManage.Tools.ScheduleType.NOW)
                                 {
                                     //如果是一次性的立即执行，则立即开始
                                     if (task.TaskStartDate == Constant.TaskStartTimeInial && task.TaskNextRunDate <= DateTime.Now)
                                     {
                                         task.TaskStartDate = DateTime.Now;
-                                        task.TaskStatus = (int)ReportPlugInManagement.Tools.TaskStatus.Working;
+                                        task.TaskStatus = (int)DatabaseManage.Tools.TaskStatus.Working;
                                         td.Update(task);
                                         needRunFlag = true;
                                     }
@@ -251,7 +251,7 @@ namespace Rennonor.BrivoVan.ReportCollectorService
                                         }
                                         task.TaskStartDate = task.TaskNextRunDate;
                                         task.TaskNextRunDate = nextRunTime;
-                                        task.TaskStatus = (int)ReportPlugInManagement.Tools.TaskStatus.Working; ;
+                                        task.TaskStatus = (int)DatabaseManage.Tools.TaskStatus.Working; ;
                                         td.Update(task);
                                         needRunFlag = true;
                                     }
@@ -269,12 +269,12 @@ namespace Rennonor.BrivoVan.ReportCollectorService
                                 // matches.
                                 switch (task.TaskType)
                                 {     
-                                    case (int)ReportPlugInManagement.Tools.TaskType.Collector:
+                                    case (int)DatabaseManage.Tools.TaskType.Collector:
                                         {
                                             abstractTask = new CollectorTask();
                                             break;
                                         }
-                                    case (int)ReportPlugInManagement.Tools.TaskType.BrivoVanScheduleBatch:
+                                    case (int)DatabaseManage.Tools.TaskType.BrivoVanScheduleBatch:
                                         {
                                             abstractTask = new BrivoVanScheduleBatchTask();
                                             break;
@@ -305,7 +305,7 @@ namespace Rennonor.BrivoVan.ReportCollectorService
                     // Only rows marked Disabled stop a running task. A CollectorThread marks its
                     // own task Disabled when its duration ends, and that is how finished runs
                     // leave this table.
-                    DataSet dsFromTask = td.GetDataSet(" TaskStatus = " + (int)ReportPlugInManagement.Tools.TaskStatus.Disabled);
+                    DataSet dsFromTask = td.GetDataSet(" TaskStatus = " + (int)DatabaseManage.Tools.TaskStatus.Disabled);
                     DataTable dtFromTask = dsFromTask.Tables[0];
                     // Removal waits until after the loop, because changing a Hashtable while
                     // enumerating it throws InvalidOperationException.

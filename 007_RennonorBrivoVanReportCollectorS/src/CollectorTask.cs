@@ -1,8 +1,8 @@
 using System;
 using System.Data;
-using Rennonor.BrivoVan.ReportPlugInManagement.Engine;
-using Rennonor.BrivoVan.ReportPlugInManagement.DataEntity;
-using Rennonor.BrivoVan.ReportPlugInManagement.Event;
+using Rennonor.BrivoVan.DatabaseManage.Engine;
+using Rennonor.BrivoVan.DatabaseManage.DataEntity;
+using Rennonor.BrivoVan.DatabaseManage.Event;
 
 namespace Rennonor.BrivoVan.ReportCollectorService
 {
@@ -41,7 +41,7 @@ namespace Rennonor.BrivoVan.ReportCollectorService
 
                 //开始Collector线程
                 Collector collector = cd.GetCollector(collectorID);
-                collector.CollectorStatus = (int)ReportPlugInManagement.Tools.CollectorTask.Working;
+                collector.CollectorStatus = (int)DatabaseManage.Tools.CollectorTask.Working;
                 // A fresh start counts a new cycle, while a resumed run keeps the current one. A
                 // count still at 0 is raised to 1. For example, 4 becomes 5 on a fresh start, 4
                 // stays 4 on a resume, and 0 becomes 1 on a resume.

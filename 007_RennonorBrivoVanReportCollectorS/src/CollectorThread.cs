@@ -4,10 +4,10 @@ using System.Data;
 using System.Net;
 using System.Threading;
 using SnmpSharpNet;
-using Rennonor.BrivoVan.ReportPlugInManagement.Cache;
-using Rennonor.BrivoVan.ReportPlugInManagement.DataEntity;
-using Rennonor.BrivoVan.ReportPlugInManagement.Engine;
-using Rennonor.BrivoVan.ReportPlugInManagement.Event;
+using Rennonor.BrivoVan.DatabaseManage.Cache;
+using Rennonor.BrivoVan.DatabaseManage.DataEntity;
+using Rennonor.BrivoVan.DatabaseManage.Engine;
+using Rennonor.BrivoVan.DatabaseManage.Event;
 
 namespace Rennonor.BrivoVan.ReportCollectorService
 {
@@ -201,17 +201,17 @@ namespace Rennonor.BrivoVan.ReportCollectorService
                         TaskDAO td = df.GetTaskDAO();
                         CollectorDAO cd = df.GetCollectorDAO();
                         Task task = td.GetTask(_TaskID);
-                        task.TaskStatus = (int)ReportPlugInManagement.Tools.TaskStatus.Disabled;
+                        task.TaskStatus = (int)DatabaseManage.Tools.TaskStatus.Disabled;
                         td.Update(task);
-                        _Collector.CollectorStatus = (int)ReportPlugInManagement.Tools.CollectorTask.Disabled;
+                        _Collector.CollectorStatus = (int)DatabaseManage.Tools.CollectorTask.Disabled;
                         cd.Update(_Collector);
                         break;
                     }
 
-                    if (_Collector.CollectorStatus != (int)ReportPlugInManagement.Tools.CollectorTask.Working)
+                    if (_Collector.CollectorStatus != (int)DatabaseManage.Tools.CollectorTask.Working)
                     {
                         CollectorDAO cd = df.GetCollectorDAO();
-                        _Collector.CollectorStatus = (int)ReportPlugInManagement.Tools.CollectorTask.Working;
+                        _Collector.CollectorStatus = (int)DatabaseManage.Tools.CollectorTask.Working;
                         cd.Update(_Collector);
                     }
 

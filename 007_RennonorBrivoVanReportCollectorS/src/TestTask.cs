@@ -1,7 +1,7 @@
 using System.Threading;
-using Rennonor.BrivoVan.ReportPlugInManagement.Engine;
-using Rennonor.BrivoVan.ReportPlugInManagement.DataEntity;
-using Rennonor.BrivoVan.ReportPlugInManagement.Event;
+using Rennonor.BrivoVan.DatabaseManage.Engine;
+using Rennonor.BrivoVan.DatabaseManage.DataEntity;
+using Rennonor.BrivoVan.DatabaseManage.Event;
 
 namespace Rennonor.BrivoVan.ReportCollectorService
 {

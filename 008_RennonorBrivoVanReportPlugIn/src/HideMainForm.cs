@@ -6,7 +6,7 @@ using Rennonor.BrivoVan.ReportPlugIn.Run;
 using Rennonor.BrivoVan.ReportPlugIn.Schedule;
 using Rennonor.BrivoVan.ReportPlugIn.Template;
 using Rennonor.BrivoVan.ReportPlugIn.Config;
-using Rennonor.BrivoVan.ReportPlugInManagement.Tools;
+using Rennonor.BrivoVan.DatabaseManage.Tools;
 
 namespace Rennonor.BrivoVan.ReportPlugIn
 {

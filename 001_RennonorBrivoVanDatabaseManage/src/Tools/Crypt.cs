@@ -2,6 +2,18 @@ namespace Rennonor.BrivoVan.DatabaseManage.Tools
 {
 	public class Crypt
 	{
+		/// <summary>
+		/// Key of the frames sent to the schedule-batch agent; the same text the batch-run request
+		/// uses (ReportCollectorService's BrivoVanScheduleBatchThread).
+		/// </summary>
+		public const string Key = "CRYPT_KEY_PLACEHOLDER";
+
+		/// <summary>
+		/// Header of the agent's "update batch task list" command, in the form of the batch-run
+		/// request's "101  101  ".
+		/// </summary>
+		public const string Cmd_BatchUpdateTask = "102  102  ";
+
 		#region 编解码
 		public static byte[] EnCrypt(byte[] text,byte[] key)
 		{
