@@ -209,7 +209,14 @@ public enum EnumExecTime
     /// <summary>
     /// 每月
     /// </summary>
-    Month
+    Month,
+    /// <summary>
+    /// 010's names for the same stored values
+    /// </summary>
+    single = OnTime,
+    day = Day,
+    week = Week,
+    month = Month
 }
 
 /// <summary>

@@ -25,6 +25,7 @@ using WirelessPlugIn.Monitor;
 using Rennonor.BrivoVan.WirelessPlugInManage.Tools;
 using WirelessPlugIn.WLS;
 using WirelessPlugIn.WLS.Prof;
+using DeviceType = WirelessPlugIn.Device.DeviceType;
 
 namespace WirelessPlugIn.Common
 {

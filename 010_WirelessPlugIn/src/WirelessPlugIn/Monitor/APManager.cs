@@ -4,11 +4,11 @@ using System.Data;
 
 namespace WirelessPlugIn.Monitor
 {
-    public class TApManager
+    public class APManager
     {
 
         private List<TAP> SWList = new List<TAP>();
-        public TApManager()
+        public APManager()
         {
         }
 

@@ -11,7 +11,8 @@ namespace WirelessPlugIn.Monitor
 			DWS3024L,
 			DWC1000,
 			DWS3160TC,
-			DWS3160PC
+			DWS3160PC,
+			Unknow
 		}
 
 		public static string GetName(TypeEnum type)

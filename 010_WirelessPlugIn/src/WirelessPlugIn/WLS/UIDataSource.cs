@@ -20,7 +20,15 @@ namespace WirelessPlugIn.WLS
         /// <summary>
         /// Populated by current device values
         /// </summary>
-        DEVICE
+        DEVICE,
+        /// <summary>
+        /// Nothing shown yet (list pages and value controls read it as blank)
+        /// </summary>
+        NONE,
+        /// <summary>
+        /// No data source set
+        /// </summary>
+        NULL
 
     }
 }

@@ -1114,6 +1114,15 @@ namespace WirelessPlugIn.WLS
         {
         }
 
+        /// <summary>
+        /// 返回当前页面数据来源
+        /// </summary>
+        /// <returns>CurrentState</returns>
+        public UIDataSource GetUIDataSource()
+        {
+            return this.CurrentState;
+        }
+
         public DataTable GetDataTableByPage(string[] TableColums, List<string[]> TableRows, string TableName)
         {
             // All columns are strings. Each row needs at least as many entries as there are

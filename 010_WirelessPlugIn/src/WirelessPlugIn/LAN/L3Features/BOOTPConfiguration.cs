@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using WirelessPlugIn.BaseControl;
-using WirelessPlugIn.Profile;
 using WirelessPlugIn.WLS;
 using WirelessPlugIn.DataRcord;
 using WirelessPlugIn.ParserXml;

@@ -6,7 +6,6 @@ namespace WirelessPlugIn.WLAN.Security
     using System.Windows.Forms;
     using WirelessPlugIn.BaseControl;
     using WirelessPlugIn.Common;
-    using WirelessPlugIn.WLAN.Common;
     using WirelessPlugIn.WLS;
     using Rennonor.BrivoVan.WirelessPlugInManage.Profile;
 

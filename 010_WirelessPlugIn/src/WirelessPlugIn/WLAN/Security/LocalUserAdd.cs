@@ -938,7 +938,7 @@ namespace WirelessPlugIn.WLAN.Security
             // type throws InvalidCastException, and a page with no parent form throws
             // NullReferenceException.
             LocalUserList.Show();
-            ((DWS3626Form.DWSFunctionsPage)this.ParentForm).splitContainer1.Panel2.Controls.Add(LocalUserList);
+            ((DWSFunctionsPage)this.ParentForm).splitContainer1.Panel2.Controls.Add(LocalUserList);
         }
 
         private void btnSubmit_Click(object sender, EventArgs e)

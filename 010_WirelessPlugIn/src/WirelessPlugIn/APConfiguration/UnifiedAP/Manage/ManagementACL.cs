@@ -923,7 +923,7 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.Manage
             this.apMgmtAccACLMode1.Default = ((object)(false));
             this.apMgmtAccACLMode1.DefaultColor = System.Drawing.Color.Empty;
             this.apMgmtAccACLMode1.Font = new System.Drawing.Font("Arial", 11F);
-            this.apMgmtAccACLMode1.Index = ((uint)(0u));
+            this.apMgmtAccACLMode1.Index = 0;
             this.apMgmtAccACLMode1.IsBlank = false;
             this.apMgmtAccACLMode1.IsChanged = false;
             this.apMgmtAccACLMode1.Location = new System.Drawing.Point(3, 3);
@@ -941,7 +941,7 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.Manage
             this.apMgmtAccACLMode2.Default = ((object)(false));
             this.apMgmtAccACLMode2.DefaultColor = System.Drawing.Color.Empty;
             this.apMgmtAccACLMode2.Font = new System.Drawing.Font("Arial", 11F);
-            this.apMgmtAccACLMode2.Index = ((uint)(0u));
+            this.apMgmtAccACLMode2.Index = 0;
             this.apMgmtAccACLMode2.IsBlank = false;
             this.apMgmtAccACLMode2.IsChanged = false;
             this.apMgmtAccACLMode2.Location = new System.Drawing.Point(184, 3);

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Timers;
-using WirelessPlugIn.TreeView;
 using WirelessPlugIn.Common;
 using WirelessPlugIn.WLS;
 

@@ -256,7 +256,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
         {
             // In ADD mode every control is reset to defaults. Otherwise only the choice lists are
             // refilled, and entered values in the other controls are kept.
-            if (this.ListPageState == ListState.ADD)
+            if (this.ListPageState == ListPageState.Add)
             {
                 this.ShowDefault();
             }

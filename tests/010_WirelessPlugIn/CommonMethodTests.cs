@@ -1,0 +1,43 @@
+using System;
+using System.Data;
+using System.IO;
+using WirelessPlugIn.Common;
+using Xunit;
+
+namespace Tests.WirelessPlugIn
+{
+    public class CommonMethodTests
+    {
+        [Fact]
+        public void MacAddressesConvertBetweenStoredAndShownForms()
+        {
+            Assert.Equal("00:1b:11:ab:cd:ef", MACAddress.NoSeparatorStringToString("001b11abcdef", ":"));
+            Assert.Equal("001b11abcdef", MACAddress.StringToNoSeparatorString("00:1b:11:ab:cd:ef"));
+            Assert.Equal("001B11ABCDEF", MACAddress.StringToNoSeparatorString("00-1B-11-AB-CD-EF"));
+            Assert.Equal(string.Empty, MACAddress.NoSeparatorStringToString("", ":"));
+        }
+
+        [Fact]
+        public void ImportReadsTheDeviceFileIntoATable()
+        {
+            // The device import file, read through the Access text driver (the OleDb stand-in).
+            string folder = Path.Combine(Path.GetTempPath(), "wireless-import-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                File.WriteAllText(Path.Combine(folder, "devices.csv"),
+                    "IPaddress,TypeName,ROCommunity\r\n127.0.0.1,DWS-4026,public\r\n127.0.0.2,DWL-8600AP,\"pub,lic\"\r\n");
+
+                DataTable table = CommonMethod.WriteCsvToDataTable(folder, "devices.csv");
+
+                Assert.Equal(2, table.Rows.Count);
+                Assert.Equal("DWS-4026", table.Rows[0]["TypeName"].ToString());
+                Assert.Equal("pub,lic", table.Rows[1]["ROCommunity"].ToString());
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
