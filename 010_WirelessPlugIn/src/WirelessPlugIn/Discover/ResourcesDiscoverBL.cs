@@ -12,6 +12,8 @@ using Rennonor.BrivoVan.WirelessPlugInManage.Profile;
 using WirelessPlugIn.Device;
 using WirelessPlugIn.Monitor;
 using WirelessPlugIn.Common;
+using APStatus = WirelessPlugIn.Monitor.APStatus;
+using DeviceType = WirelessPlugIn.Device.DeviceType;
 
 namespace WirelessPlugIn.Discover
 {
