@@ -36,3 +36,5 @@ namespace WirelessPlugIn.WLS.SecurityCategory { }
 namespace WirelessPlugIn.WLS.SystemCategory { }
 namespace WirelessPlugIn.WLS.UI { }
 namespace WirelessPlugIn.WLS.WirelessCategory { }
+// CLI (TerminalControl/CLI.cs) waits for its terminal control; UpgradeFirmware imports the namespace.
+namespace TerminalControl { }

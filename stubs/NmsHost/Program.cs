@@ -4,8 +4,12 @@
 //   NmsHost.exe traps            receive the traps 004 forwards and print one line per trap
 //   NmsHost.exe setup [folder]   do the host installer's part: register the install folder (default:
 //                                this exe's folder) and create dvision3.mdb with the host's tables
+//   NmsHost.exe report <n> [...] start the report plug-in (008) with command n (and its other
+//                                arguments), then send it each number typed on standard input as the
+//                                host's window message
 using System;
 using System.IO;
+using System.Linq;
 
 namespace NmsHost
 {
@@ -17,9 +21,11 @@ namespace NmsHost
             switch (mode)
             {
                 case "traps": return TrapSink.Run();
+                case "report": return ReportHost.Run(args.Skip(1).ToArray());
                 case "setup": return HostSetup.Run(args.Length > 1 ? Path.GetFullPath(args[1]) : Path.GetDirectoryName(typeof(Program).Assembly.Location));
+                case "wireless": return WirelessHost.Run();
                 default:
-                    Console.Error.WriteLine("usage: NmsHost.exe traps | setup [install folder]");
+                    Console.Error.WriteLine("usage: NmsHost.exe traps | setup [install folder] | report <command number> [application path] [parameters] | wireless");
                     return 2;
             }
         }

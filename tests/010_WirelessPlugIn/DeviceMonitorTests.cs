@@ -22,10 +22,10 @@ namespace Tests.WirelessPlugIn
     [Collection("Access database")]
     public class DeviceMonitorTests
     {
-        private const string Switch = "127.0.0.5";
-        private const string SwitchMac = "00:1b:11:00:00:01", ManagedAP = "00:1b:11:00:00:a1", FailedAP = "00:1b:11:00:00:a2", Client = "00:1b:11:00:00:c1";
+        internal const string Switch = "127.0.0.5";
+        internal const string SwitchMac = "00:1b:11:00:00:01", ManagedAP = "00:1b:11:00:00:a1", FailedAP = "00:1b:11:00:00:a2", Client = "00:1b:11:00:00:c1";
 
-        private const string SwitchValues = "<Profiles><Profile>"
+        internal const string SwitchValues = "<Profiles><Profile>"
             + "<ProfileManage><Device><DeviceList><SysDescr>Wireless switch</SysDescr><sysObjectID>1.3.6.1.4.1.99999.4026</sysObjectID>"
             + "<SystemUpTime>8640000</SystemUpTime><SysName>ws-1</SysName><SysLocation>Rack 2</SysLocation>"
             + "<PhysicalSoftwareRev>4.1.0.8</PhysicalSoftwareRev><AgentNetworkMacAddressType>1</AgentNetworkMacAddressType>"

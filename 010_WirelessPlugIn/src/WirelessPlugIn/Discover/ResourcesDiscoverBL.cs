@@ -310,10 +310,11 @@ namespace WirelessPlugIn.Discover
         {
             try
             {
-                // The path is split on the last backslash. A name with no backslash makes
-                // LastIndexOf return -1, and Substring(0, -1) then throws.
-                string path = strFilePathAndName.Substring(0, strFilePathAndName.LastIndexOf("\\"));
-                string fileName = strFilePathAndName.Substring(strFilePathAndName.LastIndexOf("\\") + 1);
+                // The path is split on the last separator (a backslash, or this system's). A name
+                // with none makes LastIndexOfAny return -1, and Substring(0, -1) then throws.
+                char[] separators = new char[] { '\\', System.IO.Path.DirectorySeparatorChar };
+                string path = strFilePathAndName.Substring(0, strFilePathAndName.LastIndexOfAny(separators));
+                string fileName = strFilePathAndName.Substring(strFilePathAndName.LastIndexOfAny(separators) + 1);
 
                 // Each spreadsheet row becomes one entity and is stored separately, together with
                 // any AP lists it carries.
