@@ -61,22 +61,31 @@ namespace Tests.WirelessPlugInManage
             string store = Fixtures.AddDevice("127.0.0.4", "public", "private", "<Profiles/>");
             AddDevice("00:11:22:33:44:04", "127.0.0.4");
             AddDevice("00:11:22:33:44:05", "127.0.0.5");
-            ProfileTask good = AddTask("00:11:22:33:44:04$", DateTime.Now);
-            ProfileTask mixed = AddTask("00:11:22:33:44:04$00:11:22:33:44:05$00:11:22:33:44:06$", DateTime.Now);
-            ProfileTask empty = AddTask("", DateTime.Now);
+            try
+            {
+                ProfileTask good = AddTask("00:11:22:33:44:04$", DateTime.Now);
+                ProfileTask mixed = AddTask("00:11:22:33:44:04$00:11:22:33:44:05$00:11:22:33:44:06$", DateTime.Now);
+                ProfileTask empty = AddTask("", DateTime.Now);
 
-            ProfileTaskManage.GetInstance().OnTime_Tick();
+                ProfileTaskManage.GetInstance().OnTime_Tick();
 
-            ProfileTask stored = WaitFinished(good);
-            Assert.Equal((int)EnumProfileTaskState.DTS_Success, stored.TaskState);
-            Assert.Equal("", stored.FailDeviceIDList);
-            Assert.Contains("ap-lobby", File.ReadAllText(store));
-            // 127.0.0.5 has no device behind it; 00:...:06 is in no Resources row.
-            stored = WaitFinished(mixed);
-            Assert.Equal((int)EnumProfileTaskState.DTS_Fail, stored.TaskState);
-            Assert.Equal("00:11:22:33:44:05$00:11:22:33:44:06$", stored.FailDeviceIDList);
-            // No device gives no result (DTS_None), which must not make the task wait to run again.
-            Assert.NotEqual((int)EnumProfileTaskState.Wait, WaitFinished(empty).TaskState);
+                ProfileTask stored = WaitFinished(good);
+                Assert.Equal((int)EnumProfileTaskState.DTS_Success, stored.TaskState);
+                Assert.Equal("", stored.FailDeviceIDList);
+                Assert.Contains("ap-lobby", File.ReadAllText(store));
+                // 127.0.0.5 has no device behind it; 00:...:06 is in no Resources row.
+                stored = WaitFinished(mixed);
+                Assert.Equal((int)EnumProfileTaskState.DTS_Fail, stored.TaskState);
+                Assert.Equal("00:11:22:33:44:05$00:11:22:33:44:06$", stored.FailDeviceIDList);
+                // No device gives no result (DTS_None), which must not make the task wait to run again.
+                Assert.NotEqual((int)EnumProfileTaskState.Wait, WaitFinished(empty).TaskState);
+            }
+            finally
+            {
+                // Other tests count the Resources rows (010's main window opens on Monitor when there are any).
+                factory.GetResourcesDAO().Delete("00:11:22:33:44:04");
+                factory.GetResourcesDAO().Delete("00:11:22:33:44:05");
+            }
         }
 
         [Fact]
