@@ -91,7 +91,8 @@ namespace Tests.ReportCollectorService
                     Assert.Contains(collectors.GetCollectorRunList().Tables[0].Rows.Cast<DataRow>(), row => Convert.ToInt64(row["CollectorID"]) == collector.CollectorID);
                 });
                 Assert.True(SpinWait.SpinUntil(() => factory.GetTaskDAO().GetTask(taskID).TaskStatus == (int)TaskStatus.Disabled, 15000));
-                Assert.Equal((int)Rennonor.BrivoVan.DatabaseManage.Tools.CollectorTask.Disabled, collectors.GetCollector(collector.CollectorID).CollectorStatus);
+                // 007 disables the task first and the collector just after.
+                Assert.True(SpinWait.SpinUntil(() => collectors.GetCollector(collector.CollectorID).CollectorStatus == (int)Rennonor.BrivoVan.DatabaseManage.Tools.CollectorTask.Disabled, 5000));
 
                 DataRow[] rows = factory.GetCollectDataDAO().GetDataSet("CollectorID = " + collector.CollectorID).Tables[0].Rows.Cast<DataRow>().ToArray();
                 Assert.InRange(rows.Length, 2, 5);

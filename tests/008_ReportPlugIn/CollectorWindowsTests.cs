@@ -1,0 +1,163 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Rennonor.BrivoVan.DatabaseManage.DataEntity;
+using Rennonor.BrivoVan.DatabaseManage.Engine;
+using Rennonor.BrivoVan.DatabaseManage.Tools;
+using Rennonor.BrivoVan.ReportCollectorService;
+using Rennonor.BrivoVan.ReportPlugIn.Config;
+using Rennonor.BrivoVan.ReportPlugIn.Run;
+using Tests.BradanorNetSnmp;
+using Tests.DatabaseManage;
+using Xunit;
+
+namespace Tests.ReportPlugIn
+{
+    /// <summary>
+    /// The collector windows on a device of the shared test database (snmpd on 127.0.0.1, one port):
+    /// CollectorConfig's Apply, as the collector service then reads and runs it, and CollectorList's
+    /// Delete.
+    /// </summary>
+    [Collection("Access database")]
+    public class CollectorWindowsTests : IClassFixture<SnmpdFixture>, IDisposable
+    {
+        private readonly SnmpdFixture snmpd;
+        private readonly DataFactory factory = DataFactory.CreateFactory();
+        private readonly long submap;
+        private readonly long device;
+
+        public CollectorWindowsTests(SnmpdFixture snmpd)
+        {
+            Assert.NotNull(AccessInstall.Folder);
+            this.snmpd = snmpd;
+            factory.GetSubmapDAO().Add(new Submap { SubmapName = "report", SubmapType = "subnet" });
+            submap = Newest(factory.GetSubmapDAO().GetDataSet("SubmapName = 'report'"), "SubmapID");
+            factory.GetDeviceDAO().Add(new Device { SubmapID = submap, DeviceName = "report-snmpd", TypeName = "Linux", GetComm = "public", PortNum = 1 });
+            device = Newest(factory.GetDeviceDAO().GetDataSet("DeviceName = 'report-snmpd'"), "DeviceID");
+            factory.GetInterface1DAO().Add(new Interface1 { DeviceID = device, IPAddr = "127.0.0.1", SubnetMask = "255.0.0.0" });
+        }
+
+        public void Dispose()
+        {
+            foreach (DataRow row in factory.GetCollectorDAO().GetDataSet("DeviceID = " + device).Tables[0].Rows)
+            {
+                factory.GetCollectorDAO().DeleteAllByCollector(Convert.ToInt64(row["CollectorID"]));
+            }
+            foreach (DataRow row in factory.GetInterface1DAO().GetDataSet("DeviceID = " + device).Tables[0].Rows)
+            {
+                factory.GetInterface1DAO().Delete(Convert.ToInt64(row["InterfaceID"]));
+            }
+            factory.GetDeviceDAO().Delete(device);
+            factory.GetSubmapDAO().Delete(submap);
+        }
+
+        private static long Newest(DataSet found, string key)
+        {
+            return found.Tables[0].Rows.Cast<DataRow>().Max(row => Convert.ToInt64(row[key]));
+        }
+
+        private static T Field<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls[name];
+        }
+
+        /// <summary>
+        /// CollectorConfig as a person fills it in for the test device: the named OIDs, port 1, an
+        /// interval of 1 s, the duration, a NOW schedule; then Apply. Returns the status line.
+        /// </summary>
+        private string Configure(int duration, params string[] meanings)
+        {
+            using (CollectorConfig form = new CollectorConfig())
+            {
+                form.Show();
+                ComboBox devices = Field<ComboBox>(form, "cboDevice");
+                devices.SelectedItem = devices.Items.Cast<DataRowView>().Single(row => Convert.ToInt64(row["DeviceID"]) == device);
+                Field<TextBox>(form, "txtName").Text = "report test";
+                CheckedListBox oids = Field<CheckedListBox>(form, "clbOids");
+                for (int i = 0; i < oids.Items.Count; i++)
+                {
+                    oids.SetItemChecked(i, meanings.Any(meaning => oids.Items[i].ToString().StartsWith(meaning + " ")));
+                }
+                Field<CheckedListBox>(form, "clbPorts").SetItemChecked(0, true);
+                Field<NumericUpDown>(form, "numInterval").Value = 1;
+                Field<NumericUpDown>(form, "numDuration").Value = duration;
+                form.btnApply.PerformClick();
+                return Field<Label>(form, "lblStatus").Text;
+            }
+        }
+
+        private Collector TestCollector()
+        {
+            DataRow[] rows = factory.GetCollectorDAO().GetDataSet("DeviceID = " + device).Tables[0].Rows.Cast<DataRow>().ToArray();
+            return rows.Length == 0 ? null : factory.GetCollectorDAO().GetCollector(Convert.ToInt64(Assert.Single(rows)["CollectorID"]));
+        }
+
+        [Fact]
+        public void ApplyWritesACollectorThatTheCollectorServiceRuns()
+        {
+            Configure(2, "ifInOctets");
+            Collector collector = TestCollector();
+            long ifInOctets = Convert.ToInt64(factory.GetCollectOIDInfomationDAO().GetDataSet("Meaning = 'ifInOctets'").Tables[0].Rows[0]["ID"]);
+            CollectorGroup group = factory.GetCollectorGroupDAO().GetCollectorGroup(collector.CollectorGroupID);
+            Assert.Equal(new object[] { submap, "127.0.0.1", 2L, "1", 1 }, new object[] { group.DomainID, group.IPAddress, group.Duration, collector.PortID, collector.TimeInterval });
+            Assert.Equal(ifInOctets, Convert.ToInt64(Assert.Single(factory.GetCollectOIDThresholdDAO().GetDataSet("CollectorID = " + collector.CollectorID).Tables[0].Rows.Cast<DataRow>())["OIDID"]));
+            long taskID = Convert.ToInt64(Assert.Single(factory.GetTaskDAO().GetDataSet("CollectorGroupID = " + group.CollectorGroupID).Tables[0].Rows.Cast<DataRow>())["TaskID"]);
+
+            // One scan of the collector service (its timer stopped), polling snmpd's port for 161.
+            Environment.SetEnvironmentVariable("SNMP_AGENT_PORT", snmpd.Port.ToString());
+            try
+            {
+                using (CollectorService service = new CollectorService())
+                {
+                    BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                    ((System.Timers.Timer)typeof(CollectorService).GetField("timer1", own).GetValue(service)).Stop();
+                    typeof(CollectorService).GetMethod("Work", own).Invoke(service, null);
+                    Assert.Equal((int)TaskStatus.Working, factory.GetTaskDAO().GetTask(taskID).TaskStatus);
+                }
+                Assert.True(SpinWait.SpinUntil(() => factory.GetTaskDAO().GetTask(taskID).TaskStatus == (int)TaskStatus.Disabled, 15000));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SNMP_AGENT_PORT", null);
+            }
+            DataRow[] data = factory.GetCollectDataDAO().GetDataSet("CollectorID = " + collector.CollectorID).Tables[0].Rows.Cast<DataRow>().ToArray();
+            Assert.NotEmpty(data);
+            Assert.All(data, row => Assert.Equal(new[] { ifInOctets, 1 }, new[] { row["OIDID"], row["PortID"] }.Select(Convert.ToInt64)));
+        }
+
+        [Fact]
+        public void ApplyRefusesDeviceAndPerPortOidsTogether()
+        {
+            // The service appends every port to every OID, which fits only per-port OIDs.
+            string status = Configure(60, "ifInOctets", "CPUUtilizationIn5Sec");
+            Assert.Contains("per-port", status);
+            Assert.Null(TestCollector());
+        }
+
+        [Fact]
+        public void DeleteRemovesTheChosenCollectorWithItsRows()
+        {
+            Configure(60, "ifInOctets", "ifOutOctets");
+            Collector collector = TestCollector();
+            Task task = factory.GetTaskDAO().GetTask(Convert.ToInt64(factory.GetTaskDAO().GetDataSet("CollectorGroupID = " + collector.CollectorGroupID).Tables[0].Rows[0]["TaskID"]));
+            using (CollectorList form = new CollectorList())
+            {
+                form.Show();
+                DataGridView grid = form.Controls.OfType<DataGridView>().Single();
+                Func<DataGridViewRow[]> listed = () => grid.Rows.Cast<DataGridViewRow>().Where(row => Convert.ToInt64(((DataRowView)row.DataBoundItem)["CollectorID"]) == collector.CollectorID).ToArray();
+                Assert.Equal(2, listed().Length);
+                grid.CurrentCell = listed()[0].Cells[0];
+                form.btnDelete.PerformClick();
+                Assert.Empty(listed());
+            }
+            Assert.Null(TestCollector());
+            Assert.Null(factory.GetCollectorGroupDAO().GetCollectorGroup(collector.CollectorGroupID));
+            Assert.Empty(factory.GetCollectOIDThresholdDAO().GetDataSet("CollectorID = " + collector.CollectorID).Tables[0].Rows);
+            Assert.Null(factory.GetTaskDAO().GetTask(task.TaskID));
+            Assert.Null(factory.GetScheduleDAO().GetSchedule(task.ScheduleID));
+        }
+    }
+}
