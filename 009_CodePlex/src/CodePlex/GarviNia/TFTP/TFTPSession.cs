@@ -243,13 +243,18 @@ namespace CodePlex.GarviNia.TFTP
             }
             block = blockNr;
             Write(data);
-            Send(TFTPServer.Packet(TFTPServer.OpAck, block, 0));
             if (data.Count < 512)
             {
                 if (pendingCR)
                 {
                     stream.WriteByte((byte)'\r');
                 }
+                // The file is complete and closed before the client gets the last acknowledgement.
+                stream.Dispose();
+            }
+            Send(TFTPServer.Packet(TFTPServer.OpAck, block, 0));
+            if (data.Count < 512)
+            {
                 Succeed();
             }
         }
