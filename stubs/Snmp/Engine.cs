@@ -191,7 +191,9 @@ namespace SnmpEngine
         public static bool Register(int session, bool on)
         {
             Session s = Get<Session>(session, SESSION_INVALID);
-            if (s == null) return false;
+            // A closed session is registered for nothing, so turning its traps off succeeds
+            // (006's SNMPTrap does that from its finalizer, after its session may have closed).
+            if (s == null) return !on;
             UdpClient toClose = null;
             lock (sync)
             {
