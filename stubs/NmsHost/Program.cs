@@ -7,6 +7,7 @@
 //   NmsHost.exe report <n> [...] start the report plug-in (008) with command n (and its other
 //                                arguments), then send it each number typed on standard input as the
 //                                host's window message
+//   NmsHost.exe wireless         show the wireless plug-in's (010) main window Form3, as the host does
 using System;
 using System.IO;
 using System.Linq;
