@@ -1,17 +1,15 @@
-using System;
-using System.Windows.Forms;
+using Rennonor.BrivoVan.DatabaseManage.Tools;
 
 namespace Rennonor.BrivoVan.ReportPlugIn.Template
 {
     /// <summary>
-    /// CPU utilization. Unfinished: an empty window until its issue builds it (see README).
+    /// CPU utilization report template: the seeded CPUUtilizationIn5Sec OID.
     /// </summary>
-    public class CPUUtilization : Form
+    public class CPUUtilization : UtilizationTemplate
     {
         public CPUUtilization()
+            : base(EnumReportModuleType.CPUUtilizationIn5Sec, false, "CPU utilization")
         {
-            this.Text = "CPU utilization";
-            this.ClientSize = new System.Drawing.Size(480, 320);
         }
     }
 }

@@ -1,17 +1,15 @@
-using System;
-using System.Windows.Forms;
+using Rennonor.BrivoVan.DatabaseManage.Tools;
 
 namespace Rennonor.BrivoVan.ReportPlugIn.Template
 {
     /// <summary>
-    /// Memory utilization. Unfinished: an empty window until its issue builds it (see README).
+    /// Memory utilization report template: the seeded MemoryUtilization OID.
     /// </summary>
-    public class MemoryUtilization : Form
+    public class MemoryUtilization : UtilizationTemplate
     {
         public MemoryUtilization()
+            : base(EnumReportModuleType.MemoryUtilization, false, "Memory utilization")
         {
-            this.Text = "Memory utilization";
-            this.ClientSize = new System.Drawing.Size(480, 320);
         }
     }
 }

@@ -1,17 +1,15 @@
-using System;
-using System.Windows.Forms;
+using Rennonor.BrivoVan.DatabaseManage.Tools;
 
 namespace Rennonor.BrivoVan.ReportPlugIn.Template
 {
     /// <summary>
-    /// Port utilization. Unfinished: an empty window until its issue builds it (see README).
+    /// Port utilization report template: the seeded PortUtilization OID.
     /// </summary>
-    public class PortUtilization : Form
+    public class PortUtilization : UtilizationTemplate
     {
         public PortUtilization()
+            : base(EnumReportModuleType.PortUtilization, true, "Port utilization")
         {
-            this.Text = "Port utilization";
-            this.ClientSize = new System.Drawing.Size(480, 320);
         }
     }
 }
