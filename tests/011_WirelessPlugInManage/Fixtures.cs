@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 
@@ -10,15 +11,22 @@ namespace Tests.WirelessPlugInManage
     /// </summary>
     internal static class Fixtures
     {
-        // One fixed folder, emptied when a run starts: Mono writes registry keys back when it finalizes
-        // them, after the tests, so the folder must outlive the run.
-        private static readonly string root = Path.Combine(Path.GetTempPath(), "wirelessplugin-manage-tests");
+        // One folder per test process, left in place when it ends: Mono writes registry keys back when it
+        // finalizes them, after the tests. The folders of runs that have ended are removed here.
+        private static readonly string runs = Path.Combine(Path.GetTempPath(), "wirelessplugin-manage-tests");
+        private static readonly string root = Path.Combine(runs, Process.GetCurrentProcess().Id.ToString());
 
         static Fixtures()
         {
-            if (Directory.Exists(root))
+            if (Directory.Exists(runs))
             {
-                Directory.Delete(root, true);
+                foreach (string run in Directory.GetDirectories(runs))
+                {
+                    if (!Directory.Exists("/proc/" + Path.GetFileName(run)))
+                    {
+                        Directory.Delete(run, true);
+                    }
+                }
             }
             Directory.CreateDirectory(Path.Combine(root, "devices"));
             Environment.SetEnvironmentVariable("DEVICE_STORE_FOLDER", Path.Combine(root, "devices"));
