@@ -36,5 +36,3 @@ namespace WirelessPlugIn.WLS.SecurityCategory { }
 namespace WirelessPlugIn.WLS.SystemCategory { }
 namespace WirelessPlugIn.WLS.UI { }
 namespace WirelessPlugIn.WLS.WirelessCategory { }
-// CLI (TerminalControl/CLI.cs) waits for its terminal control; UpgradeFirmware imports the namespace.
-namespace TerminalControl { }

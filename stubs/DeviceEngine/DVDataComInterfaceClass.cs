@@ -7,8 +7,15 @@
 //     <Profiles><Profile><ProfileManage><Device><DeviceList><SysName>ap1</SysName>...
 //   </Device>
 // A table is a node of <Item .../> rows. The function and command maps are accepted and not read.
+// A write that starts a file transfer (backup: the DeviceList upload fields; firmware: the
+// FirmwareUpdate fields) is then carried out as the device would, with Debian's tftp-hpa client
+// against the TFTP server the write names: a backup sends the store itself, a firmware upgrade
+// fetches the file and records its size on the store's <Transfer> element.
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using System.Xml;
 
 namespace DVDATACOMLib
@@ -80,6 +87,7 @@ namespace DVDATACOMLib
                 {
                     Write(data, device);
                     store.Save(file);
+                    StartTransfer(data, file);
                 }
                 else
                 {
@@ -131,6 +139,99 @@ namespace DVDATACOMLib
                 {
                     Write(element, value);
                 }
+            }
+        }
+
+        private static readonly string[] ServerFields = { "agentTransferUploadServerAddress", "agentTransferUploadServerIP",
+            "apFileUploadAddress", "agentTransferDownloadServerAddress", "apFirmwareUpgradeAddress", "tftpServerIPAddress",
+            "agentBscFileSystemServerAddr", "configMgmtServerIp", "firmwareMgmtServerIp" };
+        private static readonly string[] FileFields = { "agentTransferUploadFilename", "agentTransferUploadRemoteFilename",
+            "apFileUploadFilename", "agentTransferDownloadFilename", "apFirmwareDownloadImagename", "tftpRemoteFileName",
+            "wsAPImageMgmtSourceFile", "configMgmtFileName", "firmwareMgmtFileName" };
+        private static readonly string[] PortFields = { "apFileUploadPort", "apFirmwareUpgradePort" };
+
+        /// <summary>
+        /// When the write names a TFTP server and a file, the transfer runs after the reply, as a
+        /// device does it after the SNMP set: upload below DeviceList, download below FirmwareUpdate.
+        /// </summary>
+        private static void StartTransfer(XmlDocument data, string storeFile)
+        {
+            Dictionary<string, string> fields = new Dictionary<string, string>();
+            bool upload = false, download = false;
+            foreach (XmlElement element in data.GetElementsByTagName("*"))
+            {
+                upload |= element.Name == "DeviceList";
+                download |= element.Name == "FirmwareUpdate";
+                if (!element.HasChildNodes || element.FirstChild is XmlText)
+                {
+                    fields[element.Name] = element.InnerText;
+                }
+                foreach (XmlAttribute attribute in element.Attributes)
+                {
+                    fields[attribute.Name] = attribute.Value;
+                }
+            }
+            string server = First(fields, ServerFields), fileName = First(fields, FileFields), port = First(fields, PortFields) ?? "69";
+            if (string.IsNullOrEmpty(server) || string.IsNullOrEmpty(fileName) || upload == download)
+            {
+                return;
+            }
+            new Thread(() => Transfer(upload, server, port, fileName, storeFile)) { IsBackground = true }.Start();
+        }
+
+        private static string First(Dictionary<string, string> fields, string[] names)
+        {
+            foreach (string name in names)
+            {
+                if (fields.ContainsKey(name) && fields[name] != "")
+                {
+                    return fields[name];
+                }
+            }
+            return null;
+        }
+
+        private static void Transfer(bool upload, string server, string port, string fileName, string storeFile)
+        {
+            string local = Path.Combine(Path.GetTempPath(), "device-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                if (upload)
+                {
+                    lock (storeLock)
+                    {
+                        File.Copy(storeFile, local);
+                    }
+                }
+                ProcessStartInfo start = new ProcessStartInfo("tftp",
+                    string.Format("{0} {1} -m octet -c {2} {3} {4}", server, port, upload ? "put" : "get",
+                        upload ? local : fileName, upload ? fileName : local));
+                start.UseShellExecute = false;
+                start.RedirectStandardOutput = true;
+                start.RedirectStandardError = true;
+                using (Process tftp = Process.Start(start))
+                {
+                    string output = tftp.StandardOutput.ReadToEnd() + tftp.StandardError.ReadToEnd();
+                    tftp.WaitForExit();
+                    if (!upload)
+                    {
+                        lock (storeLock)
+                        {
+                            XmlDocument store = new XmlDocument();
+                            store.Load(storeFile);
+                            XmlElement transfer = store.DocumentElement["Transfer"]
+                                ?? (XmlElement)store.DocumentElement.AppendChild(store.CreateElement("Transfer"));
+                            transfer.SetAttribute("File", fileName);
+                            transfer.SetAttribute("Bytes", File.Exists(local) && output.Trim() == "" ? new FileInfo(local).Length.ToString() : "");
+                            transfer.SetAttribute("Error", output.Trim());
+                            store.Save(storeFile);
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                File.Delete(local);
             }
         }
 

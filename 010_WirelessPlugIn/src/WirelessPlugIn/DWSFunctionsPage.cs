@@ -434,7 +434,7 @@ namespace WirelessPlugIn
                             {
                                 if (subnode1.Name == "InterfaceConfiguration")
                                 {
-                                    tnLan.Nodes.Remove(subnode1);
+                                    subnode1.Remove();
                                 }
                             }
                         }
@@ -463,21 +463,21 @@ namespace WirelessPlugIn
                     {
                         if (tnWlani.Name == "CaptivePortal")
                         {
-                            tnWlan.Nodes.Remove(tnWlani.Nodes[1]);
-                            tnWlan.Nodes.Remove(tnWlani.Nodes[2]);
+                            tnWlani.Nodes[1].Remove();
+                            tnWlani.Nodes[2].Remove();
                             foreach (TreeNode tnWlanj in tnWlani.Nodes)
                             {
                                 if (tnWlanj.Name == "InterfaceAssociation")
                                 {
-                                    tnWlan.Nodes.Remove(tnWlanj);
+                                    tnWlanj.Remove();
                                 }
                                 if (tnWlanj.Name == "CPConfiguration")
                                 {
-                                    tnWlan.Nodes.Remove(tnWlanj);
+                                    tnWlanj.Remove();
                                 }
                                 if (tnWlanj.Name == "LocalUser")
                                 {
-                                    tnWlan.Nodes.Remove(tnWlanj);
+                                    tnWlanj.Remove();
                                 }
                             }
                         }
@@ -495,7 +495,7 @@ namespace WirelessPlugIn
                                 
                                 if (tnWlanj.Name == "APProfiles")
                                 {                                    
-                                    tnWlan.Nodes.Remove(tnWlanj);
+                                    tnWlanj.Remove();
                                 }
                             }
                         }
@@ -575,7 +575,7 @@ namespace WirelessPlugIn
                                 {
                                     if (tnConsole.Name == "ConsoleLogConfiguration")
                                     {
-                                        tnLan.Nodes.Remove(tnConsole);
+                                        tnConsole.Remove();
                                     }
                                 }
                             }
@@ -600,7 +600,7 @@ namespace WirelessPlugIn
                                         {
                                             if (tnWlank.Name == "DistributedTunnelingConfiguration")
                                             {
-                                                tnWlan.Nodes.Remove(tnWlank);
+                                                tnWlank.Remove();
                                             }
                                         }
                                     }
@@ -642,7 +642,7 @@ namespace WirelessPlugIn
                                     {
                                         if (subnode1.Name == "InterfaceConfiguration")
                                         {
-                                            tnLan.Nodes.Remove(subnode1);
+                                            subnode1.Remove();
                                         }
                                     }
                                 }

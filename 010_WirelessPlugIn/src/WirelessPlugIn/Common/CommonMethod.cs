@@ -1099,12 +1099,12 @@ namespace WirelessPlugIn.Common
 
         public static void StopProcess(string strProcessName)
         {
-            Process[] myProcesses = Process.GetProcessesByName(strProcessName);
+            Process[] myProcesses = GetProcessesByName(strProcessName);
             foreach (Process myProcess in myProcesses)
             {
                 // Only the first process with a matching name is killed, and the method waits for
                 // it to exit.
-                if (myProcess.ProcessName.Equals(strProcessName))
+                if (IsProcessName(myProcess, strProcessName))
                 {
                     myProcess.Kill();
                     myProcess.WaitForExit();
@@ -1114,12 +1114,47 @@ namespace WirelessPlugIn.Common
             }
         }
 
+        /// <summary>
+        /// Under Mono a program of the install folder runs as "mono Name.exe ..." (see
+        /// TFTPSetting.StartProgram), so its process is named after the runtime.
+        /// </summary>
+        private static Process[] GetProcessesByName(string strProcessName)
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                return Process.GetProcessesByName(strProcessName);
+            }
+            return Process.GetProcessesByName("mono-sgen").Concat(Process.GetProcessesByName("mono")).ToArray();
+        }
+
+        /// <summary>
+        /// Under Mono the program is the first argument after the runtime's options.
+        /// </summary>
+        private static bool IsProcessName(Process process, string strProcessName)
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                return process.ProcessName.Equals(strProcessName);
+            }
+            try
+            {
+                string[] args = File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0');
+                string program = args.Skip(1).FirstOrDefault(arg => !arg.StartsWith("-"));
+                return program != null && System.IO.Path.GetFileName(program) == strProcessName + ".exe";
+            }
+            catch (IOException)
+            {
+                // The process has ended.
+                return false;
+            }
+        }
+
         public static bool IsProgramStart(string strProcessName)
         {
-            Process[] myProcesses = Process.GetProcessesByName(strProcessName);
+            Process[] myProcesses = GetProcessesByName(strProcessName);
             foreach (Process myProcess in myProcesses)
             {
-                if (myProcess.ProcessName.Equals(strProcessName))
+                if (IsProcessName(myProcess, strProcessName))
                 {
                     return true;
                 }

@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using Rennonor.BrivoVan.DatabaseManage.Engine;
 
 namespace WirelessPlugIn.Monitor
 {
     /// <summary>
-    /// The report view's data (ReportUI): one table per chart. Placeholder for now: the tables keep
-    /// their columns and stay empty, UpdateData reads nothing yet.
+    /// The report view's data (ReportUI): one table per chart, read from the Report005 rows that
+    /// MonitorTaskManage stores (their DataClass is the ReportType number).
     /// </summary>
     public class ReportBL
     {
@@ -34,6 +35,114 @@ namespace WirelessPlugIn.Monitor
         /// </summary>
         public void UpdateData(int timeSpan, ReportType reportType, List<string> deviceMac, List<string> connectedDeviceMac)
         {
+            Report005DAO dao = DataFactory.CreateFactory().GetReport005DAO();
+            DateTime begin = DateTime.Now.AddMinutes(-timeSpan);
+            ReportDS.ReportTable table;
+            switch (reportType)
+            {
+                case ReportType.AssociatedClientCount:
+                case ReportType.AuthenticateClientCount:
+                    table = _data.ClientCount;
+                    table.Clear();
+                    foreach (DataRow row in Read(dao, (int)reportType, "-1", null, begin))
+                    {
+                        table.Rows.Add(row["Time"], Convert.ToInt32(row["Data"]));
+                    }
+                    break;
+                case ReportType.ManagingAPCount:
+                    table = _data.DeviceCount;
+                    table.Clear();
+                    foreach (DataRow row in Read(dao, (int)reportType, "-1", null, begin))
+                    {
+                        table.Rows.Add(row["Time"], Convert.ToInt32(row["Data"]));
+                    }
+                    break;
+                case ReportType.RX:
+                case ReportType.TX:
+                    // One row per client and time with both rates: MonitorTaskManage stores the
+                    // received rate as class 7 and the transmitted one as class 8.
+                    table = _data.Traffic;
+                    table.Clear();
+                    for (int i = 0; deviceMac != null && i < deviceMac.Count; i++)
+                    {
+                        string connected = connectedDeviceMac != null && i < connectedDeviceMac.Count ? connectedDeviceMac[i] : null;
+                        Dictionary<DateTime, DataRow> byTime = new Dictionary<DateTime, DataRow>();
+                        foreach (int dataClass in new int[] { 7, 8 })
+                        {
+                            foreach (DataRow row in Read(dao, dataClass, deviceMac[i], connected, begin))
+                            {
+                                DateTime time = (DateTime)row["Time"];
+                                DataRow point;
+                                if (!byTime.TryGetValue(time, out point))
+                                {
+                                    point = table.NewRow();
+                                    point["DeviceMAC"] = deviceMac[i];
+                                    point["Time"] = time;
+                                    point["RX"] = 0L;
+                                    point["TX"] = 0L;
+                                    table.Rows.Add(point);
+                                    byTime[time] = point;
+                                }
+                                point[dataClass == 7 ? "RX" : "TX"] = Convert.ToInt64(row["Data"]);
+                            }
+                        }
+                    }
+                    break;
+                case ReportType.WLANutilization:
+                    table = _data.WLANUtilization;
+                    table.Clear();
+                    foreach (string mac in deviceMac ?? new List<string>())
+                    {
+                        foreach (DataRow row in Read(dao, (int)reportType, mac, null, begin))
+                        {
+                            table.Rows.Add(mac, row["Time"], Convert.ToInt64(row["Data"]));
+                        }
+                    }
+                    break;
+                default:
+                    return;
+            }
+            table.AcceptChanges();
+
+            IntervalSetEventHandler handler = OnIntervalSetEventHandler;
+            if (handler != null)
+            {
+                handler(Interval(table));
+            }
+        }
+
+        /// <summary>
+        /// The stored rows of one data class for one device (and the device it is connected to),
+        /// oldest first.
+        /// </summary>
+        private static DataRow[] Read(Report005DAO dao, int dataClass, string deviceID, string connectedDeviceID, DateTime begin)
+        {
+            string where = string.Format("DataClass = {0} AND DeviceID = '{1}'", dataClass, deviceID.Replace("'", "''"));
+            if (!string.IsNullOrEmpty(connectedDeviceID))
+            {
+                where += string.Format(" AND ConnectedDeviceID = '{0}'", connectedDeviceID.Replace("'", "''"));
+            }
+            DataTable rows = dao.GetDataSet(where, begin).Tables[0];
+            return rows.Select(string.Empty, "Time asc");
+        }
+
+        /// <summary>
+        /// The mean time between two points of a table in minutes; 0 with fewer than two points.
+        /// </summary>
+        private static double Interval(DataTable table)
+        {
+            if (table.Rows.Count < 2)
+            {
+                return 0;
+            }
+            DateTime first = DateTime.MaxValue, last = DateTime.MinValue;
+            foreach (DataRow row in table.Rows)
+            {
+                DateTime time = (DateTime)row["Time"];
+                if (time < first) first = time;
+                if (time > last) last = time;
+            }
+            return (last - first).TotalMinutes / (table.Rows.Count - 1);
         }
     }
 

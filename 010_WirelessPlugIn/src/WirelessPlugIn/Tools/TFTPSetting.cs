@@ -216,6 +216,15 @@ namespace WirelessPlugIn.Tools
                 CreateNoWindow = true,
                 UseShellExecute = false
             };
+            // Mono runs a managed exe through the runtime: "mono TFTP.exe ...", found again by
+            // CommonMethod.IsProgramStart. The server runs until a line reaches its standard input.
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                p.StartInfo.Arguments = "\"" + servicePath.Replace('\\', Path.DirectorySeparatorChar) + "\" " + p.StartInfo.Arguments;
+                p.StartInfo.FileName = "mono";
+                p.StartInfo.RedirectStandardInput = true;
+                monoProcess = p;
+            }
             p.Start();
 
             // Subscribe only once, however often the server is started; otherwise every transfer
@@ -232,6 +241,11 @@ namespace WirelessPlugIn.Tools
         }
 
         private static bool OnReceiveMsgEventFag = false;
+
+        /// <summary>
+        /// The server started under Mono: holding it keeps its standard input open.
+        /// </summary>
+        private static Process monoProcess;
 
         /// <summary>
         /// Every transfer step is logged as "Logtft&lt;remote ip&gt;*FileName:&lt;name&gt;";

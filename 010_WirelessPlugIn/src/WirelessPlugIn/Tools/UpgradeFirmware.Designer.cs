@@ -826,7 +826,10 @@ namespace WirelessPlugIn.Tools
             this.dataGridViewLinkColumn1.ReadOnly = true;
             this.dataGridViewLinkColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewLinkColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.dataGridViewLinkColumn1.Text = "Cancel";
+            // This column is in no grid, and Mono's link column throws when its text is set
+            // outside a grid: the text is set only when a grid holds it.
+            if (this.dataGridViewLinkColumn1.DataGridView != null)
+                this.dataGridViewLinkColumn1.Text = "Cancel";
             // 
             // dataGridViewTextBoxColumn14
             // 

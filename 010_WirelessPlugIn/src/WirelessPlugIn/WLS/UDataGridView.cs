@@ -279,6 +279,19 @@ namespace WirelessPlugIn.WLS
             }
         }
 
+        /// <summary>
+        /// A user-added row always has the new-row line after it, so e.Row.Index is at least 1.
+        /// Mono also raises the event for the new-row line of an empty grid (index 0); the pages'
+        /// handlers number the row above e.Row, so that call is not passed on.
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (e.Row.Index > 0)
+            {
+                base.OnUserAddedRow(e);
+            }
+        }
+
         protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
         {
             try

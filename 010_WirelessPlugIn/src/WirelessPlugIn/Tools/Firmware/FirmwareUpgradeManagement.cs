@@ -178,10 +178,10 @@ namespace WirelessPlugIn.Tools.Firmware
                 strScope[0] = dr.IPaddress;
                 strScope[1] = "Write";
                 strScope[2] = dr.RWCommunity;
-                // Only a backslash separates the folder from the name. For "C:\fw\img.bin" the
-                // name is "img.bin". With no backslash, LastIndexOf gives -1 and the whole string
+                // A backslash or a slash separates the folder from the name. For "C:\fw\img.bin" the
+                // name is "img.bin". With neither, LastIndexOfAny gives -1 and the whole string
                 // is used.
-                int istart = filepath.LastIndexOf("\\");
+                int istart = filepath.LastIndexOfAny(new char[] { '\\', '/' });
                 string fileName = filepath.Substring(istart + 1);
                 // Each model family uses its own set of profile fields. A type that matches none
                 // of the branches gets an empty profile, which is still sent.
@@ -335,7 +335,7 @@ namespace WirelessPlugIn.Tools.Firmware
             bool bFlag = false;
             try
             {
-                int splitpos = strFilePath.LastIndexOf("\\");
+                int splitpos = strFilePath.LastIndexOfAny(new char[] { '\\', '/' });
                 string fileName = strFilePath.Substring(splitpos + 1);
                 // The target name is the source file name alone, so two sources with the same name
                 // in different folders map to one file.

@@ -178,7 +178,6 @@ namespace WirelessPlugIn.WLAN.Administration.AdvancedConfiguration
             dataGridViewCellStyle1.SelectionBackColor = System.Drawing.Color.AliceBlue;
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.Black;
             this.wsNetworkEntry.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
-            this.wsNetworkEntry.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.wsNetworkEntry.BackgroundColor = System.Drawing.Color.AliceBlue;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(131)))), ((int)(((byte)(155)))), ((int)(((byte)(170)))));
@@ -230,6 +229,8 @@ namespace WirelessPlugIn.WLAN.Administration.AdvancedConfiguration
             this.wsNetworkClientQosMode,
             this.wsNetworkClientQosBandwidthLimitDown,
             this.wsNetworkClientQosBandwidthLimitUp});
+            // After the columns: Mono sizes every column as it is added and fails on the new-entry row.
+            this.wsNetworkEntry.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(223)))), ((int)(((byte)(228)))));
             dataGridViewCellStyle3.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

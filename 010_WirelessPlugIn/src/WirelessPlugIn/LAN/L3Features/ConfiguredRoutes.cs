@@ -1,0 +1,17 @@
+using System.ComponentModel;
+using WirelessPlugIn.WLS;
+
+namespace WirelessPlugIn.LAN.L3Features
+{
+    /// <summary>
+    /// Created by DWSFunctionsPage but never put in its tree, so the page holds no controls.
+    /// </summary>
+    [ToolboxItem(false)]
+    public partial class ConfiguredRoutes : UIOperation
+    {
+        public ConfiguredRoutes()
+        {
+            this.FunctionPath = "Profiles/Profile/Lan/L3Features/ConfiguredRoutes";
+        }
+    }
+}

@@ -1,0 +1,235 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Rennonor.BrivoVan.DatabaseManage.DataEntity;
+using Rennonor.BrivoVan.DatabaseManage.Engine;
+using Rennonor.BrivoVan.DatabaseManage.Tools;
+using Rennonor.BrivoVan.WirelessPlugInManage.Tools;
+using Tests.DatabaseManage;
+using TerminalControl;
+using Tests.WirelessPlugInManage;
+using WirelessPlugIn.Common;
+using WirelessPlugIn.Monitor;
+using WirelessPlugIn.Tools;
+using Xunit;
+
+namespace Tests.WirelessPlugIn
+{
+    /// <summary>
+    /// The report data from stored Report005 rows.
+    /// </summary>
+    [Collection("Access database")]
+    public class ReportTests
+    {
+        public ReportTests()
+        {
+            Fixtures.Use();
+            Assert.NotNull(AccessInstall.Folder);
+        }
+
+        [Fact]
+        public void ReportBLReadsTheStoredSeriesOfTheAskedTypeAndDevices()
+        {
+            Report005DAO dao = DataFactory.CreateFactory().GetReport005DAO();
+            DataTable before = dao.GetDataSet("").Tables[0];
+            long lastId = before.Rows.Count == 0 ? 0 : before.Rows.Cast<DataRow>().Max(row => Convert.ToInt64(row["ID"]));
+            DateTime now = DateTime.Now;
+            // Managing-AP counts (class 3), one older than the span, and traffic (RX 7, TX 8) of two clients.
+            dao.Add(new Report005(0, "-1", 3, 2, now.AddMinutes(-4), "-1", ""));
+            dao.Add(new Report005(0, "-1", 3, 5, now.AddMinutes(-2), "-1", ""));
+            dao.Add(new Report005(0, "-1", 3, 9, now.AddMinutes(-40), "-1", ""));
+            dao.Add(new Report005(0, "-1", 1, 7, now.AddMinutes(-1), "-1", ""));
+            dao.Add(new Report005(0, "c1", 7, 100, now.AddMinutes(-1), "ap1", "127.0.0.9"));
+            dao.Add(new Report005(0, "c1", 8, 300, now.AddMinutes(-1), "ap1", "127.0.0.9"));
+            dao.Add(new Report005(0, "c2", 7, 50, now.AddMinutes(-1), "ap1", "127.0.0.8"));
+            double interval = -1;
+            IntervalSetEventHandler onInterval = value => interval = value;
+            ReportBL.Instance.OnIntervalSetEventHandler += onInterval;
+            try
+            {
+                ReportBL.Instance.UpdateData(5, ReportType.ManagingAPCount, null, null);
+                Assert.Equal(new[] { 2, 5 }, ReportBL.Instance.Data.DeviceCount.Rows.Cast<ReportDS.ReportPoint>().Select(p => p.ManagingAP));
+                Assert.Equal(2, interval, 1);
+
+                ReportBL.Instance.UpdateData(5, ReportType.RX, new[] { "c1" }.ToList(), new[] { "ap1" }.ToList());
+                ReportDS.ReportPoint traffic = ReportBL.Instance.Data.Traffic.Rows.Cast<ReportDS.ReportPoint>().Single();
+                Assert.Equal(new object[] { "c1", 100L, 300L }, new[] { traffic["DeviceMAC"], traffic["RX"], traffic["TX"] });
+            }
+            finally
+            {
+                ReportBL.Instance.OnIntervalSetEventHandler -= onInterval;
+                foreach (DataRow row in dao.GetDataSet("ID > " + lastId).Tables[0].Rows)
+                {
+                    dao.Delete(Convert.ToInt64(row["ID"]));
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Backup and firmware jobs against a DWS-4026 in the device stand-in, with 009's TFTP.exe started
+    /// by the plug-in on 127.0.0.1 (port 69: the tests run as root) and its notifications on 40086.
+    /// </summary>
+    [Collection("UDP port 40086")]
+    public class TftpJobTests : IDisposable
+    {
+        private const string Device = "127.0.0.21", DeviceMac = "00:1b:11:00:00:b1";
+
+        public TftpJobTests()
+        {
+            Fixtures.Use();
+            Assert.NotNull(AccessInstall.Folder);
+            RegistUtils.WriteRegedit("IPAddress", "127.0.0.1", "Local IPAddress");
+            Fixtures.AddDevice(Device, "public", "private", "<Profiles><Profile><ProfileManage><Device><DeviceList>"
+                + "<SysName>ws-backup</SysName></DeviceList></Device></ProfileManage></Profile></Profiles>");
+            // The plug-in starts TFTP.exe from the host's folder (Application.StartupPath), here the test
+            // runner's: name the output folder relative to it. The jobs find it running and use it.
+            string output = Path.GetDirectoryName(typeof(TFTPSetting).Assembly.Location);
+            TFTPSetting.StartProgram(string.Concat(Enumerable.Repeat("../", 20)) + output.TrimStart('/') + "/TFTP.exe", "TFTP");
+            for (int i = 0; i < 50 && !CommonMethod.IsProgramStart("TFTP"); i++)
+            {
+                Thread.Sleep(100);
+            }
+            DataFactory.CreateFactory().GetResourcesDAO().Add(new Resources(DeviceMac, "ws", "DWS-4026", Device, "private", "public",
+                "4.1.0.8", 1, 1, "", "", 1, "", "", 1, Device, 0));
+        }
+
+        public void Dispose()
+        {
+            DataFactory.CreateFactory().GetResourcesDAO().Delete(DeviceMac);
+            CommonMethod.StopProcess("TFTP");
+            Assert.False(CommonMethod.IsProgramStart("TFTP"));
+            // The plug-in keeps its log handler for its lifetime: take it off so 40086 is free again.
+            MethodInfo handler = typeof(TFTPSetting).GetMethod("OnReceiveMsgEvent", BindingFlags.NonPublic | BindingFlags.Static);
+            TFTPMonitor.ReceiveMsgEvent -= (EventHandler<TFTPMonitorEventAsg>)Delegate.CreateDelegate(typeof(EventHandler<TFTPMonitorEventAsg>), handler);
+            typeof(TFTPSetting).GetField("OnReceiveMsgEventFag", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+        }
+
+        [Fact]
+        public void FirmwareTaskDueNowFinishesAndTheDeviceFetchesTheImage()
+        {
+            FirmwareUpgradeDAO upgrades = DataFactory.CreateFactory().GetFirmwareUpgradeDAO();
+            string image = Path.Combine(Fixtures.Root, "fw-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".bin");
+            File.WriteAllBytes(image, Enumerable.Range(0, 1500).Select(i => (byte)i).ToArray());
+            FirmwareUpgrade upgrade = new FirmwareUpgrade(0, "fw", Device, DeviceMac, "ws", "DWS-4026", "", DateTime.Now, DateTime.Now,
+                "4.1.0.8", image, (int)EnumProfileTaskState.Waiting);
+            upgrades.Add(upgrade);
+            ManualResetEvent fetched = new ManualResetEvent(false);
+            EventHandler<TFTPMonitorEventAsg> onMessage = (sender, e) =>
+            {
+                if (e.Msg.TFTP_Option == TFTPMsg.Option.DownloadSuccess && e.Msg.fileName == Path.GetFileName(image))
+                {
+                    fetched.Set();
+                }
+            };
+            TFTPMonitor.ReceiveMsgEvent += onMessage;
+            try
+            {
+                // What the main window's firmware timer does each second.
+                object manager = typeof(TFTPSetting).Assembly.GetType("WirelessPlugIn.Tools.Firmware.FirmwareUpgradeManagement")
+                    .GetMethod("GetInstance").Invoke(null, null);
+                manager.GetType().GetMethod("OnTime_Tick").Invoke(manager, null);
+                for (int i = 0; i < 100 && upgrades.GetFirmwareUpgrade(upgrade.FirmwareUpgradeID).UpgradeStatus != (int)EnumProfileTaskState.Finished; i++)
+                {
+                    Thread.Sleep(100);
+                }
+
+                Assert.Equal((int)EnumProfileTaskState.Finished, upgrades.GetFirmwareUpgrade(upgrade.FirmwareUpgradeID).UpgradeStatus);
+                Assert.True(fetched.WaitOne(10000));
+                Thread.Sleep(500);
+                Assert.Contains("Bytes=\"1500\"", File.ReadAllText(Path.Combine(Fixtures.Root, "devices", Device + ".xml")));
+            }
+            finally
+            {
+                TFTPMonitor.ReceiveMsgEvent -= onMessage;
+                upgrades.Delete(upgrade.FirmwareUpgradeID);
+                File.Delete(Path.Combine(Constant.ApplicationData_Path, Path.GetFileName(image)));
+            }
+        }
+
+        [Fact]
+        public void BackupTaskPutsTheDeviceConfigurationIntoTheTftpRoot()
+        {
+            DataFactory factory = DataFactory.CreateFactory();
+            BackupStrategyDAO strategies = factory.GetBackupStrategyDAO();
+            BackupStrategyDeviceDAO devices = factory.GetBackupStrategyDeviceDAO();
+            BackupStrategy strategy = new BackupStrategy(0, "nightly-" + Guid.NewGuid().ToString("N"), DateTime.Now, DateTime.Now,
+                DateTime.Now, (int)EnumProfileTaskState.wait, (int)EnumExecTime.single, 1);
+            strategies.Add(strategy);
+            devices.Add(new BackupStrategyDevice(0, strategy.BackupStrategyID, "", "DWS-4026", Device, DeviceMac));
+            try
+            {
+                Assert.Equal(EnumProfileTaskState.succeed, BackupTaskManage.GetInstance().Work(strategy.BackupStrategyID));
+
+                string fileName = (string)devices.GetDataSet("BackupStrategyID = " + strategy.BackupStrategyID).Tables[0].Rows[0]["FileName"];
+                Assert.Matches(@"^DWS-4026_\d{15}\.xml$", fileName);
+                string file = Path.Combine(Constant.ApplicationData_Path, fileName);
+                for (int i = 0; i < 100 && !File.Exists(file); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                Thread.Sleep(500);
+                Assert.Contains("<SysName>ws-backup</SysName>", File.ReadAllText(file));
+                File.Delete(file);
+            }
+            finally
+            {
+                foreach (DataRow row in devices.GetDataSet("BackupStrategyID = " + strategy.BackupStrategyID).Tables[0].Rows)
+                {
+                    devices.Delete(Convert.ToInt64(row["BackupStrategyDeviceID"]));
+                }
+                strategies.Delete(strategy.BackupStrategyID);
+            }
+        }
+    }
+
+    /// <summary>
+    /// The CLI window over telnet, against a listener on 127.0.0.1:23 (the tests run as root).
+    /// </summary>
+    public class TerminalTests
+    {
+        [Fact]
+        public void TelnetConnectShowsWhatTheServerSendsAndRefusesItsOptions()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 23);
+            listener.Start();
+            using (CLI cli = new CLI(0, "127.0.0.1"))
+            {
+                try
+                {
+                    cli.Show();
+                    ((Button)typeof(CLI).GetField("buttonConnect", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cli)).PerformClick();
+                    using (TcpClient device = listener.AcceptTcpClient())
+                    {
+                        NetworkStream stream = device.GetStream();
+                        // IAC DO ECHO, then a login prompt with a colour escape.
+                        byte[] hello = new byte[] { 255, 253, 1 }.Concat(System.Text.Encoding.ASCII.GetBytes("\u001b[1mws-1 login:\u001b[0m ")).ToArray();
+                        stream.Write(hello, 0, hello.Length);
+                        byte[] answer = new byte[3];
+                        stream.ReadTimeout = 5000;
+                        Assert.Equal(3, stream.Read(answer, 0, 3));
+                        Assert.Equal(new byte[] { 255, 252, 1 }, answer);
+
+                        TextBox terminal = (TextBox)typeof(CLI).GetField("terminalEmulator1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cli);
+                        for (int i = 0; i < 50 && !terminal.Text.Contains("login:"); i++)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(100);
+                        }
+                        Assert.Equal("ws-1 login: ", terminal.Text);
+                    }
+                }
+                finally
+                {
+                    listener.Stop();
+                }
+            }
+        }
+    }
+}
