@@ -74,6 +74,8 @@ namespace Tests.WirelessPlugIn
                 Assert.Equal((int)APStatus.TypeEnum.Failed, device.NotResourcesAPList[0].Status);
 
                 ResourcesDiscoverBL.getInstance().ModifyDataToDataBase(device);
+                // The stored device reads back whole (an unset IsOnline made GetResources throw).
+                Assert.Equal(1, resources.GetResources(SwitchMac).IsOnline);
                 DataRow row = resources.GetDataSet("MACaddress = '" + SwitchMac + "'").Tables[0].Rows[0];
                 Assert.Equal(new object[] { "DWS-4026", Switch, "4.1.0.8", "public", "private" },
                     new[] { row["TypeName"], row["IPaddress"], row["FWversion"], row["ROCommunity"], row["RWCommunity"] });

@@ -165,7 +165,7 @@ namespace Tests.WirelessPlugIn
             return editor;
         }
 
-        private static List<TreeNode> Leaves(Form editor, string tree)
+        internal static List<TreeNode> Leaves(Form editor, string tree)
         {
             List<TreeNode> leaves = new List<TreeNode>();
             Stack<TreeNode> open = new Stack<TreeNode>(((TreeView)editor.Controls.Find(tree, true)[0]).Nodes.Cast<TreeNode>());
@@ -185,7 +185,7 @@ namespace Tests.WirelessPlugIn
         }
 
         /// <summary>A left click on the node, as a person makes it: the node's page is docked on the right.</summary>
-        private static UIOperation Visit(DWSFunctionsPage editor, TreeNode node)
+        internal static UIOperation Visit(DWSFunctionsPage editor, TreeNode node)
         {
             string handler = node.TreeView.Name == "LANTree" ? "LANTree_NodeMouseClick_1" : "WLANTree_NodeMouseClick";
             typeof(DWSFunctionsPage).GetMethod(handler, Own).Invoke(editor, new object[] { node.TreeView, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0) });
@@ -199,7 +199,7 @@ namespace Tests.WirelessPlugIn
             Application.DoEvents();
         }
 
-        private static void Click(Form form, string button)
+        internal static void Click(Form form, string button)
         {
             ((Button)form.Controls.Find(button, true)[0]).PerformClick();
         }
@@ -211,13 +211,13 @@ namespace Tests.WirelessPlugIn
         }
 
         /// <summary>Closes the editor, answering OK to "exit without saving?" if it asks.</summary>
-        private static void Discard(DWSFunctionsPage editor)
+        internal static void Discard(DWSFunctionsPage editor)
         {
             Dismissing(editor.Close);
         }
 
         /// <summary>Runs the action and closes each message box it shows.</summary>
-        private static void Dismissing(Action action)
+        internal static void Dismissing(Action action)
         {
             using (Timer timer = new Timer { Interval = 100 })
             {

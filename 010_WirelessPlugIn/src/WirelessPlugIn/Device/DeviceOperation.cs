@@ -42,7 +42,7 @@ namespace WirelessPlugIn.Device
         /// <summary>
         /// The system values of the device at deviceInfo[0]: its type from ht (sysObjectID to type
         /// name), name, description, location and up time, with the community it answered and the
-        /// read-write one. null when it does not answer or its type is not in ht.
+        /// read-write one, online (IsOnline 1). null when it does not answer or its type is not in ht.
         /// </summary>
         public virtual DeviceEntity GetDeviceBaseInfo(ref DeviceEntity device, string[] deviceInfo, Hashtable ht, string strRWCommunity)
         {
@@ -51,6 +51,7 @@ namespace WirelessPlugIn.Device
             {
                 device.ROCommunity = deviceInfo[2];
                 device.RWCommunity = strRWCommunity;
+                device.IsOnline = 1;
             }
             return device;
         }
