@@ -87,6 +87,12 @@ namespace Tests.ReportPlugIn
             return grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToDouble(row.Cells["CollectDataValue"].Value)).ToArray();
         }
 
+        /// <summary>The grid's rows as chart points: the time (an OLE automation date) and the value.</summary>
+        private static Tuple<double, double>[] Points(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(row => Tuple.Create(((DateTime)row.Cells["CollectTime"].Value).ToOADate(), Convert.ToDouble(row.Cells["CollectDataValue"].Value))).ToArray();
+        }
+
         [Fact]
         public void CollectorReportPagesTheChosenCycleOidAndPort()
         {
@@ -120,6 +126,7 @@ namespace Tests.ReportPlugIn
                 Assert.Equal("25 values", Field<Label>(form, "lblTotal").Text);
                 Field<Button>(Field<Control>(form, "pageControl"), "btnNext").PerformClick();
                 Assert.Equal(Enumerable.Range(20, 5).Select(i => (double)i), Values(grid));
+                Assert.Equal(Points(grid), form.chtData.Series[0].Points.Select(p => Tuple.Create(p.XValue, p.YValues[0])));
             }
         }
 
@@ -162,6 +169,7 @@ namespace Tests.ReportPlugIn
                 Field<ComboBox>(form, "cboPort").SelectedItem = 2L;
                 Field<Button>(form, "btnShow").PerformClick();
                 Assert.Equal(new[] { 11.0, 12.0 }, Values(Field<DataGridView>(form, "dgvValue")));
+                Assert.Equal(Points(Field<DataGridView>(form, "dgvValue")), form.chtValue.Series[0].Points.Select(p => Tuple.Create(p.XValue, p.YValues[0])));
             }
         }
 

@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Rennonor.BrivoVan.DatabaseManage.Engine;
 using Rennonor.BrivoVan.DatabaseManage.Tools;
 using Rennonor.BrivoVan.ReportPlugIn.CustomControl;
@@ -12,8 +13,8 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Report
     /// <summary>
     /// 采集报表：the data of one collector. The user picks a collector and a cycle (CycleAmout, one per
     /// run of the collector), then one of its OIDs and, for per-port collectors, a port; Show lists the
-    /// CollectData rows a page at a time. Choosing a collector shows its newest cycle at once. Mono's DataVisualization chart throws NotImplementedException
-    /// as soon as a chart area is added, so the values are shown in the grid only.
+    /// CollectData rows a page at a time, in the grid and as a line over time in the chart (the chart
+    /// stand-in, as Mono's DataVisualization is an unimplemented shell). Choosing a collector shows its newest cycle at once.
     /// </summary>
     public class CollectorReport : Form
     {
@@ -28,13 +29,15 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Report
         private DataGridView dgvData;
         private PageControl pageControl;
         private Label lblTotal;
+        /// <summary>The rows of the grid's page, value over time.</summary>
+        public Chart chtData;
 
         /// <summary>The filter of the rows shown, for the page buttons.</summary>
         private string where;
 
         public CollectorReport()
         {
-            ClientSize = new Size(624, 400);
+            ClientSize = new Size(624, 640);
             cboCollector = Combo("cboCollector", 12, 200);
             cboCycle = Combo("cboCycle", 220, 70);
             cboOid = Combo("cboOid", 298, 150);
@@ -54,13 +57,18 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Report
             dgvData.Columns["CollectTime"].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm:ss";
             pageControl = new PageControl { Name = "pageControl", Location = new Point(12, 368), Anchor = AnchorStyles.Bottom | AnchorStyles.Left };
             lblTotal = new Label { Name = "lblTotal", Location = new Point(420, 373), AutoSize = true, Anchor = AnchorStyles.Bottom | AnchorStyles.Left };
+            chtData = new Chart { Name = "chtData", Location = new Point(12, 400), Size = new Size(600, 228), Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right };
+            chtData.ChartAreas.Add(new ChartArea { Name = "Values", BackColor = Color.White });
+            chtData.ChartAreas[0].AxisX.Title = "Time";
+            chtData.ChartAreas[0].AxisX.LabelStyle.Format = "HH:mm:ss";
+            chtData.Series.Add(new Series { Name = "Value", ChartType = SeriesChartType.Line, XValueType = ChartValueType.DateTime, MarkerStyle = MarkerStyle.Circle });
             string[] labels = { "Collector", "Cycle", "OID", "Port" };
             int[] xs = { 12, 220, 298, 456 };
             for (int i = 0; i < labels.Length; i++)
             {
                 Controls.Add(new Label { Text = labels[i], Location = new Point(xs[i], 10), AutoSize = true });
             }
-            Controls.AddRange(new Control[] { cboCollector, cboCycle, cboOid, cboPort, btnShow, dgvData, pageControl, lblTotal });
+            Controls.AddRange(new Control[] { cboCollector, cboCycle, cboOid, cboPort, btnShow, dgvData, pageControl, lblTotal, chtData });
             cboCollector.SelectedIndexChanged += delegate { ShowCollector(); };
             btnShow.Click += delegate { ShowPage(1); };
             pageControl.PageButtonClick += new PageButtonClickHandler(pageControl_PageButtonClick);
@@ -125,6 +133,7 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Report
         /// </summary>
         private void ShowPage(int pageIndex)
         {
+            chtData.Series[0].Points.Clear();
             if (pageIndex == 1)
             {
                 DataRowView collector = cboCollector.SelectedItem as DataRowView;
@@ -144,6 +153,10 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Report
             int totalCount = 0;
             DataSet page = DataManage.GetReportData_ByPage("CollectData", "*", "ID", where, "ID", 0, 0, PageSize, pageIndex - 1, ref totalCount);
             dgvData.DataSource = page.Tables[0];
+            foreach (DataRow row in page.Tables[0].Rows)
+            {
+                chtData.Series[0].Points.AddXY(row["CollectTime"], row["CollectDataValue"]);
+            }
             pageControl.PageCount = (totalCount + PageSize - 1) / PageSize;
             pageControl.PageIndex = pageIndex;
             lblTotal.Text = totalCount + " values";

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Rennonor.BrivoVan.DatabaseManage.Engine;
 using Rennonor.BrivoVan.DatabaseManage.Tools;
 using Rennonor.BrivoVan.ReportPlugIn.Config;
@@ -17,8 +18,8 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Template
     /// RelateDeviceType entries. The device's collected values of that meaning (of the chosen port
     /// for the port template) are listed oldest first, on choosing the device and on Show.
     /// "Create collector" opens the collector configuration with the device, the OID and the port
-    /// chosen, to be saved there. Mono's DataVisualization chart does not render
-    /// (NotImplementedException), so the values are a grid.
+    /// chosen, to be saved there. The values are a grid and a line over time in the chart (the chart
+    /// stand-in, as Mono's DataVisualization is an unimplemented shell).
     /// </summary>
     public class UtilizationTemplate : Form
     {
@@ -30,6 +31,8 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Template
         private Button btnCreate;
         private DataGridView dgvValue;
         private Label lblStatus;
+        /// <summary>The grid's values over time.</summary>
+        public Chart chtValue;
 
         public UtilizationTemplate(EnumReportModuleType meaning, bool perPort, string title)
         {
@@ -47,7 +50,7 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Template
             devices.Columns.Add("Display", typeof(string), "DeviceName + ' (' + IPAddr + ', ' + TypeName + ')'");
 
             // The size first: the anchored controls keep their distances to the edges from here.
-            ClientSize = new Size(584, 340);
+            ClientSize = new Size(584, 580);
             cboDevice = new ComboBox { Name = "cboDevice", Location = new Point(70, 12), Width = 260, DropDownStyle = ComboBoxStyle.DropDownList };
             cboPort = new ComboBox { Name = "cboPort", Location = new Point(380, 12), Width = 60, DropDownStyle = ComboBoxStyle.DropDownList, Visible = perPort };
             btnShow = new Button { Name = "btnShow", Text = "Show", Location = new Point(450, 11) };
@@ -65,9 +68,14 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Template
             }
             dgvValue.Columns["CollectTime"].DefaultCellStyle.Format = "yyyy-MM-dd HH:mm:ss";
             lblStatus = new Label { Name = "lblStatus", Location = new Point(145, 317), AutoSize = true, Anchor = AnchorStyles.Bottom | AnchorStyles.Left };
+            chtValue = new Chart { Name = "chtValue", Location = new Point(12, 344), Size = new Size(560, 224), Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right };
+            chtValue.ChartAreas.Add(new ChartArea { Name = "Values", BackColor = Color.White });
+            chtValue.ChartAreas[0].AxisX.Title = "Time";
+            chtValue.ChartAreas[0].AxisY.Title = "%";
+            chtValue.Series.Add(new Series { Name = title, ChartType = SeriesChartType.Line, XValueType = ChartValueType.DateTime, MarkerStyle = MarkerStyle.Circle });
             Controls.Add(new Label { Text = "Device", Location = new Point(12, 15), AutoSize = true });
             Controls.Add(new Label { Text = "Port", Location = new Point(345, 15), AutoSize = true, Visible = perPort });
-            Controls.AddRange(new Control[] { cboDevice, cboPort, btnShow, btnCreate, dgvValue, lblStatus });
+            Controls.AddRange(new Control[] { cboDevice, cboPort, btnShow, btnCreate, dgvValue, lblStatus, chtValue });
             cboDevice.DisplayMember = "Display";
             cboDevice.DataSource = devices;
             cboDevice.SelectedIndexChanged += delegate { ShowPorts(); };
@@ -125,6 +133,11 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Template
             DataView values = DataFactory.CreateFactory().GetCollectDataDAO().GetDataSet(where).Tables[0].DefaultView;
             values.Sort = "CollectTime, ID";
             dgvValue.DataSource = values;
+            chtValue.Series[0].Points.Clear();
+            foreach (DataRowView row in values)
+            {
+                chtValue.Series[0].Points.AddXY(row["CollectTime"], row["CollectDataValue"]);
+            }
             lblStatus.Text = values.Count + " values";
         }
 
