@@ -5,7 +5,6 @@ using Rennonor.BrivoVan.WirelessPlugInManage;
 using Rennonor.BrivoVan.WirelessPlugInManage.Profile;
 using WirelessPlugIn.Common;
 using WirelessPlugIn.WLS;
-using LangRes;
 
 namespace WirelessPlugIn.APConfiguration.UnifiedAP.Manage
 {

@@ -68,7 +68,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
 
             // A profile in the default list state is shown the same way as ShowDefault. Otherwise
             // only the combo boxes are filled.
-            if (this.ListPageState == UIDataSource.DEFAULT)
+            if (this.ListPageState == ListPageState.Add)
             {
                 this.ShowDefault();
             }

@@ -8,17 +8,11 @@ using System.Windows.Forms;
 using WirelessPlugIn.Common;
 using WirelessPlugIn.WLS;
 
-using MdSnmp;
-using WirelessPlugIn.WLAN.Administration.AdministrationManagement;
  
-using WLAN.Administration.APManagement.RFManagement.BLL.DAO;
-using WirelessPlugIn.WLAN.Administration.APManagement.QOSManagement;
-using WirelessPlugIn.WLAN.Administration.APManagement.NetworkManagement;
-using WirelessPlugIn.WLAN.Administration.APManagement.SecurityManagement;
 
 namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
 {
-    public partial class APProfileRadio : UIOperation
+    public partial class APProfileRadio3000 : UIOperation
     {
         private string[] Path = new string[] { "Wlan", "Administration", "APProfile" };
 
@@ -36,6 +30,16 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
         List<UCheckBox> Radio2basicList = new List<UCheckBox>();
 
         List<UCheckBox> Radio2supportList = new List<UCheckBox>();
+
+        /// <summary>
+        /// The profile being edited; APProfileMain3000 hands it on.
+        /// </summary>
+        public APProfileEntity ApProfileEntity { get; set; }
+
+        /// <summary>
+        /// The list page the profile returns to; its current profile gets the radio entities on Add.
+        /// </summary>
+        public APProfileSummary3000 apProfileSummary;
          
         #region 构造方法
 
@@ -43,14 +47,14 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
         /// btn_Add_Click writes into ApProfileEntity. With the parameterless constructor it must be
         /// set some other way before Add is clicked.
         /// </summary>
-        public APProfileRadio(APProfileEntity apProfileEntity)
+        public APProfileRadio3000(APProfileEntity apProfileEntity)
         {
             InitializeComponent();
             this.ApProfileEntity = apProfileEntity;
             this.FunctionPath = "Profiles/Profile/WLAN/Administration/APProfile";
         }
 
-        public APProfileRadio()
+        public APProfileRadio3000()
         {
             InitializeComponent();
             this.FunctionPath = "Profiles/Profile/WLAN/Administration/APProfile";

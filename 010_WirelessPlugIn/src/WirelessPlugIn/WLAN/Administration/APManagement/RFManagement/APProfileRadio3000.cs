@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using log4net;
-using WirelessPlugIn.WLAN.Administration.APManagement.RFManagement.APProfileControls;
 namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
 {
     public partial class APProfileRadio3000:WLS.UIOperation
@@ -138,7 +137,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
             tableLayoutPanel41.Controls.Add(tableLayoutPanel42, 0, 0);//Rate Limit Burst
             tableLayoutPanel41.Controls.Add(label63, 2, 0);//Station Isolation
             tableLayoutPanel41.Controls.Add(label64, 0, 0);//Rate Limit Burst
-            tableLayoutPanel41.Controls.Add(Radio2cbStationIsolation, 3, 0);//Station Isolation
+            tableLayoutPanel41.Controls.Add(Radio2StationIsolation, 3, 0);//Station Isolation
             tableLayoutPanel41.Location = new Point(0, 372);
             tableLayoutPanel41.Margin = new Padding(4);
             tableLayoutPanel41.Name = "tableLayoutPanel41";
@@ -196,19 +195,19 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
             label64.Size = new Size(182, 17);
             label64.TabIndex = 192;
             label64.Text = " Rate Limit Burst(pkts/sec)";
-            Radio2cbStationIsolation.AutoSize = true;
-            Radio2cbStationIsolation.Default = false;
-            Radio2cbStationIsolation.DefaultColor = Color.FromArgb(220, 223, 228);
-            Radio2cbStationIsolation.Font = new Font("Arial", 11f);
-            Radio2cbStationIsolation.IsBlank = false;
-            Radio2cbStationIsolation.IsChanged = false;
-            Radio2cbStationIsolation.Location = new Point(602, 5);
-            Radio2cbStationIsolation.Margin = new Padding(4);
-            Radio2cbStationIsolation.Name = "Radio2cbStationIsolation";
-            Radio2cbStationIsolation.Size = new Size(15, 14);
-            Radio2cbStationIsolation.TabIndex = 192;
-            Radio2cbStationIsolation.UseVisualStyleBackColor = true;
-            Radio2cbStationIsolation.Value1e2d = 2;
+            Radio2StationIsolation.AutoSize = true;
+            Radio2StationIsolation.Default = false;
+            Radio2StationIsolation.DefaultColor = Color.FromArgb(220, 223, 228);
+            Radio2StationIsolation.Font = new Font("Arial", 11f);
+            Radio2StationIsolation.IsBlank = false;
+            Radio2StationIsolation.IsChanged = false;
+            Radio2StationIsolation.Location = new Point(602, 5);
+            Radio2StationIsolation.Margin = new Padding(4);
+            Radio2StationIsolation.Name = "Radio2StationIsolation";
+            Radio2StationIsolation.Size = new Size(15, 14);
+            Radio2StationIsolation.TabIndex = 192;
+            Radio2StationIsolation.UseVisualStyleBackColor = true;
+            Radio2StationIsolation.Value1e2d = 2;
             //12段目
             tableLayoutPanel43.BackColor = Color.FromArgb(236, 241, 248);
             tableLayoutPanel43.CellBorderStyle = TableLayoutPanelCellBorderStyle.Single;
@@ -365,7 +364,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
             tableLayoutPanel47.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 40f));
             tableLayoutPanel47.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 60f));
             tableLayoutPanel47.Controls.Add(label72, 1, 0);//(10~2000)
-            tableLayoutPanel47.Controls.Add(Radio2ScanDuration, 0, 0);//RF Scan Duration(msecs)
+            tableLayoutPanel47.Controls.Add(Radio2RFScanDuration, 0, 0);//RF Scan Duration(msecs)
             tableLayoutPanel47.Location = new Point(200, 1);
             tableLayoutPanel47.Margin = new Padding(0);
             tableLayoutPanel47.Name = "tableLayoutPanel47";
@@ -382,16 +381,16 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
             label72.Size = new Size(86, 17);
             label72.TabIndex = 2;
             label72.Text = "(10 to 2000)";
-            Radio2ScanDuration.BackColor = Color.White;
-            Radio2ScanDuration.Default = "";
-            Radio2ScanDuration.DefaultColor = Color.White;
-            Radio2ScanDuration.IsBlank = false;
-            Radio2ScanDuration.IsChanged = false;
-            Radio2ScanDuration.Location = new Point(4, 4);
-            Radio2ScanDuration.Margin = new Padding(4);
-            Radio2ScanDuration.Name = "Radio2ScanDuration";
-            Radio2ScanDuration.Size = new Size(71, 25);
-            Radio2ScanDuration.TabIndex = 210;
+            Radio2RFScanDuration.BackColor = Color.White;
+            Radio2RFScanDuration.Default = "";
+            Radio2RFScanDuration.DefaultColor = Color.White;
+            Radio2RFScanDuration.IsBlank = false;
+            Radio2RFScanDuration.IsChanged = false;
+            Radio2RFScanDuration.Location = new Point(4, 4);
+            Radio2RFScanDuration.Margin = new Padding(4);
+            Radio2RFScanDuration.Name = "Radio2RFScanDuration";
+            Radio2RFScanDuration.Size = new Size(71, 25);
+            Radio2RFScanDuration.TabIndex = 210;
             label73.Anchor = AnchorStyles.Left;
             label73.AutoSize = true;
             label73.Font = new Font("Arial", 11f);
