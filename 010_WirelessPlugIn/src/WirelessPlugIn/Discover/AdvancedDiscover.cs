@@ -14,7 +14,7 @@ namespace WirelessPlugIn.Discover
     /// ones it recognises in Resources. The main window's device list is hidden while the dialog is
     /// open and shown again, with the new devices, when it closes.
     /// </summary>
-    public class AdvancedDiscover : Form
+    public class AdvancedDiscover : DiscoverDialog
     {
         private readonly TextBox txtStartIP = new TextBox();
         private readonly TextBox txtEndIP = new TextBox();
@@ -28,13 +28,8 @@ namespace WirelessPlugIn.Discover
         private readonly BackgroundWorker worker = new BackgroundWorker();
 
         public AdvancedDiscover()
+            : base("Discover", new Size(420, 250))
         {
-            Text = "Discover";
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            ShowInTaskbar = false;
-            ClientSize = new Size(420, 250);
             AddField("Start IP address:", txtStartIP, "txtStartIP", 0);
             AddField("End IP address:", txtEndIP, "txtEndIP", 1);
             AddField("Read communities (comma separated):", txtReadCommunity, "txtReadCommunity", 2);
@@ -91,16 +86,6 @@ namespace WirelessPlugIn.Discover
             get { return worker.IsBusy; }
         }
 
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            Form3 main = Owner as Form3;
-            if (main != null)
-            {
-                main.ShowDiscoverList(this);
-            }
-        }
-
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             // A running scan is stopped first; it ends after the probes it has started.
@@ -112,17 +97,6 @@ namespace WirelessPlugIn.Discover
                 return;
             }
             base.OnFormClosing(e);
-        }
-
-        protected override void OnFormClosed(FormClosedEventArgs e)
-        {
-            base.OnFormClosed(e);
-            Form3 main = Owner as Form3;
-            if (main != null)
-            {
-                main.ShowDiscover();
-                main.SetMenuShowStatus(false);
-            }
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace WirelessPlugIn.Discover
     /// Version, Location) in Resources. Like AdvancedDiscover, it hides the main window's device
     /// list while open.
     /// </summary>
-    public class ImportDeviceFile : Form
+    public class ImportDeviceFile : DiscoverDialog
     {
         private readonly TextBox txtFile = new TextBox();
         private readonly Button btnBrowse = new Button();
@@ -21,13 +21,8 @@ namespace WirelessPlugIn.Discover
         private readonly Label lblMessage = new Label();
 
         public ImportDeviceFile()
+            : base("Import Device File", new Size(420, 130))
         {
-            Text = "Import Device File";
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            ShowInTaskbar = false;
-            ClientSize = new Size(420, 130);
             Label label = new Label();
             label.Text = "Device file (CSV):";
             label.SetBounds(12, 15, 120, 20);
@@ -55,27 +50,6 @@ namespace WirelessPlugIn.Discover
         public string Message
         {
             get { return lblMessage.Text; }
-        }
-
-        protected override void OnLoad(EventArgs e)
-        {
-            base.OnLoad(e);
-            Form3 main = Owner as Form3;
-            if (main != null)
-            {
-                main.ShowDiscoverList(this);
-            }
-        }
-
-        protected override void OnFormClosed(FormClosedEventArgs e)
-        {
-            base.OnFormClosed(e);
-            Form3 main = Owner as Form3;
-            if (main != null)
-            {
-                main.ShowDiscover();
-                main.SetMenuShowStatus(false);
-            }
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)
