@@ -61,6 +61,13 @@ namespace Tests.WirelessPlugIn
                     CheckedListBox devices = (CheckedListBox)host.Controls.Find("devices", true)[0];
                     devices.SetItemChecked(devices.Items.IndexOf("00:11:22:33:44:16"), true);
                     ProfileEditorTests.Dismissing(() => ProfileEditorTests.Click(host, "btnApply"));
+
+                    // View opens the copy the task applies, read-only.
+                    ProfileEditorTests.Click(host, "btnView");
+                    Application.DoEvents();
+                    DWSFunctionsPage copy = Application.OpenForms.OfType<DWSFunctionsPage>().Single();
+                    Assert.Equal("4124", SntpPort(copy).Text);
+                    ProfileEditorTests.Discard(copy);
                 }
 
                 ProfileTask task = factory.GetProfileTaskDAO().GetDataSet("").Tables[0].Rows.Cast<System.Data.DataRow>()

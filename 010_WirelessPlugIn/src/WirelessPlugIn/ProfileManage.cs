@@ -12,9 +12,9 @@ using WirelessPlugIn.WLS;
 namespace WirelessPlugIn
 {
     /// <summary>
-    /// Configuration view: the profiles of one model (ProfileInfo), opened in DWSFunctionsPage to
-    /// create (blank or default), edit or view, deleted, or applied to checked devices of the model
-    /// through a profile task that ProfileTaskManage runs.
+    /// Configuration view: the profiles of one model (ProfileInfo), opened in the model's editor
+    /// (DWSFunctionsPage or FunctionsPage) to create (blank or default), edit or view, deleted, or
+    /// applied to checked devices of the model through a profile task that ProfileTaskManage runs.
     /// </summary>
     public class ProfileManage : UserControl
     {
@@ -36,7 +36,7 @@ namespace WirelessPlugIn
             AddButton(buttons, "btnNewBlank", "New Blank", delegate { New(UIDataSource.BLANK); });
             AddButton(buttons, "btnNewDefault", "New Default", delegate { New(UIDataSource.DEFAULT); });
             AddButton(buttons, "btnEdit", "Edit", delegate { Open(UIDataSource.CUSTOM, Selected(), PageStates.Edit); });
-            AddButton(buttons, "btnView", "View", delegate { Open(UIDataSource.CUSTOM, Selected(), PageStates.ReadOnly); });
+            AddButton(buttons, "btnView", "View", delegate { View(); });
             AddButton(buttons, "btnDelete", "Delete", delegate { Delete(); });
             AddButton(buttons, "btnApply", "Apply", delegate { Apply(); });
             Controls.Add(grid);
@@ -90,15 +90,14 @@ namespace WirelessPlugIn
         }
 
         /// <summary>
-        /// The editor's model for a tree node name ("DWS-4026" is DWS4026); null for the models
-        /// and series DWSFunctionsPage does not edit.
+        /// The editor's model for a tree node name ("DWS-4026" is DWS4026, "DWS-3160-24TC" is
+        /// DWS3160TC); null for the series nodes and for All.
         /// </summary>
         internal static UIDeviceType? EditorType(string nodeName)
         {
             UIDeviceType type;
-            if (nodeName != null && Enum.TryParse(nodeName.Replace("-", "").Trim(), out type)
-                && (type == UIDeviceType.DWS4026 || type == UIDeviceType.DWC1000 || type == UIDeviceType.DWS3026
-                    || type == UIDeviceType.DWS3024 || type == UIDeviceType.DWS3024L))
+            if (nodeName != null && Enum.TryParse(nodeName.Replace("-24", "").Replace("-", "").Trim(), out type)
+                && type != UIDeviceType.All)
             {
                 return type;
             }
@@ -112,15 +111,18 @@ namespace WirelessPlugIn
                 .Where(r => r["TypeName"].ToString() == nodeName).ToArray();
         }
 
-        /// <summary>Opens the profile editor for the model; nothing for other models.</summary>
-        internal static DWSFunctionsPage OpenEditor(UIDataSource source, string nodeName, ProfileInfo info, PageStates state, FormClosedEventHandler closed)
+        /// <summary>
+        /// Opens the profile editor for the model: DWSFunctionsPage for the DWS-4026/DWC-1000 and
+        /// DWS-3026/3024/3024L, FunctionsPage for the APs and the DWS-3160; nothing for other nodes.
+        /// </summary>
+        internal static Form OpenEditor(UIDataSource source, string nodeName, ProfileInfo info, PageStates state, FormClosedEventHandler closed)
         {
             UIDeviceType? type = EditorType(nodeName);
             if (type == null || info == null)
             {
                 return null;
             }
-            DWSFunctionsPage editor = new DWSFunctionsPage(source, type.Value, info, state);
+            Form editor = FunctionsPage.DefaultFile(type.Value) != null ? (Form)new FunctionsPage(source, type.Value, info, state) : new DWSFunctionsPage(source, type.Value, info, state);
             if (closed != null)
             {
                 editor.FormClosed += closed;
@@ -160,6 +162,28 @@ namespace WirelessPlugIn
         private void Open(UIDataSource source, ProfileInfo info, PageStates state)
         {
             OpenEditor(source, deviceType, info, state, delegate { Reload(); });
+        }
+
+        /// <summary>
+        /// A read-only editor loads a history copy (CommandProfile source 1), so View shows the copy
+        /// made when the selected profile was last applied.
+        /// </summary>
+        private void View()
+        {
+            ProfileInfo info = Selected();
+            if (info == null)
+            {
+                return;
+            }
+            DataRow last = DataFactory.CreateFactory().GetProfileInfoHisDAO().GetDataSet("").Tables[0]
+                .Select("ProfileName = '" + info.ProfileName.Replace("'", "''") + "' And DeviceType = '" + info.DeviceType.Replace("'", "''") + "'", "ProfileHisID Desc")
+                .FirstOrDefault();
+            if (last == null)
+            {
+                MessageBox.Show("Profile " + info.ProfileName + " has not been applied yet.", FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            Open(UIDataSource.CUSTOM, new ProfileInfo { ProfileID = CommonMethod.ObjectToInt64(last["ProfileHisID"]), ProfileName = info.ProfileName, DeviceType = info.DeviceType }, PageStates.ReadOnly);
         }
 
         private void Delete()

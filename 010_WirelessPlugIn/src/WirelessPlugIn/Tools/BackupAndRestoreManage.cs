@@ -82,7 +82,7 @@ namespace WirelessPlugIn.Tools
             ParentChanged += (sender, e) => { refreshTimer.Enabled = Parent != null; if (Parent != null) RefreshUI(); };
         }
 
-        private static void SetupGrid(DataGridView grid, Point location, Size size)
+        internal static void SetupGrid(DataGridView grid, Point location, Size size)
         {
             grid.Location = location;
             grid.Size = size;

@@ -20,7 +20,8 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.Manage
 
         /// <summary>
         /// The two-radio table: radio 1 in panels 2 (columns 1-9) and 3 (columns 10-17), radio 2
-        /// in panels 4 and 5; radioButton1/2 choose which pair is shown.
+        /// in panels 4 and 5; radioButton1/2 choose which pair is shown. Radio 1's column headers
+        /// are ULables named TableColunm&lt;n&gt;_&lt;column&gt;, which GetTableColums reads (once).
         /// </summary>
         private void InitializeComponent()
         {
@@ -88,11 +89,11 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.Manage
             this.tableLayoutPanel1A.AutoSize = true;
             this.tableLayoutPanel1A.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanel1A.Name = "tableLayoutPanel1A";
-            this.tableLayoutPanel1A.Controls.Add(new System.Windows.Forms.Label() { Text = "Radio", AutoSize = true }, 0, 0);
+            this.tableLayoutPanel1A.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm1_apRadioName", Text = "Radio", AutoSize = true }, 0, 0);
             this.TableColunm1_TableRows1_apRadioName.Name = "TableColunm1_TableRows1_apRadioName";
             this.TableColunm1_TableRows1_apRadioName.Size = new System.Drawing.Size(70, 25);
             this.tableLayoutPanel1A.Controls.Add(this.TableColunm1_TableRows1_apRadioName, 0, 1);
-            this.tableLayoutPanel1A.Controls.Add(new System.Windows.Forms.Label() { Text = "Status", AutoSize = true }, 1, 0);
+            this.tableLayoutPanel1A.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm2_apRadioStatus", Text = "Status", AutoSize = true }, 1, 0);
             this.flowLayoutPanel1Status.AutoSize = true;
             this.flowLayoutPanel1Status.Name = "flowLayoutPanel1Status";
             this.TableColunm2_TableRows1_apRadioStatus1.AutoSize = true;
@@ -106,40 +107,40 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.Manage
             this.TableColunm2_TableRows1_apRadioStatus2.CheckedChanged += new System.EventHandler(this.apRadioStatus12_CheckedChanged);
             this.flowLayoutPanel1Status.Controls.Add(this.TableColunm2_TableRows1_apRadioStatus2);
             this.tableLayoutPanel1A.Controls.Add(this.flowLayoutPanel1Status, 1, 1);
-            this.tableLayoutPanel1A.Controls.Add(new System.Windows.Forms.Label() { Text = "Mode", AutoSize = true }, 2, 0);
+            this.tableLayoutPanel1A.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm3_apRadioMode", Text = "Mode", AutoSize = true }, 2, 0);
             this.TableColunm3_TableRows1_apRadioMode.Name = "TableColunm3_TableRows1_apRadioMode";
             this.TableColunm3_TableRows1_apRadioMode.Size = new System.Drawing.Size(110, 25);
             this.TableColunm3_TableRows1_apRadioMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.TableColunm3_TableRows1_apRadioMode.SelectedIndexChanged += new System.EventHandler(this.apRadioMode1_SelectedIndexChanged);
             this.tableLayoutPanel1A.Controls.Add(this.TableColunm3_TableRows1_apRadioMode, 2, 1);
-            this.tableLayoutPanel1A.Controls.Add(new System.Windows.Forms.Label() { Text = "Channel Bandwidth", AutoSize = true }, 3, 0);
+            this.tableLayoutPanel1A.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm4_apRadioChannelBandwidth", Text = "Channel Bandwidth", AutoSize = true }, 3, 0);
             this.TableColunm4_TableRows1_apRadioChannelBandwidth.Name = "TableColunm4_TableRows1_apRadioChannelBandwidth";
             this.TableColunm4_TableRows1_apRadioChannelBandwidth.Size = new System.Drawing.Size(110, 25);
             this.TableColunm4_TableRows1_apRadioChannelBandwidth.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.TableColunm4_TableRows1_apRadioChannelBandwidth.SelectedIndexChanged += new System.EventHandler(this.TableColunm4_TableRows1_apRadioChannelBandwidth_SelectedIndexChanged);
             this.tableLayoutPanel1A.Controls.Add(this.TableColunm4_TableRows1_apRadioChannelBandwidth, 3, 1);
-            this.tableLayoutPanel1A.Controls.Add(new System.Windows.Forms.Label() { Text = "Primary Channel", AutoSize = true }, 4, 0);
+            this.tableLayoutPanel1A.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm5_apRadioPrimaryChannel", Text = "Primary Channel", AutoSize = true }, 4, 0);
             this.TableColunm5_TableRows1_apRadioPrimaryChannel.Name = "TableColunm5_TableRows1_apRadioPrimaryChannel";
             this.TableColunm5_TableRows1_apRadioPrimaryChannel.Size = new System.Drawing.Size(110, 25);
             this.TableColunm5_TableRows1_apRadioPrimaryChannel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.TableColunm5_TableRows1_apRadioPrimaryChannel.SelectedIndexChanged += new System.EventHandler(this.TableColunm5_TableRows1_apRadioPrimaryChannel_SelectedIndexChanged);
             this.tableLayoutPanel1A.Controls.Add(this.TableColunm5_TableRows1_apRadioPrimaryChannel, 4, 1);
-            this.tableLayoutPanel1A.Controls.Add(new System.Windows.Forms.Label() { Text = "Short Guard Interval", AutoSize = true }, 5, 0);
+            this.tableLayoutPanel1A.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm6_apRadioShortGuardIntervalSupported", Text = "Short Guard Interval", AutoSize = true }, 5, 0);
             this.TableColunm6_TableRows1_apRadioShortGuardIntervalSupported.Name = "TableColunm6_TableRows1_apRadioShortGuardIntervalSupported";
             this.TableColunm6_TableRows1_apRadioShortGuardIntervalSupported.Size = new System.Drawing.Size(110, 25);
             this.TableColunm6_TableRows1_apRadioShortGuardIntervalSupported.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.tableLayoutPanel1A.Controls.Add(this.TableColunm6_TableRows1_apRadioShortGuardIntervalSupported, 5, 1);
-            this.tableLayoutPanel1A.Controls.Add(new System.Windows.Forms.Label() { Text = "Protection", AutoSize = true }, 6, 0);
+            this.tableLayoutPanel1A.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm7_apRadioProtection", Text = "Protection", AutoSize = true }, 6, 0);
             this.TableColunm7_TableRows1_apRadioProtection.Name = "TableColunm7_TableRows1_apRadioProtection";
             this.TableColunm7_TableRows1_apRadioProtection.Size = new System.Drawing.Size(110, 25);
             this.TableColunm7_TableRows1_apRadioProtection.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.tableLayoutPanel1A.Controls.Add(this.TableColunm7_TableRows1_apRadioProtection, 6, 1);
-            this.tableLayoutPanel1A.Controls.Add(new System.Windows.Forms.Label() { Text = "Beacon Interval", AutoSize = true }, 7, 0);
+            this.tableLayoutPanel1A.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm8_apRadioBeaconInterval", Text = "Beacon Interval", AutoSize = true }, 7, 0);
             this.TableColunm8_TableRows1_apRadioBeaconInterval.Name = "TableColunm8_TableRows1_apRadioBeaconInterval";
             this.TableColunm8_TableRows1_apRadioBeaconInterval.Size = new System.Drawing.Size(70, 25);
             this.TableColunm8_TableRows1_apRadioBeaconInterval.Validating += new System.ComponentModel.CancelEventHandler(this.TableColunm8_TableRows1_apRadioBeaconInterval_Validating);
             this.tableLayoutPanel1A.Controls.Add(this.TableColunm8_TableRows1_apRadioBeaconInterval, 7, 1);
-            this.tableLayoutPanel1A.Controls.Add(new System.Windows.Forms.Label() { Text = "DTIM Period", AutoSize = true }, 8, 0);
+            this.tableLayoutPanel1A.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm9_apBssDtimPeriod", Text = "DTIM Period", AutoSize = true }, 8, 0);
             this.TableColunm9_TableRows1_apBssDtimPeriod.Name = "TableColunm9_TableRows1_apBssDtimPeriod";
             this.TableColunm9_TableRows1_apBssDtimPeriod.Size = new System.Drawing.Size(70, 25);
             this.TableColunm9_TableRows1_apBssDtimPeriod.Validating += new System.ComponentModel.CancelEventHandler(this.TableColunm9_TableRows1_apBssDtimPeriod_Validating);
@@ -151,32 +152,32 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.Manage
             this.tableLayoutPanel1B.AutoSize = true;
             this.tableLayoutPanel1B.Location = new System.Drawing.Point(0, 0);
             this.tableLayoutPanel1B.Name = "tableLayoutPanel1B";
-            this.tableLayoutPanel1B.Controls.Add(new System.Windows.Forms.Label() { Text = "Fragmentation Threshold", AutoSize = true }, 0, 0);
+            this.tableLayoutPanel1B.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm10_apRadioFragThreshold", Text = "Fragmentation Threshold", AutoSize = true }, 0, 0);
             this.TableColunm10_TableRows1_apRadioFragThreshold.Name = "TableColunm10_TableRows1_apRadioFragThreshold";
             this.TableColunm10_TableRows1_apRadioFragThreshold.Size = new System.Drawing.Size(70, 25);
             this.TableColunm10_TableRows1_apRadioFragThreshold.Validating += new System.ComponentModel.CancelEventHandler(this.TableColunm10_TableRows1_apRadioFragThreshold_Validating);
             this.tableLayoutPanel1B.Controls.Add(this.TableColunm10_TableRows1_apRadioFragThreshold, 0, 1);
-            this.tableLayoutPanel1B.Controls.Add(new System.Windows.Forms.Label() { Text = "RTS Threshold", AutoSize = true }, 1, 0);
+            this.tableLayoutPanel1B.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm11_apRadioRtsThreshold", Text = "RTS Threshold", AutoSize = true }, 1, 0);
             this.TableColunm11_TableRows1_apRadioRtsThreshold.Name = "TableColunm11_TableRows1_apRadioRtsThreshold";
             this.TableColunm11_TableRows1_apRadioRtsThreshold.Size = new System.Drawing.Size(70, 25);
             this.TableColunm11_TableRows1_apRadioRtsThreshold.Validating += new System.ComponentModel.CancelEventHandler(this.TableColunm11_TableRows1_apRadioRtsThreshold_Validating);
             this.tableLayoutPanel1B.Controls.Add(this.TableColunm11_TableRows1_apRadioRtsThreshold, 1, 1);
-            this.tableLayoutPanel1B.Controls.Add(new System.Windows.Forms.Label() { Text = "Tx Power", AutoSize = true }, 2, 0);
+            this.tableLayoutPanel1B.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm12_apRadioTxPower", Text = "Tx Power", AutoSize = true }, 2, 0);
             this.TableColunm12_TableRows1_apRadioTxPower.Name = "TableColunm12_TableRows1_apRadioTxPower";
             this.TableColunm12_TableRows1_apRadioTxPower.Size = new System.Drawing.Size(70, 25);
             this.TableColunm12_TableRows1_apRadioTxPower.Validating += new System.ComponentModel.CancelEventHandler(this.TableColunm12_TableRows1_apRadioTxPower_Validating);
             this.tableLayoutPanel1B.Controls.Add(this.TableColunm12_TableRows1_apRadioTxPower, 2, 1);
-            this.tableLayoutPanel1B.Controls.Add(new System.Windows.Forms.Label() { Text = "Fixed Multicast Rate", AutoSize = true }, 3, 0);
+            this.tableLayoutPanel1B.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm13_apRadioFixedMulticastRate", Text = "Fixed Multicast Rate", AutoSize = true }, 3, 0);
             this.TableColunm13_TableRows1_apRadioFixedMulticastRate.Name = "TableColunm13_TableRows1_apRadioFixedMulticastRate";
             this.TableColunm13_TableRows1_apRadioFixedMulticastRate.Size = new System.Drawing.Size(110, 25);
             this.TableColunm13_TableRows1_apRadioFixedMulticastRate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.tableLayoutPanel1B.Controls.Add(this.TableColunm13_TableRows1_apRadioFixedMulticastRate, 3, 1);
-            this.tableLayoutPanel1B.Controls.Add(new System.Windows.Forms.Label() { Text = "Channel", AutoSize = true }, 4, 0);
+            this.tableLayoutPanel1B.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm14_apRadioChannel", Text = "Channel", AutoSize = true }, 4, 0);
             this.TableColunm14_TableRows1_apRadioChannel.Name = "TableColunm14_TableRows1_apRadioChannel";
             this.TableColunm14_TableRows1_apRadioChannel.Size = new System.Drawing.Size(110, 25);
             this.TableColunm14_TableRows1_apRadioChannel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.tableLayoutPanel1B.Controls.Add(this.TableColunm14_TableRows1_apRadioChannel, 4, 1);
-            this.tableLayoutPanel1B.Controls.Add(new System.Windows.Forms.Label() { Text = "Rate Limiting", AutoSize = true }, 5, 0);
+            this.tableLayoutPanel1B.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm15_apRadioRateLimitEnable", Text = "Rate Limiting", AutoSize = true }, 5, 0);
             this.flowLayoutPanel1RateLimit.AutoSize = true;
             this.flowLayoutPanel1RateLimit.Name = "flowLayoutPanel1RateLimit";
             this.TableColunm15_TableRows1_apRadioRateLimitEnable1.AutoSize = true;
@@ -188,12 +189,12 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.Manage
             this.TableColunm15_TableRows1_apRadioRateLimitEnable2.Text = "Disable";
             this.flowLayoutPanel1RateLimit.Controls.Add(this.TableColunm15_TableRows1_apRadioRateLimitEnable2);
             this.tableLayoutPanel1B.Controls.Add(this.flowLayoutPanel1RateLimit, 5, 1);
-            this.tableLayoutPanel1B.Controls.Add(new System.Windows.Forms.Label() { Text = "Rate Limit", AutoSize = true }, 6, 0);
+            this.tableLayoutPanel1B.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm16_apRadioRateLimit", Text = "Rate Limit", AutoSize = true }, 6, 0);
             this.TableColunm16_TableRows1_apRadioRateLimit.Name = "TableColunm16_TableRows1_apRadioRateLimit";
             this.TableColunm16_TableRows1_apRadioRateLimit.Size = new System.Drawing.Size(70, 25);
             this.TableColunm16_TableRows1_apRadioRateLimit.Validating += new System.ComponentModel.CancelEventHandler(this.TableColunm16_TableRows1_apRadioRateLimit_Validating);
             this.tableLayoutPanel1B.Controls.Add(this.TableColunm16_TableRows1_apRadioRateLimit, 6, 1);
-            this.tableLayoutPanel1B.Controls.Add(new System.Windows.Forms.Label() { Text = "Rate Limit Burst", AutoSize = true }, 7, 0);
+            this.tableLayoutPanel1B.Controls.Add(new WirelessPlugIn.BaseControl.ULable() { Name = "TableColunm17_apRadioRateLimitBurst", Text = "Rate Limit Burst", AutoSize = true }, 7, 0);
             this.TableColunm17_TableRows1_apRadioRateLimitBurst.Name = "TableColunm17_TableRows1_apRadioRateLimitBurst";
             this.TableColunm17_TableRows1_apRadioRateLimitBurst.Size = new System.Drawing.Size(70, 25);
             this.TableColunm17_TableRows1_apRadioRateLimitBurst.Validating += new System.ComponentModel.CancelEventHandler(this.TableColunm17_TableRows1_apRadioRateLimitBurst_Validating);

@@ -13,6 +13,11 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.Manage
             this.InitializeComponent();
             // FunctionPath is also the key removed from the profile when the page is saved blank.
             this.FunctionPath = "Profiles/Profile/APConfiguration/Manage/ModifyRadioSettings";
+            // The designer has no column 1, the radio name SaveToProfile reads back: a hidden
+            // header and cell stand for it, the cell set on save to wlan1, the DWL3500's one radio
+            // (as WirelessSettings and MACAuthentication write it).
+            this.Controls.Add(new WirelessPlugIn.BaseControl.ULable { Name = "TableColunm1_apRadioName", Visible = false });
+            this.Controls.Add(new WirelessPlugIn.WLS.UTextBox { Name = "TableColunm1_TableRows1_apRadioName", Visible = false });
         }
 
         #region function of UIOperation
@@ -74,6 +79,7 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.Manage
             }
             else
             {
+                this.Controls["TableColunm1_TableRows1_apRadioName"].Text = "wlan1";
                 DataTable radioDataTable = new DataTable();
                 radioDataTable = this.GetDataTableByPage(GetTableColums(), GetTableRows1(), "apRadioTable");
                 // These two columns must be added before the loop writes to them.

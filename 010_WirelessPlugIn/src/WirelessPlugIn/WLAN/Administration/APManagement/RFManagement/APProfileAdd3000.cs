@@ -15,7 +15,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
     [ToolboxItem(false)]
     public class APProfileAdd3000 : UIOperation
     {
-        public APProfileSummary3000 apProfileSummary;
+        public APProfileSummary apProfileSummary;
 
         public APProfileEntity ApProfileEntity { get; set; }
 
@@ -32,6 +32,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
             InitializeComponent();
             this.ApProfileEntity = apProfileEntity;
             this.FunctionPath = "Profiles/Profile/WLAN/Administration/APProfile";
+            this.Load += delegate { ShowEntity(); };
         }
 
         public override void ShowDefault()
@@ -71,7 +72,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
         {
             this.ApProfileEntity.APProfileID = GetControlValue(apProfileId);
             this.ApProfileEntity.APProfileName = GetControlValue(apProfileName);
-            this.ApProfileEntity.APHardwareTypeID = GetControlValue(apProfileHwType);
+            this.ApProfileEntity.APHardwareTypeID = Convert.ToString(apProfileHwType.SelectedItem);
             if (apProfileSummary != null)
             {
                 apProfileSummary.eachAPProfile = this.ApProfileEntity;

@@ -35,7 +35,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
         #endregion
 
         /// <summary>
-        /// Copies this page's state, device, switch and profile onto all four sub-pages. Each
+        /// Copies this page's state, device, switch and profiles onto all four sub-pages. Each
         /// sub-page receives the same values and the same profile instance held in eachAPProfile.
         /// </summary>
         private void SubPageState()
@@ -73,6 +73,11 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
             apProfileQos.ListPageState = this.ListPageState;
             apProfileQos.ApProfileEntity = this.eachAPProfile;
 
+            foreach (UIOperation page in new UIOperation[] { apProfileAdd, apProfileRadio, apProfileVAP, apProfileQos })
+            {
+                page.DefaultProfile = DefaultProfile;
+                page.CommandProfile = CommandProfile;
+            }
         }
 
         private void APProfileMain3000_Load(object sender, EventArgs e)

@@ -717,7 +717,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
         /// <summary>
         /// The list page Return goes back to.
         /// </summary>
-        public APProfileSummary3000 apProfileSummary;
+        public APProfileSummary apProfileSummary;
 
         private WirelessPlugIn.WLS.UTextBox EDCAData0;
         private WirelessPlugIn.WLS.UTextBox StationEDCAData0;

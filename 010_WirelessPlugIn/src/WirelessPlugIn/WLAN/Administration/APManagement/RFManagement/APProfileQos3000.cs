@@ -62,6 +62,14 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
             this.QosRadio1.Checked = true;
         }
 
+        /// <summary>
+        /// A blank profile starts from the filled choice lists, as in APProfileRadio3000.
+        /// </summary>
+        public override void ShowBlank()
+        {
+            this.ShowDefault();
+        }
+
         public override void ShowCustomProfile()
         {
 
@@ -138,14 +146,15 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
 
         /// <summary>
         /// Writes qe1 to qe4 into slots 0 to 3 for radio 1 and qe5 to qe8 into slots 0 to 3 for
-        /// radio 2 of the profile. These are the field objects, not the lists edited by the radio
-        /// switches.
+        /// radio 2 of the profile, each filled from its row of the radio's panel.
         /// </summary>
         private void btn_Add_Click(object sender, EventArgs e)
         {
 
             try
             {
+                StoreQos(new QosEntity[] { qe1, qe2, qe3, qe4 }, "");
+                StoreQos(new QosEntity[] { qe5, qe6, qe7, qe8 }, "Radio2");
                 // Each profile list must already hold at least four entries. Index assignment on a
                 // List does not grow it, so a shorter list throws here.
                 ApProfileEntity.QosEntityRadio1[0] = qe1;
@@ -165,6 +174,26 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
                 // Any exception ends up here. Slots that were assigned before the failing one keep
                 // their new objects, so the profile can be left partly updated.
                 MessageBox.Show("The update failed.", FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
+        /// <summary>
+        /// Row i of a radio's panel (its controls prefixed "" for radio 1, "Radio2" for radio 2) into
+        /// entries[i]: the AIFS, burst and TXOP boxes, and the contention-window boxes combox(i+1),
+        /// (i+5), (i+9) and (i+13).
+        /// </summary>
+        private void StoreQos(QosEntity[] entries, string radio)
+        {
+            for (int i = 0; i < entries.Length; i++)
+            {
+                entries[i].APEDCAAIFS = Controls.Find(radio + "EDCAData" + i, true)[0].Text;
+                entries[i].StationEDCAAIFS = Controls.Find(radio + "StationEDCAData" + i, true)[0].Text;
+                entries[i].APEDCAMaxBurst = Controls.Find(radio + "MaxBurstEDCAData" + i, true)[0].Text;
+                entries[i].StationEDCATXOPLimit = Controls.Find(radio + "TXOPLimitStationEDCAData" + i, true)[0].Text;
+                entries[i].APEDCAMinContentionWindow = Controls.Find(radio + "combox" + (i + 1), true)[0].Text;
+                entries[i].StationEDCAMinContentionWindow = Controls.Find(radio + "combox" + (i + 5), true)[0].Text;
+                entries[i].APEDCAMaxContentionWindow = Controls.Find(radio + "combox" + (i + 9), true)[0].Text;
+                entries[i].StationEDCAMaxContentionWindow = Controls.Find(radio + "combox" + (i + 13), true)[0].Text;
             }
         }
 

@@ -39,7 +39,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
         /// <summary>
         /// The list page the profile returns to; its current profile gets the radio entities on Add.
         /// </summary>
-        public APProfileSummary3000 apProfileSummary;
+        public APProfileSummary apProfileSummary;
          
         #region 构造方法
 
@@ -126,7 +126,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
 
 
         /// <summary>
-        /// Replaces this page with a new profile summary page. The cast below assumes the container
+        /// Replaces this page with the profile summary page it came from. The cast below assumes the container
         /// four Parent levels up is an APProfileMain3000 and that ParentForm is a DWSFunctionsPage.
         /// Any other nesting throws an InvalidCastException, or a NullReferenceException if a
         /// parent is missing.
@@ -138,7 +138,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
             //父窗体
             ((WirelessPlugIn.WLAN.Administration.APManagement.RFManagement.APProfileMain3000)this.Parent.Parent.Parent.Parent).Hide();
 
-            APProfileSummary3000 apBasicProfilePage3000 = new APProfileSummary3000();
+            APProfileSummary apBasicProfilePage3000 = apProfileSummary;
 
             // The switch entity is handed on only in device mode. In any other mode the summary
             // page keeps whatever it starts with.

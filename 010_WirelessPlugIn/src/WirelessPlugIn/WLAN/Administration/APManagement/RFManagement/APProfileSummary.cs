@@ -36,7 +36,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
         {
             InitializeComponent();
             // Every profile read appends a suffix to this base path, for example FunctionPath +
-            // "/APProfileEntry".
+            // "/wsAPProfileEntry".
             FunctionPath = "Profiles/Profile/WLAN/Administration/APProfile";
         }
 
@@ -92,7 +92,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
         {
             if (!isReadData)
             {
-                DataTable dset = ((ProfileXmlDocument)CommandProfile).GetProfileContent_DataTable(FunctionPath + "/APProfileEntry");
+                DataTable dset = ((ProfileXmlDocument)CommandProfile).GetProfileContent_DataTable(FunctionPath + "/wsAPProfileEntry");
                 // Each row of the entry table becomes one profile. A null or empty table adds
                 // nothing.
                 if (dset != null && dset.Rows.Count > 0)
@@ -103,23 +103,24 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
                         APProfileEntity eachProfile = new APProfileEntity();
                         // DBNull.ToString() returns an empty string, so a null cell becomes "". A
                         // missing column throws ArgumentException.
-                        eachProfile.APProfileID = dset.Rows[i]["APProfileID"].ToString();
-                        eachProfile.APProfileName = dset.Rows[i]["APProfileName"].ToString();
-                        eachProfile.APHardwareTypeID = dset.Rows[i]["APHardwareTypeID"].ToString();
-                        eachProfile.APWiredDetectedVlanId = dset.Rows[i]["APWiredDetectedVlanId"].ToString();
+                        eachProfile.APProfileID = dset.Rows[i]["wsAPProfileId"].ToString();
+                        eachProfile.APProfileName = dset.Rows[i]["wsAPProfileName"].ToString();
+                        eachProfile.APHardwareTypeID = dset.Rows[i]["wsAPHardwareTypeID"].ToString();
+                        eachProfile.APWiredDetectedVlanId = dset.Rows[i]["wsAPWiredDetectionVlanId"].ToString();
                         apProfileList.Add(eachProfile);
                     }
                 }
 
-                DataTable dset_qos = ((ProfileXmlDocument)CommandProfile).GetProfileContent_DataTable(FunctionPath + "/APProfileQOSEntry");
-                // Each row here appends a new APProfileEntity whose fields are left at their
-                // defaults.
+                DataTable dset_qos = ((ProfileXmlDocument)CommandProfile).GetProfileContent_DataTable(FunctionPath + "/wsAPProfileQOSEntry");
+                // Each row is one QoS entry of the profile with the same wsAPProfileId. As
+                // SaveToProfile writes them, rows 0 to 3 of a profile's block of eight belong to
+                // Radio1 and rows 4 to 7 to Radio2.
                 if (dset_qos != null && dset_qos.Rows.Count > 0)
                 {
                     int pages = dset_qos.Rows.Count;
                     for (int i = 0; i < dset_qos.Rows.Count; i++)
                     {
-                        APProfileEntity eachProfile = new APProfileEntity();
+                        APProfileEntity eachProfile = apProfileList.Find(p => p.APProfileID == dset_qos.Rows[i]["wsAPProfileId"].ToString());
                         QosEntity qos1 = new QosEntity();
                         QosEntity qos2 = new QosEntity();
                         QosEntity qos3 = new QosEntity();
@@ -128,32 +129,89 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
                         QosEntity qos6 = new QosEntity();
                         QosEntity qos7 = new QosEntity();
                         QosEntity qos8 = new QosEntity();
-                        apProfileList.Add(eachProfile);
+                        qos1.StationEDCAAIFS = dset_qos.Rows[i]["wsStationEDCAAIFS"].ToString();
+                        qos1.APEDCAMaxBurst = dset_qos.Rows[i]["wsAPEDCAMaxBurst"].ToString();
+                        qos1.StationEDCATXOPLimit = dset_qos.Rows[i]["wsStationEDCATXOPLimit"].ToString();
+                        qos1.APEDCAMinContentionWindow = dset_qos.Rows[i]["wsAPEDCAMinContentionWindow"].ToString();
+                        qos1.APEDCAMaxContentionWindow = dset_qos.Rows[i]["wsAPEDCAMaxContentionWindow"].ToString();
+                        qos1.StationEDCAMinContentionWindow = dset_qos.Rows[i]["wsStationEDCAMinContentionWindow"].ToString();
+                        qos1.StationEDCAMaxContentionWindow = dset_qos.Rows[i]["wsStationEDCAMaxContentionWindow"].ToString();
+                        (i % 8 < 4 ? eachProfile.QosEntityRadio1 : eachProfile.QosEntityRadio2).Add(qos1);
                     }
                 }
 
-                DataTable dset_vap = ((ProfileXmlDocument)CommandProfile).GetProfileContent_DataTable(FunctionPath + "/APProfileVAPEntry");
+                DataTable dset_vap = ((ProfileXmlDocument)CommandProfile).GetProfileContent_DataTable(FunctionPath + "/wsAPProfileVAPEntry");
+                // Rows 0 to 14 of a profile's block of thirty are VAPModeRadio1, rows 15 to 29
+                // VAPModeRadio2.
                 if (dset_vap != null && dset_vap.Rows.Count > 0)
                 {
                     int pages = dset_vap.Rows.Count;
                     for (int i = 0; i < dset_vap.Rows.Count; i++)
                     {
-                        APProfileEntity eachProfile = new APProfileEntity();
-                        apProfileList.Add(eachProfile);
+                        APProfileEntity eachProfile = apProfileList.Find(p => p.APProfileID == dset_vap.Rows[i]["wsAPProfileId"].ToString());
+                        if (i % 30 == 0)
+                        {
+                            eachProfile.VAPModeRadio1 = new string[16];
+                            eachProfile.VAPModeRadio2 = new string[16];
+                        }
+                        (i % 30 < 15 ? eachProfile.VAPModeRadio1 : eachProfile.VAPModeRadio2)[i % 15] = dset_vap.Rows[i]["wsVAPMode"].ToString();
                     }
                 }
 
-                DataTable dset_radio = ((ProfileXmlDocument)CommandProfile).GetProfileContent_DataTable(FunctionPath + "/APProfileRadioEntry");
+                DataTable dset_radio = ((ProfileXmlDocument)CommandProfile).GetProfileContent_DataTable(FunctionPath + "/wsAPProfileRadioEntry");
+                // Each profile has two rows, radio 1 first and then radio 2.
                 if (dset_radio != null && dset_radio.Rows.Count > 0)
                 {
                     int pages = dset_radio.Rows.Count;
                     for (int i = 0; i < dset_radio.Rows.Count; i++)
                     {
-                        APProfileEntity eachProfile = new APProfileEntity();
-                        apProfileList.Add(eachProfile);
+                        APProfileEntity eachProfile = apProfileList.Find(p => p.APProfileID == dset_radio.Rows[i]["wsAPProfileId"].ToString());
+                        RadioEntity radio = i % 2 == 0 ? eachProfile.RadioEntityRadio1 : eachProfile.RadioEntityRadio2;
+                        DataRow row = dset_radio.Rows[i];
+                        radio.State = row["wsAPRadioAdminMode"].ToString();
+                        radio.RTSThreshold = row["wsAPRadioRTSThreshold"].ToString();
+                        radio.LoadBalancing = row["wsAPRadioLoadBalancingMode"].ToString();
+                        radio.LoadUtilization = row["wsAPRadioUtilization"].ToString();
+                        radio.MaximumClients = row["wsAPRadioMaxClients"].ToString();
+                        radio.RFScanOtherChannels = row["wsAPRadioOtherChannelsScanMode"].ToString();
+                        radio.RFScanSentry = row["wsAPRadioSentryScanMode"].ToString();
+                        radio.RFScanInterval = row["wsAPRadioOtherChannelsScanInterval"].ToString();
+                        radio.RFScanSentryChannels = row["wsAPRadioSentryScanChannel"].ToString();
+                        radio.RFScanDuration = row["wsAPRadioScanDuration"].ToString();
+                        radio.RateLimiting = row["wsAPRadioRateLimitMode"].ToString();
+                        radio.RateLimit = row["wsAPRadioRateLimit"].ToString();
+                        radio.RateLimitBurst = row["wsAPRadioRateLimitBurst"].ToString();
+                        radio.Protection = row["wsAPRadioProtectionMode"].ToString();
+                        radio.NoACK = row["wsAPRadioNoAckMode"].ToString();
+                        radio.DTIMPeriod = row["wsAPRadioDTIMPeriod"].ToString();
+                        radio.BeaconInterval = row["wsAPRadioBeaconInterval"].ToString();
+                        radio.AutomaticPower = row["wsAPRadioAutoPowerMode"].ToString();
+                        radio.APSDMode = row["wsAPRadioAPSDMode"].ToString();
+                        radio.ShortGuardInterval = row["wsAPRadioShortGuardInterval"].ToString();
+                        radio.MulticastTxRate = row["wsAPRadioMulticastTxRate"].ToString();
+                        radio.ShortRetries = row["wsAPRadioShortRetryLimit"].ToString();
+                        radio.LongRetries = row["wsAPRadioLongRetryLimit"].ToString();
                     }
                 }
+                isReadData = true;
             }
+        }
+
+        /// <summary>
+        /// The stored profiles are read once; the list is shown from then on.
+        /// </summary>
+        public override void ShowCustomProfile()
+        {
+            InitProfileListData();
+            ShowListPage();
+        }
+
+        /// <summary>
+        /// The editor page the Add button and the profile links open.
+        /// </summary>
+        protected virtual APProfileMain3000 NewProfileEditor(APProfileEntity apProfileEntity)
+        {
+            return new APProfileMain(apProfileEntity);
         }
 
         public override void ShowListPage()
@@ -449,7 +507,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
                     // DWSFunctionsPage. If ParentForm is any other type, the cast throws
                     // InvalidCastException.
                     this.Hide();
-                    APProfileMain apProfileMain = new APProfileMain(eachRadio);
+                    APProfileMain3000 apProfileMain = NewProfileEditor(eachRadio);
                     // The edit path always opens in the CUSTOM state. The add path passes this
                     // page's own CurrentState instead.
                     apProfileMain.CurrentState = UIDataSource.CUSTOM;
@@ -667,7 +725,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
                 // The profile joins the list before the editor opens, so the next SaveToProfile
                 // includes it even if the editor changes nothing.
                 apProfileList.Add(eachAPProfile);
-                APProfileMain apProfileMain = new APProfileMain(eachAPProfile);
+                APProfileMain3000 apProfileMain = NewProfileEditor(eachAPProfile);
                 apProfileMain.DefaultProfile = DefaultProfile;
                 apProfileMain.CommandProfile = CommandProfile;
                 apProfileMain.DefaultState = DefaultState;

@@ -1,62 +1,18 @@
-using System;
 using System.ComponentModel;
 using WirelessPlugIn.Common;
-using WirelessPlugIn.WLS;
 
 namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
 {
     /// <summary>
-    /// Profile list page: the grid's rows are the Item elements of FunctionPath/APProfileEntry, one
-    /// attribute per column, each column named after its MIB object.
+    /// The AP profile list of the 3000 family: the same list, tables and pages as APProfileSummary,
+    /// opening the 3000 editor.
     /// </summary>
     [ToolboxItem(false)]
-    public partial class APProfileSummary3000 : UIOperation
+    public class APProfileSummary3000 : APProfileSummary
     {
-        /// <summary>
-        /// The profile the 3000-family editor pages (APProfileRadio3000, APProfileQos3000) fill
-        /// before they return here.
-        /// </summary>
-        public APProfileEntity eachAPProfile;
-
-        public APProfileSummary3000()
+        protected override APProfileMain3000 NewProfileEditor(APProfileEntity apProfileEntity)
         {
-            InitializeComponent();
-            this.FunctionPath = "Profiles/Profile/WLAN/Administration/APProfile";
-        }
-
-        public override void ShowDefault()
-        {
-            ProfileListGrid.ShowDefault(this, APProfileEntry);
-        }
-
-        public override void ShowCustomProfile()
-        {
-            ProfileListGrid.ShowCustom(this, APProfileEntry);
-        }
-
-        /// <summary>
-        /// The editor pages call this when they return to the list.
-        /// </summary>
-        public override void ShowListPage()
-        {
-            ShowCustomProfile();
-        }
-
-        public override void SaveToProfile()
-        {
-            this.SaveAllToProfilelList(ProfileListGrid.GetTable(APProfileEntry));
-        }
-
-        private void btn_Default_Click(object sender, EventArgs e)
-        {
-            CurrentState = UIDataSource.DEFAULT;
-            ShowDefault();
-        }
-
-        private void btn_Blank_Click(object sender, EventArgs e)
-        {
-            CurrentState = UIDataSource.BLANK;
-            ShowBlank();
+            return new APProfileMain3000(apProfileEntity);
         }
     }
 }

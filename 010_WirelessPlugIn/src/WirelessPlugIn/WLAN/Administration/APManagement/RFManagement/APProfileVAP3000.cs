@@ -14,7 +14,7 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
     [ToolboxItem(false)]
     public class APProfileVAP3000 : UIOperation
     {
-        public APProfileSummary3000 apProfileSummary;
+        public APProfileSummary apProfileSummary;
 
         public APProfileEntity ApProfileEntity { get; set; }
 
