@@ -147,13 +147,23 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Config
             }
             foreach (DataRow row in oids.Rows)
             {
-                string[] types = row["RelateDeviceType"].ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                if (Convert.ToInt32(row["OIDType"]) == (int)EnumOIDType.Normal
-                    || types.Any(type => device.TypeName.StartsWith(type.Trim(), StringComparison.OrdinalIgnoreCase)))
+                if (RelatesTo(row, device.TypeName))
                 {
                     clbOids.Items.Add(new OidItem { Row = row });
                 }
             }
+        }
+
+        /// <summary>
+        /// Whether an OID row of CollectOIDInfomation serves a device type: a general row (OIDType
+        /// Normal) serves every type, a model row the types beginning with one of its RelateDeviceType
+        /// entries.
+        /// </summary>
+        internal static bool RelatesTo(DataRow oid, string typeName)
+        {
+            string[] types = oid["RelateDeviceType"].ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+            return Convert.ToInt32(oid["OIDType"]) == (int)EnumOIDType.Normal
+                || types.Any(type => typeName.StartsWith(type.Trim(), StringComparison.OrdinalIgnoreCase));
         }
 
         private void btnApply_Click(object sender, EventArgs e)

@@ -89,9 +89,7 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Template
         private DataRow[] OidsFor(string typeName)
         {
             return oids
-                .Where(row => Convert.ToInt32(row["OIDType"]) == (int)EnumOIDType.Normal
-                    || row["RelateDeviceType"].ToString().Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
-                        .Any(type => typeName.StartsWith(type.Trim(), StringComparison.OrdinalIgnoreCase)))
+                .Where(row => CollectorConfig.RelatesTo(row, typeName))
                 .OrderBy(row => Convert.ToInt32(row["OIDType"]) == (int)EnumOIDType.Normal)
                 .ToArray();
         }
