@@ -82,11 +82,7 @@ namespace WirelessPlugIn.Device
             {
                 return;
             }
-            GlobalMonitorDS.SmartAPsDataTable table = TaskManager.getInstance().GlobalMonitorDS.SmartAPs;
-            lock (table)
-            {
-                KeepRow(table, table.FindByMACAddress(row.MACAddress), row);
-            }
+            KeepRow(TaskManager.getInstance().GlobalMonitorDS.SmartAPs, row);
 
             WCM_SmartAPs ap = new WCM_SmartAPs();
             ap.MACAddress = row.MACAddress;
@@ -135,11 +131,7 @@ namespace WirelessPlugIn.Device
             {
                 return;
             }
-            GlobalMonitorDS.UnifiedSwitchsDataTable table = TaskManager.getInstance().GlobalMonitorDS.UnifiedSwitchs;
-            lock (table)
-            {
-                KeepRow(table, table.FindByMACAddress(row.MACAddress), row);
-            }
+            KeepRow(TaskManager.getInstance().GlobalMonitorDS.UnifiedSwitchs, row);
 
             WCM_UnifiedSwitchs sw = new WCM_UnifiedSwitchs();
             sw.MACAddress = row.MACAddress;
@@ -202,11 +194,7 @@ namespace WirelessPlugIn.Device
             {
                 return;
             }
-            GlobalMonitorDS.ClientsDataTable table = TaskManager.getInstance().GlobalMonitorDS.Clients;
-            lock (table)
-            {
-                KeepRow(table, table.FindByMACAddress(row.MACAddress), row);
-            }
+            KeepRow(TaskManager.getInstance().GlobalMonitorDS.Clients, row);
         }
 
         /// <summary>
@@ -250,20 +238,25 @@ namespace WirelessPlugIn.Device
         }
 
         /// <summary>
-        /// Puts row into table: a new row is added, or its values replace those of the row kept.
+        /// Puts row into table (keyed by MACAddress) under the table's lock: a new row is added, or
+        /// its values replace those of the row kept.
         /// </summary>
-        private static void KeepRow(System.Data.DataTable table, System.Data.DataRow kept, System.Data.DataRow row)
+        private static void KeepRow(System.Data.DataTable table, System.Data.DataRow row)
         {
-            if (kept == null)
+            lock (table)
             {
-                if (row.RowState == System.Data.DataRowState.Detached)
+                System.Data.DataRow kept = table.Rows.Find(row["MACAddress"]);
+                if (kept == null)
                 {
-                    table.Rows.Add(row);
+                    if (row.RowState == System.Data.DataRowState.Detached)
+                    {
+                        table.Rows.Add(row);
+                    }
                 }
-            }
-            else if (kept != row)
-            {
-                kept.ItemArray = row.ItemArray;
+                else if (kept != row)
+                {
+                    kept.ItemArray = row.ItemArray;
+                }
             }
         }
 
