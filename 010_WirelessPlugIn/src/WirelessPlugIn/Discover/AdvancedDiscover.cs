@@ -22,7 +22,6 @@ namespace WirelessPlugIn.Discover
         private readonly TextBox txtWriteCommunity = new TextBox();
         private readonly NumericUpDown numTimeout = new NumericUpDown();
         private readonly ProgressBar progressBar = new ProgressBar();
-        private readonly Label lblMessage = new Label();
         private readonly Button btnDiscover = new Button();
         private readonly Button btnClose = new Button();
         private readonly BackgroundWorker worker = new BackgroundWorker();
@@ -42,7 +41,6 @@ namespace WirelessPlugIn.Discover
             numTimeout.Value = Math.Max(RegistUtils.MinTimeOut, Math.Min(60000, RegistUtils.Timeout));
             progressBar.SetBounds(12, 158, 396, 16);
             lblMessage.SetBounds(12, 180, 396, 30);
-            lblMessage.ForeColor = Color.DarkRed;
             btnDiscover.Name = "btnDiscover";
             btnDiscover.Text = "Discover";
             btnDiscover.SetBounds(232, 214, 84, 26);
@@ -68,14 +66,6 @@ namespace WirelessPlugIn.Discover
             field.SetBounds(236, 12 + row * 28, 172, 22);
             Controls.Add(text);
             Controls.Add(field);
-        }
-
-        /// <summary>
-        /// The message under the progress bar: why the input is refused, or how the scan ended.
-        /// </summary>
-        public string Message
-        {
-            get { return lblMessage.Text; }
         }
 
         /// <summary>
@@ -175,9 +165,7 @@ namespace WirelessPlugIn.Discover
             else
             {
                 progressBar.Value = 100;
-                lblMessage.Text = "Discovery finished: " + ResourcesDiscoverBL.getInstance().GetResourcesData().Tables[0].Rows.Count + " device(s) in the list.";
-                // The monitor views show the new devices once their data is read.
-                DataCollection.getInstance(DeviceIdentifier.GetIdentifierTable()).CollectDataManage.BeginInvoke(false, null, null);
+                ShowStored("Discovery finished: ");
             }
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using WirelessPlugIn.Monitor;
 
 namespace WirelessPlugIn.Discover
 {
@@ -10,14 +11,35 @@ namespace WirelessPlugIn.Discover
     /// </summary>
     public class DiscoverDialog : Form
     {
+        protected readonly Label lblMessage = new Label();
+
         protected DiscoverDialog(string text, Size clientSize)
         {
+            lblMessage.ForeColor = Color.DarkRed;
             Text = text;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;
             ShowInTaskbar = false;
             ClientSize = clientSize;
+        }
+
+        /// <summary>
+        /// Why the input is refused, or how the dialog's job ended.
+        /// </summary>
+        public string Message
+        {
+            get { return lblMessage.Text; }
+        }
+
+        /// <summary>
+        /// Tells how many devices the list holds once the dialog has stored its devices, and starts
+        /// reading their data for the monitor views.
+        /// </summary>
+        protected void ShowStored(string text)
+        {
+            lblMessage.Text = text + ResourcesDiscoverBL.getInstance().GetResourcesData().Tables[0].Rows.Count + " device(s) in the list.";
+            DataCollection.getInstance(DeviceIdentifier.GetIdentifierTable()).CollectDataManage.BeginInvoke(false, null, null);
         }
 
         protected override void OnLoad(EventArgs e)

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using WirelessPlugIn.Monitor;
 
 namespace WirelessPlugIn.Discover
 {
@@ -18,7 +17,6 @@ namespace WirelessPlugIn.Discover
         private readonly Button btnBrowse = new Button();
         private readonly Button btnImport = new Button();
         private readonly Button btnClose = new Button();
-        private readonly Label lblMessage = new Label();
 
         public ImportDeviceFile()
             : base("Import Device File", new Size(420, 130))
@@ -32,7 +30,6 @@ namespace WirelessPlugIn.Discover
             btnBrowse.SetBounds(328, 36, 80, 26);
             btnBrowse.Click += btnBrowse_Click;
             lblMessage.SetBounds(12, 66, 396, 28);
-            lblMessage.ForeColor = Color.DarkRed;
             btnImport.Name = "btnImport";
             btnImport.Text = "Import";
             btnImport.SetBounds(232, 96, 84, 26);
@@ -42,14 +39,6 @@ namespace WirelessPlugIn.Discover
             btnClose.Click += (sender, e) => Close();
             Controls.AddRange(new Control[] { label, txtFile, btnBrowse, lblMessage, btnImport, btnClose });
             AcceptButton = btnImport;
-        }
-
-        /// <summary>
-        /// Why the file is refused, or how the import ended.
-        /// </summary>
-        public string Message
-        {
-            get { return lblMessage.Text; }
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)
@@ -86,8 +75,7 @@ namespace WirelessPlugIn.Discover
                 lblMessage.Text = "The device file could not be imported: " + ex.Message;
                 return;
             }
-            lblMessage.Text = "Imported: " + ResourcesDiscoverBL.getInstance().GetResourcesData().Tables[0].Rows.Count + " device(s) in the list.";
-            DataCollection.getInstance(DeviceIdentifier.GetIdentifierTable()).CollectDataManage.BeginInvoke(false, null, null);
+            ShowStored("Imported: ");
         }
     }
 }
