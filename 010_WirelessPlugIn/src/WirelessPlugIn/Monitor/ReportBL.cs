@@ -42,15 +42,8 @@ namespace WirelessPlugIn.Monitor
             {
                 case ReportType.AssociatedClientCount:
                 case ReportType.AuthenticateClientCount:
-                    table = _data.ClientCount;
-                    table.Clear();
-                    foreach (DataRow row in Read(dao, (int)reportType, "-1", null, begin))
-                    {
-                        table.Rows.Add(row["Time"], Convert.ToInt32(row["Data"]));
-                    }
-                    break;
                 case ReportType.ManagingAPCount:
-                    table = _data.DeviceCount;
+                    table = reportType == ReportType.ManagingAPCount ? _data.DeviceCount : _data.ClientCount;
                     table.Clear();
                     foreach (DataRow row in Read(dao, (int)reportType, "-1", null, begin))
                     {
