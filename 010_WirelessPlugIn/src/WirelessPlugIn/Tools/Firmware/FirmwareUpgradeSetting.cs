@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Rennonor.BrivoVan.DatabaseManage.DataEntity;
 using Rennonor.BrivoVan.DatabaseManage.Engine;
@@ -80,16 +81,15 @@ namespace WirelessPlugIn.Tools.Firmware
                 return;
             }
             DataFactory factory = DataFactory.CreateFactory();
-            ResourcesDAO resourcesDAO = factory.GetResourcesDAO();
+            DataTable resources = factory.GetResourcesDAO().GetDataSet(string.Empty).Tables[0];
             FirmwareUpgradeDAO upgradeDAO = factory.GetFirmwareUpgradeDAO();
             for (int i = 0; i < _deviceInfo.Count; i++)
             {
-                DataTable rows = resourcesDAO.GetDataSet("IPaddress = '" + _deviceInfo[i].Replace("'", "''") + "'").Tables[0];
-                if (rows.Rows.Count == 0)
+                DataRow device = resources.Rows.Cast<DataRow>().FirstOrDefault(r => r["IPaddress"].ToString() == _deviceInfo[i]);
+                if (device == null)
                 {
                     continue;
                 }
-                DataRow device = rows.Rows[0];
                 upgradeDAO.Add(new FirmwareUpgrade(0, txtName.Text.Trim(), _deviceInfo[i], device["MACaddress"].ToString(),
                     device["DeviceName"].ToString(), device["TypeName"].ToString(), device["Location"].ToString(), DateTime.Now,
                     dtpExecute.Value, device["FWversion"].ToString(), txtFile.Text.Trim(), (int)FirmwareUpgradeStatus.Preparing));
