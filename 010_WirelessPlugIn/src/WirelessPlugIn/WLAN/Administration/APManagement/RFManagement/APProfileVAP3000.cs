@@ -64,10 +64,13 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
             this.SuspendLayout();
             this.wsAPProfileVAPRadio.HeaderText = "Radio";
             this.wsAPProfileVAPRadio.Name = "wsAPProfileVAPRadio";
+            this.wsAPProfileVAPRadio.DataPropertyName = "wsAPProfileVAPRadio";
             this.wsAPProfileVAPId.HeaderText = "VAP";
             this.wsAPProfileVAPId.Name = "wsAPProfileVAPId";
+            this.wsAPProfileVAPId.DataPropertyName = "wsAPProfileVAPId";
             this.wsAPProfileVAPNetwork.HeaderText = "Network";
             this.wsAPProfileVAPNetwork.Name = "wsAPProfileVAPNetwork";
+            this.wsAPProfileVAPNetwork.DataPropertyName = "wsAPProfileVAPNetwork";
             this.APProfileVAPEntry.AutoGenerateColumns = false;
             this.APProfileVAPEntry.BackgroundColor = Color.White;
             this.APProfileVAPEntry.Columns.AddRange(new DataGridViewColumn[] { this.wsAPProfileVAPRadio, this.wsAPProfileVAPId, this.wsAPProfileVAPNetwork });
