@@ -10,6 +10,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.Threading;
 
 namespace SnmpEngine
@@ -73,10 +74,14 @@ namespace SnmpEngine
             }
         }
 
-        static int Setting(string name, int dflt)
+        /// <summary>The port that stands for the standard agent port 161: SNMP_AGENT_PORT, else 161.</summary>
+        public static int AgentPort
         {
-            int v;
-            return int.TryParse(Environment.GetEnvironmentVariable(name), out v) ? v : dflt;
+            get
+            {
+                int v;
+                return int.TryParse(Environment.GetEnvironmentVariable("SNMP_AGENT_PORT"), out v) ? v : 161;
+            }
         }
 
         // ---- sessions ----
@@ -247,7 +252,7 @@ namespace SnmpEngine
                 catch (Exception) { a = null; }
                 if (a == null) { LastError = ENTITY_INVALID; return 0; }
             }
-            return Put(new Entity { Address = a, Port = Setting("SNMP_AGENT_PORT", 161) });
+            return Put(new Entity { Address = a, Port = AgentPort });
         }
 
         public static bool SetPort(int entity, int port)
@@ -299,6 +304,16 @@ namespace SnmpEngine
         }
 
         public static List<Vb> GetVbl(int vbl) { return Get<List<Vb>>(vbl, INDEX_INVALID); }
+
+        /// <summary>The binding at index 1..n, or null (LastError set).</summary>
+        public static Vb GetVb(int vbl, int index)
+        {
+            List<Vb> l = GetVbl(vbl);
+            if (l == null) return null;
+            if (index >= 1 && index <= l.Count) return l[index - 1];
+            LastError = INDEX_INVALID;
+            return null;
+        }
 
         /// <summary>Index 0 appends; 1..n replaces that binding.</summary>
         public static bool SetVb(int vbl, int index, Vb vb)
@@ -355,6 +370,15 @@ namespace SnmpEngine
                 Bytes = SnmpValue.HasOctets(type) ? ReadOctets(data, size) : null,
                 Oid = type == Tag.Oid ? ReadOid(data, size) : null
             };
+        }
+
+        /// <summary>The text and its terminating zero as ANSI into the caller's buffer of size bytes; false when it does not fit.</summary>
+        public static bool WriteAnsi(string s, int size, IntPtr buf)
+        {
+            if (s == null || s.Length + 1 > size || buf == IntPtr.Zero) return false;
+            byte[] b = Encoding.ASCII.GetBytes(s + "\0");
+            Marshal.Copy(b, 0, buf, b.Length);
+            return true;
         }
 
         /// <summary>Frees a descriptor this engine handed out; any other pointer (already freed, foreign) is ignored.</summary>

@@ -3,7 +3,6 @@
 // stubs/Snmp (SnmpEngine.dll). Compiled into Bradanor.Net.Snmp.
 using System;
 using System.Runtime.InteropServices;
-using System.Text;
 using SnmpEngine;
 
 namespace Bradanor.Net.Snmp
@@ -94,7 +93,7 @@ namespace Bradanor.Net.Snmp
 
         public static Status SnmpSetPort(IntPtr entity, int port) { return S(Engine.SetPort((int)entity, port)); }
 
-        public static Status SnmpEntityToStr(IntPtr entity, int size, IntPtr buf) { return WriteAnsi(Engine.EntityToStr((int)entity), size, buf); }
+        public static Status SnmpEntityToStr(IntPtr entity, int size, IntPtr buf) { return S(Engine.WriteAnsi(Engine.EntityToStr((int)entity), size, buf)); }
 
         public static Status SnmpFreeEntity(IntPtr entity) { return S(Engine.FreeEntity((int)entity)); }
 
@@ -140,9 +139,8 @@ namespace Bradanor.Net.Snmp
         /// <summary>Fills new descriptors for the binding's OID and value; free them with SnmpFreeDescriptor.</summary>
         public static Status SnmpGetVb(IntPtr vbl, int index, ref smiOID name, ref smiValue value)
         {
-            var l = Engine.GetVbl((int)vbl);
-            if (l == null || index < 1 || index > l.Count) return Status.FAILURE;
-            Vb vb = l[index - 1];
+            Vb vb = Engine.GetVb((int)vbl, index);
+            if (vb == null) return Status.FAILURE;
             name = MakeOid(vb.Oid);
             SnmpValue v = vb.Value;
             value = new smiValue { type = (Syntax)v.Type };
@@ -171,7 +169,7 @@ namespace Bradanor.Net.Snmp
 
         public static Status SnmpOidToStr(ref smiOID oid, int size, IntPtr buf)
         {
-            return WriteAnsi(Ber.OidToString(Engine.ReadOid(oid.dwords, oid.size)), size, buf);
+            return S(Engine.WriteAnsi(Ber.OidToString(Engine.ReadOid(oid.dwords, oid.size)), size, buf));
         }
 
         /// <summary>Compares at most maxlen sub-identifiers (0: all); result is below, at or above zero.</summary>
@@ -199,14 +197,6 @@ namespace Bradanor.Net.Snmp
                 ? Engine.ReadValue((byte)t, 0, value.val.oid.dwords, value.val.oid.size)
                 : Engine.ReadValue((byte)t, number, value.val.str.octets, value.val.str.size);
             return new Vb(Engine.ReadOid(name.dwords, name.size), v);
-        }
-
-        static Status WriteAnsi(string s, int size, IntPtr buf)
-        {
-            if (s == null || s.Length + 1 > size || buf == IntPtr.Zero) return Status.FAILURE;
-            byte[] b = Encoding.ASCII.GetBytes(s + "\0");
-            Marshal.Copy(b, 0, buf, b.Length);
-            return Status.SUCCESS;
         }
     }
 }

@@ -110,8 +110,7 @@ namespace SnmpSharpNet
 
         public UdpTarget(IPAddress address, int port, int timeout, int retry)
         {
-            int agentPort;
-            if (port == 161 && int.TryParse(Environment.GetEnvironmentVariable("SNMP_AGENT_PORT"), out agentPort)) port = agentPort;
+            if (port == 161) port = Engine.Engine.AgentPort;
             agent = new IPEndPoint(address, port);
             this.timeout = timeout;
             this.retry = retry;

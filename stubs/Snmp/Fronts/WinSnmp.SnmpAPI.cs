@@ -3,7 +3,6 @@
 // goes to the managed engine in stubs/Snmp (SnmpEngine.dll). Compiled into BrivoVanWinSNMPTrap.
 using System;
 using System.Runtime.InteropServices;
-using System.Text;
 using SnmpEngine;
 
 namespace WinSnmp
@@ -93,7 +92,7 @@ namespace WinSnmp
             return S(ok);
         }
 
-        public static SNMPAPI_STATUS SnmpEntityToStr(IntPtr entity, int size, IntPtr buf) { return WriteAnsi(Engine.EntityToStr((int)entity), size, buf); }
+        public static SNMPAPI_STATUS SnmpEntityToStr(IntPtr entity, int size, IntPtr buf) { return S(Engine.WriteAnsi(Engine.EntityToStr((int)entity), size, buf)); }
 
         public static SNMPAPI_STATUS SnmpFreeEntity(IntPtr entity) { return S(Engine.FreeEntity((int)entity)); }
 
@@ -117,9 +116,8 @@ namespace WinSnmp
         /// <summary>Fills new descriptors for the binding's OID and value; free them with SnmpFreeDescriptor.</summary>
         public static SNMPAPI_STATUS SnmpGetVb(IntPtr vbl, int index, ref SMIOID name, ref SMIVALUE value)
         {
-            var l = Engine.GetVbl((int)vbl);
-            if (l == null || index < 1 || index > l.Count) return SNMPAPI_STATUS.SNMPAPI_FAILURE;
-            Vb vb = l[index - 1];
+            Vb vb = Engine.GetVb((int)vbl, index);
+            if (vb == null) return SNMPAPI_STATUS.SNMPAPI_FAILURE;
             name = MakeOid(vb.Oid);
             SnmpValue v = vb.Value;
             value = new SMIVALUE { type = (SNMPAPI_SYNTAX)v.Type };
@@ -140,7 +138,7 @@ namespace WinSnmp
 
         public static SNMPAPI_STATUS SnmpOidToStr(ref SMIOID oid, int size, IntPtr buf)
         {
-            return WriteAnsi(Ber.OidToString(Engine.ReadOid(oid.ptr, oid.size)), size, buf);
+            return S(Engine.WriteAnsi(Ber.OidToString(Engine.ReadOid(oid.ptr, oid.size)), size, buf));
         }
 
         public static SNMPAPI_STATUS SnmpFreeDescriptor(int syntax, ref SMIOID oid) { return S(Engine.FreeDescriptor(oid.ptr)); }
@@ -148,13 +146,5 @@ namespace WinSnmp
         public static SNMPAPI_STATUS SnmpFreeDescriptor(int syntax, ref SMIOCTETS octets) { return S(Engine.FreeDescriptor(octets.octets)); }
 
         static SMIOID MakeOid(uint[] arcs) { return new SMIOID { size = (uint)arcs.Length, ptr = Engine.AllocOid(arcs) }; }
-
-        static SNMPAPI_STATUS WriteAnsi(string s, int size, IntPtr buf)
-        {
-            if (s == null || s.Length + 1 > size || buf == IntPtr.Zero) return SNMPAPI_STATUS.SNMPAPI_FAILURE;
-            byte[] b = Encoding.ASCII.GetBytes(s + "\0");
-            Marshal.Copy(b, 0, buf, b.Length);
-            return SNMPAPI_STATUS.SNMPAPI_NOERROR;
-        }
     }
 }
