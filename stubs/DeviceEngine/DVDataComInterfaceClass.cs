@@ -26,7 +26,6 @@ namespace DVDATACOMLib
         public const int ErrNoDevice = 1, ErrCommunity = 2, ErrRequest = 3;
 
         private static readonly object storeLock = new object();
-        private int snmpTimeout;
 
         public static string StoreFolder
         {
@@ -39,9 +38,9 @@ namespace DVDATACOMLib
             }
         }
 
+        /// <summary>The store answers at once, so there is no timeout to keep.</summary>
         public void SetSnmpTimeout(int timeout)
         {
-            snmpTimeout = timeout;
         }
 
         /// <summary>
