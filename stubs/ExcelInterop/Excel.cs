@@ -30,18 +30,13 @@ namespace Microsoft.Office.Interop.Excel
 
     public class Workbooks
     {
-        private readonly List<Workbook> open = new List<Workbook>();
-
         public Workbook Add(object Template = null)
         {
-            Workbook workbook = new Workbook();
-            open.Add(workbook);
-            return workbook;
+            return new Workbook();
         }
 
         public void Close()
         {
-            open.Clear();
         }
     }
 
