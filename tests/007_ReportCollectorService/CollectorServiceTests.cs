@@ -34,14 +34,14 @@ namespace Tests.ReportCollectorService
         }
 
         /// <summary>The service with its timer stopped, and one scan of it.</summary>
-        private static void ScanOnce(Action<CollectorService> then)
+        private static void ScanOnce(Action then)
         {
             using (CollectorService service = new CollectorService())
             {
                 BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
                 ((System.Timers.Timer)typeof(CollectorService).GetField("timer1", own).GetValue(service)).Stop();
                 typeof(CollectorService).GetMethod("Work", own).Invoke(service, null);
-                then(service);
+                then();
             }
         }
 
@@ -84,7 +84,7 @@ namespace Tests.ReportCollectorService
             Environment.SetEnvironmentVariable("SNMP_AGENT_PORT", snmpd.Port.ToString());
             try
             {
-                ScanOnce(service =>
+                ScanOnce(() =>
                 {
                     Assert.Equal((int)TaskStatus.Working, factory.GetTaskDAO().GetTask(taskID).TaskStatus);
                     // What the report plug-in lists as running.
@@ -123,7 +123,7 @@ namespace Tests.ReportCollectorService
             long taskID = AddTask("empty", TaskType.Collector, empty.CollectorGroupID, "");
             try
             {
-                ScanOnce(service => { });
+                ScanOnce(delegate { });
                 DataRow logged = factory.GetSystemEventLogDAO().GetDataSet("EventModule = 'Rennonor.BrivoVan.ReportCollectorService.CollectorTask.Work()'")
                     .Tables[0].Rows.Cast<DataRow>().Last();
                 Assert.Equal(new[] { 0, 0 }, new[] { logged["EventType"], logged["EventSeverity"] }.Select(Convert.ToInt32));
@@ -149,7 +149,7 @@ namespace Tests.ReportCollectorService
                 using (Agent agent = new Agent(endPoint))
                 {
                     // With no BrivoVanScheduleBatchUpdateTask.Minutes set, every scan also sends the task list.
-                    ScanOnce(service => { });
+                    ScanOnce(delegate { });
                     string[] frames = { agent.Receive(5000), agent.Receive(5000) };
                     Assert.Contains("101  101  \x01\u000Ebackup.bat all", frames);
                     Assert.Contains(frames, f => f != null && f.StartsWith("102  102  \x03") && f.Contains("\u000Ebackup.bat all"));
