@@ -33,11 +33,7 @@ namespace Tests.ReportPlugIn
         {
             Assert.NotNull(AccessInstall.Folder);
             this.snmpd = snmpd;
-            factory.GetSubmapDAO().Add(new Submap { SubmapName = "report", SubmapType = "subnet" });
-            submap = Newest(factory.GetSubmapDAO().GetDataSet("SubmapName = 'report'"), "SubmapID");
-            factory.GetDeviceDAO().Add(new Device { SubmapID = submap, DeviceName = "report-snmpd", TypeName = "Linux", GetComm = "public", PortNum = 1 });
-            device = Newest(factory.GetDeviceDAO().GetDataSet("DeviceName = 'report-snmpd'"), "DeviceID");
-            factory.GetInterface1DAO().Add(new Interface1 { DeviceID = device, IPAddr = "127.0.0.1", SubnetMask = "255.0.0.0" });
+            device = AddHost(factory, "report-snmpd", out submap);
         }
 
         public void Dispose()
@@ -46,6 +42,22 @@ namespace Tests.ReportPlugIn
             {
                 factory.GetCollectorDAO().DeleteAllByCollector(Convert.ToInt64(row["CollectorID"]));
             }
+            DeleteHost(factory, device, submap);
+        }
+
+        /// <summary>A one-port Linux host at 127.0.0.1 in a submap of the same name; returns its DeviceID.</summary>
+        internal static long AddHost(DataFactory factory, string name, out long submap)
+        {
+            factory.GetSubmapDAO().Add(new Submap { SubmapName = name, SubmapType = "subnet" });
+            submap = ReportWindowsTests.Newest(factory.GetSubmapDAO().GetDataSet("SubmapName = '" + name + "'"), "SubmapID");
+            factory.GetDeviceDAO().Add(new Device { SubmapID = submap, DeviceName = name, TypeName = "Linux", GetComm = "public", PortNum = 1 });
+            long device = ReportWindowsTests.Newest(factory.GetDeviceDAO().GetDataSet("DeviceName = '" + name + "'"), "DeviceID");
+            factory.GetInterface1DAO().Add(new Interface1 { DeviceID = device, IPAddr = "127.0.0.1", SubnetMask = "255.0.0.0" });
+            return device;
+        }
+
+        internal static void DeleteHost(DataFactory factory, long device, long submap)
+        {
             foreach (DataRow row in factory.GetInterface1DAO().GetDataSet("DeviceID = " + device).Tables[0].Rows)
             {
                 factory.GetInterface1DAO().Delete(Convert.ToInt64(row["InterfaceID"]));
@@ -54,9 +66,16 @@ namespace Tests.ReportPlugIn
             factory.GetSubmapDAO().Delete(submap);
         }
 
-        private static long Newest(DataSet found, string key)
+        /// <summary>One scan of the collector service, its timer stopped; then runs before the service is disposed.</summary>
+        internal static void ScanOnce(Action then)
         {
-            return found.Tables[0].Rows.Cast<DataRow>().Max(row => Convert.ToInt64(row[key]));
+            using (CollectorService service = new CollectorService())
+            {
+                BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                ((System.Timers.Timer)typeof(CollectorService).GetField("timer1", own).GetValue(service)).Stop();
+                typeof(CollectorService).GetMethod("Work", own).Invoke(service, null);
+                then();
+            }
         }
 
         private static T Field<T>(Form form, string name) where T : Control
@@ -110,13 +129,7 @@ namespace Tests.ReportPlugIn
             Environment.SetEnvironmentVariable("SNMP_AGENT_PORT", snmpd.Port.ToString());
             try
             {
-                using (CollectorService service = new CollectorService())
-                {
-                    BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
-                    ((System.Timers.Timer)typeof(CollectorService).GetField("timer1", own).GetValue(service)).Stop();
-                    typeof(CollectorService).GetMethod("Work", own).Invoke(service, null);
-                    Assert.Equal((int)TaskStatus.Working, factory.GetTaskDAO().GetTask(taskID).TaskStatus);
-                }
+                ScanOnce(() => Assert.Equal((int)TaskStatus.Working, factory.GetTaskDAO().GetTask(taskID).TaskStatus));
                 Assert.True(SpinWait.SpinUntil(() => factory.GetTaskDAO().GetTask(taskID).TaskStatus == (int)TaskStatus.Disabled, 15000));
             }
             finally

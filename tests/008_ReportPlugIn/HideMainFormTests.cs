@@ -26,19 +26,22 @@ namespace Tests.ReportPlugIn
             Assert.NotNull(AccessInstall.Folder);
         }
 
-        private void Start(string command)
+        /// <summary>The plug-in as the host starts it with these arguments: Main's hidden form, loaded, on its own thread.</summary>
+        internal static HideMainForm Start(out Thread ui, params string[] args)
         {
+            HideMainForm main = null;
             ManualResetEvent loaded = new ManualResetEvent(false);
             ui = new Thread(() =>
             {
-                CommonUtil.Args = new[] { command };
-                main = new HideMainForm(command);
+                CommonUtil.Args = args;
+                main = new HideMainForm(args[0]);
                 main.Load += delegate { loaded.Set(); };
                 Application.Run(main);
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
             Assert.True(loaded.WaitOne(10000));
+            return main;
         }
 
         /// <summary>The host's message <paramref name="msg"/>, handled on the window's thread.</summary>
@@ -56,7 +59,7 @@ namespace Tests.ReportPlugIn
         [Fact]
         public void CommandsOpenOrRaiseTheirWindowsAndZeroExits()
         {
-            Start("10");
+            main = Start(out ui, "10");
             Form list = Assert.IsType<CollectorList>(Assert.Single(Windows()));
 
             // A message of the window system's own (Mono's WM_USER + 1) is no command.
@@ -76,7 +79,7 @@ namespace Tests.ReportPlugIn
         [Fact]
         public void ClosingTheLastWindowExits()
         {
-            Start("2");
+            main = Start(out ui, "2");
             Form startup = Assert.IsType<StartupCollector>(Assert.Single(Windows()));
             main.Invoke((MethodInvoker)startup.Close);
             Assert.True(ui.Join(10000));

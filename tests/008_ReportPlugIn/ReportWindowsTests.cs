@@ -62,7 +62,7 @@ namespace Tests.ReportPlugIn
             factory.GetSubmapDAO().Delete(submap);
         }
 
-        private static long Newest(DataSet found, string key)
+        internal static long Newest(DataSet found, string key)
         {
             return found.Tables[0].Rows.Cast<DataRow>().Max(row => Convert.ToInt64(row[key]));
         }

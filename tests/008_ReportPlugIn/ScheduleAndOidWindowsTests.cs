@@ -2,14 +2,12 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using BatchAgent;
 using Rennonor.BrivoVan.DatabaseManage.DataEntity;
 using Rennonor.BrivoVan.DatabaseManage.Engine;
 using Rennonor.BrivoVan.DatabaseManage.Tools;
-using Rennonor.BrivoVan.ReportCollectorService;
 using Rennonor.BrivoVan.ReportPlugIn;
 using Rennonor.BrivoVan.ReportPlugIn.Config;
 using Rennonor.BrivoVan.ReportPlugIn.Schedule;
@@ -38,17 +36,6 @@ namespace Tests.ReportPlugIn
             return (T)form.Controls[name];
         }
 
-        /// <summary>One scan of the collector service, its timer stopped.</summary>
-        private static void ScanOnce()
-        {
-            using (CollectorService service = new CollectorService())
-            {
-                BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
-                ((System.Timers.Timer)typeof(CollectorService).GetField("timer1", own).GetValue(service)).Stop();
-                typeof(CollectorService).GetMethod("Work", own).Invoke(service, null);
-            }
-        }
-
         private Task BatchTask(string path)
         {
             DataRow row = factory.GetTaskDAO().GetDataSet("ApplicationPath = '" + path + "'").Tables[0].Rows.Cast<DataRow>().SingleOrDefault();
@@ -67,18 +54,8 @@ namespace Tests.ReportPlugIn
             // The plug-in as the host starts it: report 8 <application path> <parameters>; OK on the
             // schedule window (NOW) saves, closes the last window and so ends the plug-in.
             const string path = "/opt/r4/BrivoVanScheduleBatch";
-            HideMainForm main = null;
-            ManualResetEvent loaded = new ManualResetEvent(false);
-            Thread ui = new Thread(() =>
-            {
-                CommonUtil.Args = new[] { "8", path, "backup.bat all" };
-                main = new HideMainForm("8");
-                main.Load += delegate { loaded.Set(); };
-                Application.Run(main);
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            Assert.True(loaded.WaitOne(10000));
+            Thread ui;
+            HideMainForm main = HideMainFormTests.Start(out ui, "8", path, "backup.bat all");
             main.Invoke((MethodInvoker)delegate { ((Button)Application.OpenForms.OfType<ScheduleConfig1>().Single().Controls["btnOK"]).PerformClick(); });
             Assert.True(ui.Join(10000));
             Task task = BatchTask(path);
@@ -90,7 +67,7 @@ namespace Tests.ReportPlugIn
                     int.Parse(System.Configuration.ConfigurationSettings.AppSettings["BrivoVanScheduleBatchTask.port"]));
                 using (Agent agent = new Agent(endPoint))
                 {
-                    ScanOnce();
+                    CollectorWindowsTests.ScanOnce(delegate { });
                     Assert.Contains("101  101  \x01\u000Ebackup.bat all", new[] { agent.Receive(5000), agent.Receive(5000) });
                 }
             }
@@ -117,7 +94,7 @@ namespace Tests.ReportPlugIn
             try
             {
                 Assert.Equal(Constant.TaskStartTimeInial, task.TaskNextRunDate);
-                ScanOnce();
+                CollectorWindowsTests.ScanOnce(delegate { });
                 // Every 2 days at 06:30 from 3 days ago: 3 days ago, yesterday, tomorrow.
                 task = factory.GetTaskDAO().GetTask(task.TaskID);
                 Assert.Equal(DateTime.Today.AddDays(1).AddHours(6.5), task.TaskNextRunDate);
@@ -168,11 +145,8 @@ namespace Tests.ReportPlugIn
         public void ObjectConfigKeepsSystemOidsAndAddsNormalOnesThatCollectorConfigLists()
         {
             CollectOIDInfomationDAO oids = factory.GetCollectOIDInfomationDAO();
-            factory.GetSubmapDAO().Add(new Submap { SubmapName = "r4", SubmapType = "subnet" });
-            long submap = Convert.ToInt64(factory.GetSubmapDAO().GetDataSet("SubmapName = 'r4'").Tables[0].Rows[0]["SubmapID"]);
-            factory.GetDeviceDAO().Add(new Device { SubmapID = submap, DeviceName = "r4", TypeName = "Linux", GetComm = "public", PortNum = 1 });
-            long device = Convert.ToInt64(factory.GetDeviceDAO().GetDataSet("DeviceName = 'r4'").Tables[0].Rows[0]["DeviceID"]);
-            factory.GetInterface1DAO().Add(new Interface1 { DeviceID = device, IPAddr = "127.0.0.1", SubnetMask = "255.0.0.0" });
+            long submap;
+            long device = CollectorWindowsTests.AddHost(factory, "r4", out submap);
             try
             {
                 using (ObjectConfig form = new ObjectConfig())
@@ -209,12 +183,7 @@ namespace Tests.ReportPlugIn
                 {
                     oids.Delete(Convert.ToInt64(row["ID"]));
                 }
-                foreach (DataRow row in factory.GetInterface1DAO().GetDataSet("DeviceID = " + device).Tables[0].Rows)
-                {
-                    factory.GetInterface1DAO().Delete(Convert.ToInt64(row["InterfaceID"]));
-                }
-                factory.GetDeviceDAO().Delete(device);
-                factory.GetSubmapDAO().Delete(submap);
+                CollectorWindowsTests.DeleteHost(factory, device, submap);
             }
         }
     }
