@@ -85,11 +85,8 @@ namespace Tests.TFTP
         public void ClientThatStopsAnsweringGetsBlockAgainThenDownloadAborted()
         {
             File.WriteAllBytes(Path.Combine(root, "f.bin"), new byte[600]);
-            using (UdpClient client = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            using (UdpClient client = ReadRequest("f.bin"))
             {
-                client.Client.ReceiveTimeout = 5000;
-                byte[] request = Request(1, "f.bin");
-                client.Send(request, request.Length, server.EndPoint);
                 IPEndPoint from = null;
                 byte[] first = client.Receive(ref from);
                 byte[] again = client.Receive(ref from);
@@ -106,11 +103,8 @@ namespace Tests.TFTP
         public void NameOutsideRootIsRefused()
         {
             File.WriteAllText(Path.Combine(dir, "secret"), "s");
-            using (UdpClient client = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            using (UdpClient client = ReadRequest("..\\secret"))
             {
-                client.Client.ReceiveTimeout = 5000;
-                byte[] request = Request(1, "..\\secret");
-                client.Send(request, request.Length, server.EndPoint);
                 IPEndPoint from = null;
                 byte[] reply = client.Receive(ref from);
 
@@ -149,9 +143,14 @@ namespace Tests.TFTP
             Assert.Equal(name, Encoding.UTF8.GetString(data, 3 + data[1], data[2]));
         }
 
-        private static byte[] Request(ushort op, string name)
+        /// <summary>A device's socket that has sent the server a read request (octet mode) for the name.</summary>
+        private UdpClient ReadRequest(string name)
         {
-            return new byte[] { 0, (byte)op }.Concat(Encoding.UTF8.GetBytes(name + "\0octet\0")).ToArray();
+            UdpClient client = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+            client.Client.ReceiveTimeout = 5000;
+            byte[] request = new byte[] { 0, 1 }.Concat(Encoding.UTF8.GetBytes(name + "\0octet\0")).ToArray();
+            client.Send(request, request.Length, server.EndPoint);
+            return client;
         }
 
         private static int FreePort()
