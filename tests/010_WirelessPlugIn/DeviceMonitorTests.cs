@@ -44,6 +44,12 @@ namespace Tests.WirelessPlugIn
 
         public DeviceMonitorTests()
         {
+            UseSwitch();
+        }
+
+        /// <summary>The fixtures and the test database, with the switch in the device stand-in.</summary>
+        internal static void UseSwitch()
+        {
             Fixtures.Use();
             Assert.NotNull(AccessInstall.Folder);
             // TaskManager saves GlobalMonitorDS into the application data folder: keep it out of the machine's.

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Rennonor.BrivoVan.DatabaseManage.DataEntity;
-using Rennonor.BrivoVan.DatabaseManage.Engine;
 using Tests.DatabaseManage;
 using Tests.WirelessPlugInManage;
 using WirelessPlugIn;
@@ -30,16 +29,12 @@ namespace Tests.WirelessPlugIn
         [InlineData("DWS-3160-24PC", 8, "Profiles/Profile/Lan/Administration/TelnetSettings", "swL2DevCtrlTelnetTcpPort", "23")]
         public void NewDefaultShowsEveryPageAndAnEditIsSavedAndReopened(string model, int pages, string path, string control, string byDefault)
         {
-            DataFactory factory = DataFactory.CreateFactory();
             string name = "functions " + Guid.NewGuid().ToString("N");
             ProfileInfo info = null;
             try
             {
-                using (Form host = new Form())
+                using (Form host = ProfileManageTests.List(model, name))
                 {
-                    ProfileManage view = new ProfileManage { DeviceType = model, Dock = DockStyle.Fill, Parent = host };
-                    host.Show();
-                    host.Controls.Find("txtName", true)[0].Text = name;
                     ProfileEditorTests.Click(host, "btnNewDefault");
                     Application.DoEvents();
                     FunctionsPage editor = Application.OpenForms.OfType<FunctionsPage>().Single();
@@ -57,11 +52,8 @@ namespace Tests.WirelessPlugIn
                     Application.DoEvents();
 
                     // The list is read again when the editor closes; Edit opens the stored profile.
-                    DataGridView grid = (DataGridView)host.Controls.Find("grid", true)[0];
-                    DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["ProfileName"].Value == name);
-                    info = factory.GetProfileInfoDAO().GetProfileInfo(Convert.ToInt64(row.Cells["ProfileID"].Value));
+                    info = ProfileManageTests.Select(host, name);
                     Assert.Equal(model, info.DeviceType);
-                    grid.CurrentCell = row.Cells["ProfileName"];
                     ProfileEditorTests.Click(host, "btnEdit");
                     Application.DoEvents();
                     using (FunctionsPage reopened = Application.OpenForms.OfType<FunctionsPage>().Single())
@@ -77,8 +69,7 @@ namespace Tests.WirelessPlugIn
             {
                 if (info != null)
                 {
-                    factory.GetProfileContentDAO().Delete(info.ProfileID);
-                    factory.GetProfileInfoDAO().Delete(info.ProfileID);
+                    ProfileEditorTests.Delete(info);
                 }
             }
         }

@@ -1,13 +1,10 @@
 using System;
 using System.Data;
 using System.Diagnostics;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Rennonor.BrivoVan.DatabaseManage.Engine;
-using Tests.DatabaseManage;
-using Tests.WirelessPlugInManage;
 using WirelessPlugIn;
 using WirelessPlugIn.Discover;
 using WirelessPlugIn.Monitor;
@@ -25,10 +22,7 @@ namespace Tests.WirelessPlugIn
     {
         public MainWindowTests()
         {
-            Fixtures.Use();
-            Assert.NotNull(AccessInstall.Folder);
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Fixtures.Root, "config"));
-            Fixtures.AddDevice(D.Switch, "public", "private", D.SwitchValues);
+            D.UseSwitch();
         }
 
         [Fact]
@@ -130,7 +124,7 @@ namespace Tests.WirelessPlugIn
             return ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray();
         }
 
-        private static long LastId(DataTable table)
+        internal static long LastId(DataTable table)
         {
             return table.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["ID"])).DefaultIfEmpty(0).Max();
         }

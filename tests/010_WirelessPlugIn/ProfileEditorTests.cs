@@ -147,7 +147,7 @@ namespace Tests.WirelessPlugIn
             return info;
         }
 
-        private static void Delete(ProfileInfo info)
+        internal static void Delete(ProfileInfo info)
         {
             if (info.ProfileID > 0)
             {

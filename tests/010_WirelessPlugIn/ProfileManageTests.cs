@@ -38,11 +38,8 @@ namespace Tests.WirelessPlugIn
             ProfileInfo info = null;
             try
             {
-                using (Form host = new Form())
+                using (Form host = List("DWS-4026", name))
                 {
-                    ProfileManage view = new ProfileManage { DeviceType = "DWS-4026", Dock = DockStyle.Fill, Parent = host };
-                    host.Show();
-                    host.Controls.Find("txtName", true)[0].Text = name;
                     ProfileEditorTests.Click(host, "btnNewBlank");
                     Application.DoEvents();
                     DWSFunctionsPage editor = Application.OpenForms.OfType<DWSFunctionsPage>().Single();
@@ -52,12 +49,9 @@ namespace Tests.WirelessPlugIn
                     Application.DoEvents();
 
                     // The list is read again when the editor closes: the new profile is in it, stored with its value.
-                    DataGridView grid = (DataGridView)host.Controls.Find("grid", true)[0];
-                    DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["ProfileName"].Value == name);
-                    info = factory.GetProfileInfoDAO().GetProfileInfo(Convert.ToInt64(row.Cells["ProfileID"].Value));
+                    info = Select(host, name);
                     Assert.Contains("4124", factory.GetProfileContentDAO().GetProfileContent(info.ProfileID).ProfileXML);
 
-                    grid.CurrentCell = row.Cells["ProfileName"];
                     CheckedListBox devices = (CheckedListBox)host.Controls.Find("devices", true)[0];
                     devices.SetItemChecked(devices.Items.IndexOf("00:11:22:33:44:16"), true);
                     ProfileEditorTests.Dismissing(() => ProfileEditorTests.Click(host, "btnApply"));
@@ -87,10 +81,29 @@ namespace Tests.WirelessPlugIn
                 factory.GetResourcesDAO().Delete("00:11:22:33:44:16");
                 if (info != null)
                 {
-                    factory.GetProfileContentDAO().Delete(info.ProfileID);
-                    factory.GetProfileInfoDAO().Delete(info.ProfileID);
+                    ProfileEditorTests.Delete(info);
                 }
             }
+        }
+
+        /// <summary>Configuration → Profile Config for the model in a shown window, the new profile's name typed in.</summary>
+        internal static Form List(string model, string name)
+        {
+            Form host = new Form();
+            new ProfileManage { DeviceType = model, Dock = DockStyle.Fill, Parent = host };
+            host.Show();
+            host.Controls.Find("txtName", true)[0].Text = name;
+            return host;
+        }
+
+        /// <summary>The stored profile listed under that name, its row made the current one.</summary>
+        internal static ProfileInfo Select(Form host, string name)
+        {
+            DataGridView grid = (DataGridView)host.Controls.Find("grid", true)[0];
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["ProfileName"].Value == name);
+            ProfileInfo info = DataFactory.CreateFactory().GetProfileInfoDAO().GetProfileInfo(Convert.ToInt64(row.Cells["ProfileID"].Value));
+            grid.CurrentCell = row.Cells["ProfileName"];
+            return info;
         }
 
         private static Control SntpPort(DWSFunctionsPage editor)

@@ -1,10 +1,7 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Rennonor.BrivoVan.DatabaseManage.DataEntity;
-using Rennonor.BrivoVan.DatabaseManage.Engine;
 using Tests.DatabaseManage;
 using WirelessPlugIn.Monitor;
 using Tests.WirelessPlugInManage;
@@ -27,36 +24,29 @@ namespace Tests.WirelessPlugIn
         [Fact]
         public void ApCountReportChartsTheLastFiveMinutesOfStoredCounts()
         {
-            Report005DAO dao = DataFactory.CreateFactory().GetReport005DAO();
-            DataTable before = dao.GetDataSet("").Tables[0];
-            long lastId = before.Rows.Count == 0 ? 0 : before.Rows.Cast<DataRow>().Max(row => Convert.ToInt64(row["ID"]));
-            DateTime now = DateTime.Now;
-            dao.Add(new Report005(0, "-1", 3, 2, now.AddMinutes(-4), "-1", ""));
-            dao.Add(new Report005(0, "-1", 3, 5, now.AddMinutes(-2), "-1", ""));
-            Form form = new Form { Size = new Size(800, 500) };
-            try
+            ReportTests.WithApCounts((dao, now) =>
             {
-                // As Form3.ShowAPCount: the count view loads its 5-minute span when it is shown.
-                ReportUI report = new ReportUI(ReportType.ManagingAPCount);
-                report.Parent = form;
-                report.Dock = DockStyle.Fill;
-                report.UCDataGridView.ClearSelection();
-                report.Show();
-                form.Show();
-                Application.DoEvents();
-
-                Assert.Equal("Managing AP", report.MsChart.Series.Single().Name);
-                Assert.Equal(new double[] { 2, 5 }, report.MsChart.Series[0].Points.Select(p => p.YValues[0]));
-                Assert.Equal(now.AddMinutes(-4).ToOADate(), report.MsChart.Series[0].Points[0].XValue, 4);
-            }
-            finally
-            {
-                form.Close();
-                foreach (DataRow row in dao.GetDataSet("ID > " + lastId).Tables[0].Rows)
+                Form form = new Form { Size = new Size(800, 500) };
+                try
                 {
-                    dao.Delete(Convert.ToInt64(row["ID"]));
+                    // As Form3.ShowAPCount: the count view loads its 5-minute span when it is shown.
+                    ReportUI report = new ReportUI(ReportType.ManagingAPCount);
+                    report.Parent = form;
+                    report.Dock = DockStyle.Fill;
+                    report.UCDataGridView.ClearSelection();
+                    report.Show();
+                    form.Show();
+                    Application.DoEvents();
+
+                    Assert.Equal("Managing AP", report.MsChart.Series.Single().Name);
+                    Assert.Equal(new double[] { 2, 5 }, report.MsChart.Series[0].Points.Select(p => p.YValues[0]));
+                    Assert.Equal(now.AddMinutes(-4).ToOADate(), report.MsChart.Series[0].Points[0].XValue, 4);
                 }
-            }
+                finally
+                {
+                    form.Close();
+                }
+            });
         }
     }
 }

@@ -33,42 +33,59 @@ namespace Tests.WirelessPlugIn
             Assert.NotNull(AccessInstall.Folder);
         }
 
-        [Fact]
-        public void ReportBLReadsTheStoredSeriesOfTheAskedTypeAndDevices()
+        /// <summary>
+        /// Runs the test on two managing-AP counts (class 3), 2 and 5, stored four and two minutes
+        /// before now; every Report005 row added meanwhile is deleted after it.
+        /// </summary>
+        internal static void WithApCounts(Action<Report005DAO, DateTime> test)
         {
             Report005DAO dao = DataFactory.CreateFactory().GetReport005DAO();
-            DataTable before = dao.GetDataSet("").Tables[0];
-            long lastId = before.Rows.Count == 0 ? 0 : before.Rows.Cast<DataRow>().Max(row => Convert.ToInt64(row["ID"]));
+            long lastId = MainWindowTests.LastId(dao.GetDataSet("").Tables[0]);
             DateTime now = DateTime.Now;
-            // Managing-AP counts (class 3), one older than the span, and traffic (RX 7, TX 8) of two clients.
             dao.Add(new Report005(0, "-1", 3, 2, now.AddMinutes(-4), "-1", ""));
             dao.Add(new Report005(0, "-1", 3, 5, now.AddMinutes(-2), "-1", ""));
-            dao.Add(new Report005(0, "-1", 3, 9, now.AddMinutes(-40), "-1", ""));
-            dao.Add(new Report005(0, "-1", 1, 7, now.AddMinutes(-1), "-1", ""));
-            dao.Add(new Report005(0, "c1", 7, 100, now.AddMinutes(-1), "ap1", "127.0.0.9"));
-            dao.Add(new Report005(0, "c1", 8, 300, now.AddMinutes(-1), "ap1", "127.0.0.9"));
-            dao.Add(new Report005(0, "c2", 7, 50, now.AddMinutes(-1), "ap1", "127.0.0.8"));
-            double interval = -1;
-            IntervalSetEventHandler onInterval = value => interval = value;
-            ReportBL.Instance.OnIntervalSetEventHandler += onInterval;
             try
             {
-                ReportBL.Instance.UpdateData(5, ReportType.ManagingAPCount, null, null);
-                Assert.Equal(new[] { 2, 5 }, ReportBL.Instance.Data.DeviceCount.Rows.Cast<ReportDS.ReportPoint>().Select(p => p.ManagingAP));
-                Assert.Equal(2, interval, 1);
-
-                ReportBL.Instance.UpdateData(5, ReportType.RX, new[] { "c1" }.ToList(), new[] { "ap1" }.ToList());
-                ReportDS.ReportPoint traffic = ReportBL.Instance.Data.Traffic.Rows.Cast<ReportDS.ReportPoint>().Single();
-                Assert.Equal(new object[] { "c1", 100L, 300L }, new[] { traffic["DeviceMAC"], traffic["RX"], traffic["TX"] });
+                test(dao, now);
             }
             finally
             {
-                ReportBL.Instance.OnIntervalSetEventHandler -= onInterval;
                 foreach (DataRow row in dao.GetDataSet("ID > " + lastId).Tables[0].Rows)
                 {
                     dao.Delete(Convert.ToInt64(row["ID"]));
                 }
             }
+        }
+
+        [Fact]
+        public void ReportBLReadsTheStoredSeriesOfTheAskedTypeAndDevices()
+        {
+            WithApCounts((dao, now) =>
+            {
+                // Besides the two counts: one older than the span, and traffic (RX 7, TX 8) of two clients.
+                dao.Add(new Report005(0, "-1", 3, 9, now.AddMinutes(-40), "-1", ""));
+                dao.Add(new Report005(0, "-1", 1, 7, now.AddMinutes(-1), "-1", ""));
+                dao.Add(new Report005(0, "c1", 7, 100, now.AddMinutes(-1), "ap1", "127.0.0.9"));
+                dao.Add(new Report005(0, "c1", 8, 300, now.AddMinutes(-1), "ap1", "127.0.0.9"));
+                dao.Add(new Report005(0, "c2", 7, 50, now.AddMinutes(-1), "ap1", "127.0.0.8"));
+                double interval = -1;
+                IntervalSetEventHandler onInterval = value => interval = value;
+                ReportBL.Instance.OnIntervalSetEventHandler += onInterval;
+                try
+                {
+                    ReportBL.Instance.UpdateData(5, ReportType.ManagingAPCount, null, null);
+                    Assert.Equal(new[] { 2, 5 }, ReportBL.Instance.Data.DeviceCount.Rows.Cast<ReportDS.ReportPoint>().Select(p => p.ManagingAP));
+                    Assert.Equal(2, interval, 1);
+
+                    ReportBL.Instance.UpdateData(5, ReportType.RX, new[] { "c1" }.ToList(), new[] { "ap1" }.ToList());
+                    ReportDS.ReportPoint traffic = ReportBL.Instance.Data.Traffic.Rows.Cast<ReportDS.ReportPoint>().Single();
+                    Assert.Equal(new object[] { "c1", 100L, 300L }, new[] { traffic["DeviceMAC"], traffic["RX"], traffic["TX"] });
+                }
+                finally
+                {
+                    ReportBL.Instance.OnIntervalSetEventHandler -= onInterval;
+                }
+            });
         }
     }
 
