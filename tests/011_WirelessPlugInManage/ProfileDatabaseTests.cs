@@ -39,10 +39,7 @@ namespace Tests.WirelessPlugInManage
         [Fact]
         public void ProfileLoadedFromTheHistoryIsNotSavedAsANewProfile()
         {
-            DataFactory factory = DataFactory.CreateFactory();
-            ProfileInfoHis his = new ProfileInfoHis { ProfileName = "applied " + Guid.NewGuid().ToString("N"), DeviceType = "DWL-8500AP", CreateTime = DateTime.Today };
-            factory.GetProfileInfoHisDAO().Add(his);
-            factory.GetProfileContentHisDAO().Add(new ProfileContentHis { ProfileHisID = his.ProfileHisID, ProfileXML = ProfileXmlDocumentTests.BuildProfile().GetXmlDocument().InnerXml });
+            ProfileInfoHis his = AddHistory("applied");
 
             CommandProfile loaded = new CommandProfile();
             loaded.LoadFromDatabase(his.ProfileHisID, (int)EnumProfileSource.ProfileInfoHis);
@@ -52,6 +49,16 @@ namespace Tests.WirelessPlugInManage
             loaded.SaveIntoDatabase(info);
             // ProfileInfoDAO.Add would have set the new profile's ID.
             Assert.Equal(0, info.ProfileID);
+        }
+
+        /// <summary>A profile in the history tables, as an applied one is kept, holding BuildProfile's content.</summary>
+        internal static ProfileInfoHis AddHistory(string name)
+        {
+            DataFactory factory = DataFactory.CreateFactory();
+            ProfileInfoHis his = new ProfileInfoHis { ProfileName = name + " " + Guid.NewGuid().ToString("N"), DeviceType = "DWL-8500AP", CreateTime = DateTime.Today };
+            factory.GetProfileInfoHisDAO().Add(his);
+            factory.GetProfileContentHisDAO().Add(new ProfileContentHis { ProfileHisID = his.ProfileHisID, ProfileXML = ProfileXmlDocumentTests.BuildProfile().GetXmlDocument().InnerXml });
+            return his;
         }
     }
 }

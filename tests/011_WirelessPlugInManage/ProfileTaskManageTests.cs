@@ -29,9 +29,7 @@ namespace Tests.WirelessPlugInManage
 
         private ProfileTask AddTask(string devices, DateTime execTime)
         {
-            ProfileInfoHis his = new ProfileInfoHis { ProfileName = "task " + Guid.NewGuid().ToString("N"), DeviceType = "DWL-8500AP", CreateTime = DateTime.Today };
-            factory.GetProfileInfoHisDAO().Add(his);
-            factory.GetProfileContentHisDAO().Add(new ProfileContentHis { ProfileHisID = his.ProfileHisID, ProfileXML = ProfileXmlDocumentTests.BuildProfile().GetXmlDocument().InnerXml });
+            ProfileInfoHis his = ProfileDatabaseTests.AddHistory("task");
             ProfileTask task = new ProfileTask { ProfileHisID = his.ProfileHisID, TaskName = his.ProfileName, DeviceType = "DWL-8500AP",
                 ExecDeviceIDList = devices, FailDeviceIDList = "", TaskState = (int)EnumProfileTaskState.Wait, TaskExecTime = execTime };
             factory.GetProfileTaskDAO().Add(task);
