@@ -1,5 +1,6 @@
 // Stands in for System.Windows.Forms.DataVisualization.Charting (Mono's assembly is an unimplemented
-// shell): the chart elements, collections and enums that 010's Monitor/ReportUI uses, no more.
+// shell): the chart elements, collections and enums that 010's Monitor/ReportUI and 008's report
+// windows (CollectorReport, UtilizationTemplate) use, no more.
 using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
