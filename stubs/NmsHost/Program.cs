@@ -8,6 +8,7 @@
 //                                arguments), then send it each number typed on standard input as the
 //                                host's window message
 //   NmsHost.exe wireless         show the wireless plug-in's (010) main window Form3, as the host does
+//   NmsHost.exe cli <address>    show 010's CLI window (Telnet) for the device at address, as the host does
 using System;
 using System.IO;
 using System.Linq;
@@ -25,8 +26,9 @@ namespace NmsHost
                 case "report": return ReportHost.Run(args.Skip(1).ToArray());
                 case "setup": return HostSetup.Run(args.Length > 1 ? Path.GetFullPath(args[1]) : Path.GetDirectoryName(typeof(Program).Assembly.Location));
                 case "wireless": return WirelessHost.Run();
+                case "cli" when args.Length > 1: return WirelessHost.RunCli(args[1]);
                 default:
-                    Console.Error.WriteLine("usage: NmsHost.exe traps | setup [install folder] | report <command number> [application path] [parameters] | wireless");
+                    Console.Error.WriteLine("usage: NmsHost.exe traps | setup [install folder] | report <command number> [application path] [parameters] | wireless | cli <address>");
                     return 2;
             }
         }

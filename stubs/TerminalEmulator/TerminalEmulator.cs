@@ -1,7 +1,9 @@
 // Stands in for the third-party terminal control WalburySoftware.TerminalEmulator (no registry
 // serves it), with the members 010's TerminalControl/CLI.cs uses. It speaks telnet over TCP to port
-// 23 of Hostname: every option the server offers or asks for is refused, what arrives is shown as
-// text (escape sequences dropped) and what is typed is sent. SSH is reported as not supported.
+// 23 of Hostname: as a telnet client does, it lets the server echo and drop go-aheads (the server's
+// WILL ECHO and WILL SUPPRESS-GO-AHEAD are accepted) and refuses every other option the server offers
+// or asks for; what arrives is shown as text (escape sequences dropped) and what is typed is sent.
+// SSH is reported as not supported.
 using System;
 using System.Net.Sockets;
 using System.Text;
@@ -21,7 +23,7 @@ namespace WalburySoftware
             SSH2
         }
 
-        private const byte IAC = 255, DONT = 254, DO = 253, WONT = 252, WILL = 251, SB = 250, SE = 240;
+        private const byte IAC = 255, DONT = 254, DO = 253, WONT = 252, WILL = 251, SB = 250, SE = 240, ECHO = 1, SGA = 3;
         private const int TelnetPort = 23;
 
         /// <summary>Raised when the server closes the connection.</summary>
@@ -146,10 +148,11 @@ namespace WalburySoftware
                             else { if (b == IAC) text.Append((char)b); mode = 0; }
                             break;
                         case 2:
-                            // Refuse what is asked (DO -> WONT) and what is offered (WILL -> DONT).
+                            // Accept the server's echo and go-ahead suppression (WILL -> DO); refuse the
+                            // other offers (WILL -> DONT) and what is asked (DO -> WONT).
                             if (verb == DO || verb == WILL)
                             {
-                                byte[] answer = { IAC, verb == DO ? WONT : DONT, b };
+                                byte[] answer = { IAC, verb == DO ? WONT : b == ECHO || b == SGA ? DO : DONT, b };
                                 try { input.Write(answer, 0, answer.Length); } catch (Exception) { }
                             }
                             mode = 0;
