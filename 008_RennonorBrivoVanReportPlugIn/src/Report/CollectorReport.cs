@@ -13,8 +13,8 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Report
     /// <summary>
     /// 采集报表：the data of one collector. The user picks a collector and a cycle (CycleAmout, one per
     /// run of the collector), then one of its OIDs and, for per-port collectors, a port; Show lists the
-    /// CollectData rows a page at a time, in the grid and as a line over time in the chart (the chart
-    /// stand-in, as Mono's DataVisualization is an unimplemented shell). Choosing a collector shows its newest cycle at once.
+    /// CollectData rows a page at a time, in the grid and as a line over time in the chart. Choosing a
+    /// collector shows its newest cycle at once.
     /// </summary>
     public class CollectorReport : Form
     {

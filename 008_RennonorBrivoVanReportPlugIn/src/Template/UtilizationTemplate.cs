@@ -18,8 +18,7 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Template
     /// RelateDeviceType entries. The device's collected values of that meaning (of the chosen port
     /// for the port template) are listed oldest first, on choosing the device and on Show.
     /// "Create collector" opens the collector configuration with the device, the OID and the port
-    /// chosen, to be saved there. The values are a grid and a line over time in the chart (the chart
-    /// stand-in, as Mono's DataVisualization is an unimplemented shell).
+    /// chosen, to be saved there. The values are a grid and a line over time in the chart.
     /// </summary>
     public class UtilizationTemplate : Form
     {

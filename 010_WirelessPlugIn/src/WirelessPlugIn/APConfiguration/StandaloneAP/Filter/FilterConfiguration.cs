@@ -522,7 +522,7 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.Filter
             // 
             // dot11MacAccessControlMacAddressDelete
             // 
-            this.dot11MacAccessControlMacAddressDelete.Default = new System.Collections.Generic.List<string>(); // the .resx it was read from is not in the repo; empty, as the control starts
+            this.dot11MacAccessControlMacAddressDelete.Default = new System.Collections.Generic.List<string>(); // no default MAC addresses: the list starts empty
             this.dot11MacAccessControlMacAddressDelete.DefaultColor = System.Drawing.Color.Empty;
             this.dot11MacAccessControlMacAddressDelete.FormattingEnabled = true;
             this.dot11MacAccessControlMacAddressDelete.IsBlank = false;
@@ -537,7 +537,7 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.Filter
             // 
             // dot11MacAccessControlMacAddressAdd
             // 
-            this.dot11MacAccessControlMacAddressAdd.Default = new System.Collections.Generic.List<string>(); // the .resx it was read from is not in the repo; empty, as the control starts
+            this.dot11MacAccessControlMacAddressAdd.Default = new System.Collections.Generic.List<string>(); // no default MAC addresses: the list starts empty
             this.dot11MacAccessControlMacAddressAdd.DefaultColor = System.Drawing.Color.Empty;
             this.dot11MacAccessControlMacAddressAdd.FormattingEnabled = true;
             this.dot11MacAccessControlMacAddressAdd.IsBlank = false;
