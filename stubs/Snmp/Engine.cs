@@ -270,8 +270,6 @@ namespace SnmpEngine
 
         public static int StrToContext(byte[] community) { return Put(community ?? new byte[0]); }
 
-        public static byte[] ContextToStr(int ctx) { return Get<byte[]>(ctx, CONTEXT_INVALID); }
-
         public static bool FreeContext(int ctx) { return Free<byte[]>(ctx, CONTEXT_INVALID); }
 
         // ---- PDUs and VBLs ----

@@ -5,10 +5,8 @@ using System.Xml.Linq;
 namespace MIB
 {
     /// <summary>
-    /// The objects of one MIB below a path of element names. A MIB is an XML file,
-    /// MIB\&lt;mibName&gt;.xml beside the plug-in, whose elements are the MIB's objects by name, each
-    /// with its OID in an "oid" attribute; the subclasses keep the loaded root and pass it on, so each
-    /// MIB file is read once.
+    /// One MIB: the root of its XML file, MIB\&lt;mibName&gt;.xml beside the plug-in, loaded when no
+    /// root is given; the subclasses keep the loaded root and pass it on, so each MIB file is read once.
     /// </summary>
     public class MibDic
     {
@@ -23,37 +21,9 @@ namespace MIB
         /// <summary>The root of the MIB.</summary>
         public XElement MibRootXE { get; private set; }
 
-        /// <summary>The element at the path; null when the MIB has none.</summary>
-        public XElement MibXE { get; private set; }
-
         public MibDic(string mibName, string[] path, XElement root)
         {
             MibRootXE = root ?? XElement.Load(Path.Combine(Path.GetDirectoryName(typeof(MibDic).Assembly.Location), "MIB", mibName + ".xml"));
-            XElement element = MibRootXE;
-            foreach (string name in path)
-            {
-                element = element == null ? null : element.Element(name);
-            }
-            MibXE = element;
-        }
-
-        /// <summary>
-        /// The OID of the object named name below the path; null when there is none.
-        /// </summary>
-        public string this[string name]
-        {
-            get
-            {
-                if (MibXE == null)
-                {
-                    return null;
-                }
-                foreach (XElement element in MibXE.DescendantsAndSelf(name))
-                {
-                    return (string)element.Attribute("oid");
-                }
-                return null;
-            }
         }
     }
 
