@@ -75,6 +75,8 @@ namespace Tests.DatabaseManage
             CollectOIDThresholdDAO thresholds = factory.GetCollectOIDThresholdDAO();
             RoundTrip(new CollectOIDThreshold { CollectorID = 42, OIDID = 1, ThresholdValue = "80" },
                 thresholds.Add, t => t.ID, thresholds.GetCollectOIDThreshold, t => t.ThresholdValue, t => t.ThresholdValue = "90", thresholds.Update, id => thresholds.Delete(id));
+            groups.Delete(group.CollectorGroupID);
+            schedules.Delete(schedule.ScheduleID);
         }
 
         [Fact]
@@ -195,11 +197,13 @@ namespace Tests.DatabaseManage
         public void LogRoundTripAndDateRange()
         {
             LogDAO logs = factory.GetLogDAO();
-            logs.Add(new Log { LogType = 1, Date = When.AddDays(-1), Level = "INFO", Message = "earlier" });
+            Log earlier = new Log { LogType = 1, Date = When.AddDays(-1), Level = "INFO", Message = "earlier" };
+            logs.Add(earlier);
             Assert.Equal(1, logs.GetDataSet("LogType = 1", When.AddDays(-1), When).Tables[0].Rows.Count);
             Assert.Equal(0, logs.GetDataSet("", When, When.AddDays(1)).Tables[0].Rows.Count);
             RoundTrip(new Log { LogType = 2, Date = When, Level = "ERROR", Message = "lost" },
                 logs.Add, l => l.Id, logs.GetLog, l => l.Exception, l => l.Exception = "timeout", logs.Update, logs.Delete);
+            logs.Delete(earlier.Id);
         }
 
         [Fact]

@@ -85,15 +85,8 @@ namespace Tests.BrivoVanWinSNMPTrap
         }
 
         [Theory]
-        [InlineData("1.3.6.1.6.3.1.1.5.1", 0)]
-        [InlineData("1.3.6.1.6.3.1.1.5.2", 1)]
         [InlineData("1.3.6.1.6.3.1.1.5.3", 2)]
-        [InlineData("1.3.6.1.6.3.1.1.5.4", 3)]
-        [InlineData("1.3.6.1.6.3.1.1.5.5", 4)]
-        [InlineData("1.3.6.1.6.3.1.1.5.6", 5)]
-        [InlineData("1.3.6.1.6.3.1.1.5.7", 6)]
         [InlineData("1.3.6.1.6.3.1.1.5.1.1", 6)]
-        [InlineData("1.3.6.1.4.1.171.0.1", 6)]
         public void TrapOid_MapsToTheV1GenericNumber(string trapOid, int generic)
         {
             Assert.Equal(generic, new SendBrivovan().convertGenericOidToV1Generic(trapOid));

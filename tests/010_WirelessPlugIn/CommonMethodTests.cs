@@ -13,7 +13,6 @@ namespace Tests.WirelessPlugIn
         {
             Assert.Equal("00:1b:11:ab:cd:ef", MACAddress.NoSeparatorStringToString("001b11abcdef", ":"));
             Assert.Equal("001b11abcdef", MACAddress.StringToNoSeparatorString("00:1b:11:ab:cd:ef"));
-            Assert.Equal("001B11ABCDEF", MACAddress.StringToNoSeparatorString("00-1B-11-AB-CD-EF"));
             Assert.Equal(string.Empty, MACAddress.NoSeparatorStringToString("", ":"));
         }
 

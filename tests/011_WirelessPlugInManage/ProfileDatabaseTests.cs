@@ -34,6 +34,8 @@ namespace Tests.WirelessPlugInManage
             CommandProfile again = new CommandProfile();
             again.LoadFromDatabase(info.ProfileID, (int)EnumProfileSource.ProfileInfo);
             Assert.Equal("11", again.GetProfileContent_String("Profiles/Profile/WLan/Radio/Channel"));
+            DataFactory.CreateFactory().GetProfileInfoDAO().Delete(info.ProfileID);
+            DataFactory.CreateFactory().GetProfileContentDAO().Delete(info.ProfileID);
         }
 
         [Fact]
@@ -49,6 +51,7 @@ namespace Tests.WirelessPlugInManage
             loaded.SaveIntoDatabase(info);
             // ProfileInfoDAO.Add would have set the new profile's ID.
             Assert.Equal(0, info.ProfileID);
+            RemoveHistory(his.ProfileHisID);
         }
 
         /// <summary>A profile in the history tables, as an applied one is kept, holding BuildProfile's content.</summary>
@@ -59,6 +62,12 @@ namespace Tests.WirelessPlugInManage
             factory.GetProfileInfoHisDAO().Add(his);
             factory.GetProfileContentHisDAO().Add(new ProfileContentHis { ProfileHisID = his.ProfileHisID, ProfileXML = ProfileXmlDocumentTests.BuildProfile().GetXmlDocument().InnerXml });
             return his;
+        }
+
+        internal static void RemoveHistory(long id)
+        {
+            DataFactory.CreateFactory().GetProfileInfoHisDAO().Delete(id);
+            DataFactory.CreateFactory().GetProfileContentHisDAO().Delete(id);
         }
     }
 }

@@ -53,18 +53,23 @@ namespace Tests.WirelessPlugInManage
             return stored;
         }
 
+        private void Remove(ProfileTask task)
+        {
+            factory.GetProfileTaskDAO().Delete(task.ProfileTaskID);
+            ProfileDatabaseTests.RemoveHistory(task.ProfileHisID);
+        }
+
         [Fact]
         public void DueTasksAreAppliedToTheirDevicesAndTheirStateAndFailedDevicesStored()
         {
             string store = Fixtures.AddDevice("127.0.0.4", "public", "private", "<Profiles/>");
             AddDevice("00:11:22:33:44:04", "127.0.0.4");
             AddDevice("00:11:22:33:44:05", "127.0.0.5");
+            ProfileTask good = AddTask("00:11:22:33:44:04$", DateTime.Now);
+            ProfileTask mixed = AddTask("00:11:22:33:44:04$00:11:22:33:44:05$00:11:22:33:44:06$", DateTime.Now);
+            ProfileTask empty = AddTask("", DateTime.Now);
             try
             {
-                ProfileTask good = AddTask("00:11:22:33:44:04$", DateTime.Now);
-                ProfileTask mixed = AddTask("00:11:22:33:44:04$00:11:22:33:44:05$00:11:22:33:44:06$", DateTime.Now);
-                ProfileTask empty = AddTask("", DateTime.Now);
-
                 ProfileTaskManage.GetInstance().OnTime_Tick();
 
                 ProfileTask stored = WaitFinished(good);
@@ -83,6 +88,9 @@ namespace Tests.WirelessPlugInManage
                 // Other tests count the Resources rows (010's main window opens on Monitor when there are any).
                 factory.GetResourcesDAO().Delete("00:11:22:33:44:04");
                 factory.GetResourcesDAO().Delete("00:11:22:33:44:05");
+                Remove(good);
+                Remove(mixed);
+                Remove(empty);
             }
         }
 
@@ -96,6 +104,9 @@ namespace Tests.WirelessPlugInManage
             ProfileTask stored = factory.GetProfileTaskDAO().GetProfileTask(missed.ProfileTaskID);
             Assert.Equal((int)EnumProfileTaskState.Fail, stored.TaskState);
             Assert.Equal("00:11:22:33:44:07$", stored.FailDeviceIDList);
+            // The tick queued the missed task without waking the worker, which must not find it removed.
+            ProfileTaskManage.GetInstance().TaskQueue.Clear();
+            Remove(missed);
         }
     }
 }
