@@ -155,8 +155,8 @@ namespace Rennonor.BrivoVan.ReportCollectorService
                                         // Resumes a run that started earlier, for its remaining
                                         // time only. For example, with a start at 10:00 and
                                         // Duration 3600 s, a scan at 10:20 resumes it and a scan
-                                        // at 11:05 does not.
-                                        if (task.TaskStartDate.AddSeconds(cg.Duration) > DateTime.Now)
+                                        // at 11:05 does not. A Disabled (stopped) task is not resumed.
+                                        if (task.TaskStartDate.AddSeconds(cg.Duration) > DateTime.Now && taskStatus != (int)DatabaseManage.Tools.TaskStatus.Disabled)
                                         {
                                             needRunFlag = true;
                                             needCheckDuation = true;
@@ -204,8 +204,9 @@ namespace Rennonor.BrivoVan.ReportCollectorService
                                     {
                                         CollectorGroup cg = cgd.GetCollectorGroup(task.CollectorGroupID);
                                         // Same resume rule as for one-shot collector tasks: rerun
-                                        // only while start plus the group Duration is still ahead.
-                                        if (task.TaskStartDate.AddSeconds(cg.Duration) > DateTime.Now)
+                                        // only while start plus the group Duration is still ahead
+                                        // and the task is not Disabled.
+                                        if (task.TaskStartDate.AddSeconds(cg.Duration) > DateTime.Now && taskStatus != (int)DatabaseManage.Tools.TaskStatus.Disabled)
                                         {
                                             //如果task是从数据库中扫描到的，包括以前和监控程序相关的任务，则RunFalg设为真，并需要根据Duration检查运行周期
                                             needRunFlag = true;

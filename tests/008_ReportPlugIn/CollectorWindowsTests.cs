@@ -18,8 +18,8 @@ namespace Tests.ReportPlugIn
 {
     /// <summary>
     /// The collector windows on a device of the shared test database (snmpd on 127.0.0.1, one port):
-    /// CollectorConfig's Apply, as the collector service then reads and runs it, and CollectorList's
-    /// Delete.
+    /// CollectorConfig's Apply, as the collector service then reads and runs it, StartupCollector's
+    /// Stop while the service scans, and CollectorList's Delete.
     /// </summary>
     [Collection("Access database")]
     public class CollectorWindowsTests : IClassFixture<SnmpdFixture>, IDisposable
@@ -66,15 +66,19 @@ namespace Tests.ReportPlugIn
             factory.GetSubmapDAO().Delete(submap);
         }
 
-        /// <summary>One scan of the collector service, its timer stopped; then runs before the service is disposed.</summary>
-        internal static void ScanOnce(Action then)
+        /// <summary>
+        /// One scan of the collector service, its timer stopped; then runs before the service is
+        /// disposed, with a further scan of the same service to call as its timer would.
+        /// </summary>
+        internal static void ScanOnce(Action<Action> then)
         {
             using (CollectorService service = new CollectorService())
             {
                 BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
                 ((System.Timers.Timer)typeof(CollectorService).GetField("timer1", own).GetValue(service)).Stop();
-                typeof(CollectorService).GetMethod("Work", own).Invoke(service, null);
-                then();
+                Action scan = () => typeof(CollectorService).GetMethod("Work", own).Invoke(service, null);
+                scan();
+                then(scan);
             }
         }
 
@@ -129,7 +133,7 @@ namespace Tests.ReportPlugIn
             Environment.SetEnvironmentVariable("SNMP_AGENT_PORT", snmpd.Port.ToString());
             try
             {
-                ScanOnce(() => Assert.Equal((int)TaskStatus.Working, factory.GetTaskDAO().GetTask(taskID).TaskStatus));
+                ScanOnce(scan => Assert.Equal((int)TaskStatus.Working, factory.GetTaskDAO().GetTask(taskID).TaskStatus));
                 Assert.True(SpinWait.SpinUntil(() => factory.GetTaskDAO().GetTask(taskID).TaskStatus == (int)TaskStatus.Disabled, 15000));
             }
             finally
@@ -139,6 +143,30 @@ namespace Tests.ReportPlugIn
             DataRow[] data = factory.GetCollectDataDAO().GetDataSet("CollectorID = " + collector.CollectorID).Tables[0].Rows.Cast<DataRow>().ToArray();
             Assert.NotEmpty(data);
             Assert.All(data, row => Assert.Equal(new[] { ifInOctets, 1 }, new[] { row["OIDID"], row["PortID"] }.Select(Convert.ToInt64)));
+        }
+
+        [Fact]
+        public void StopLeavesARunningCollectorStoppedWhileTheServiceScans()
+        {
+            Configure(60, "ifInOctets");
+            long id = TestCollector().CollectorID;
+            using (StartupCollector form = new StartupCollector())
+            {
+                form.Show();
+                DataGridView grid = form.Controls.OfType<DataGridView>().Single();
+                Func<DataGridViewRow> listed = () => grid.Rows.Cast<DataGridViewRow>().Single(row => Convert.ToInt64(((DataRowView)row.DataBoundItem)["ID"]) == id);
+                Func<string, object> click = text => { form.Controls.OfType<Button>().Single(b => b.Text == text).PerformClick(); return listed().Cells["State"].Value; };
+                ScanOnce(scan =>
+                {
+                    Assert.Equal("running", click("Refresh"));
+                    grid.CurrentCell = listed().Cells[0];
+                    click("Stop");
+                    // The first scan stops the collector; the next must not resume its Disabled task.
+                    scan();
+                    scan();
+                    Assert.Equal("Stop", click("Refresh"));
+                });
+            }
         }
 
         [Fact]

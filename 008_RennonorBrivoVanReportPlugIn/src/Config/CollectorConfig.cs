@@ -12,7 +12,8 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Config
 {
     /// <summary>
     /// 作业配置：a new collector. The user picks a device (and ports for the per-port OIDs), the OIDs
-    /// for the device's type, the poll interval, the duration, the community and a schedule. Apply
+    /// for the device's type, the poll interval, the duration and a schedule; the community shown is
+    /// the device's, read-only, as the collector service polls with it. Apply
     /// adds the rows the collector service reads: CollectorGroup, Collector, one CollectOIDThreshold
     /// per OID, the collector's own Schedule and its Task.
     /// </summary>
@@ -75,7 +76,7 @@ namespace Rennonor.BrivoVan.ReportPlugIn.Config
             clbOids = new CheckedListBox { Name = "clbOids", CheckOnClick = true, Height = 120, Width = 340 };
             numInterval = new NumericUpDown { Name = "numInterval", Minimum = 1, Maximum = 86400, Value = 60 };
             numDuration = new NumericUpDown { Name = "numDuration", Minimum = 1, Maximum = 31536000, Value = 3600 };
-            txtCommunity = new TextBox { Name = "txtCommunity" };
+            txtCommunity = new TextBox { Name = "txtCommunity", ReadOnly = true };
             cboScheduleType = new ComboBox { Name = "cboScheduleType", DropDownStyle = ComboBoxStyle.DropDownList };
             cboScheduleType.Items.AddRange(new object[] { ScheduleType.NOW, ScheduleType.Day, ScheduleType.Week, ScheduleType.Month });
             numScheduleInterval = new NumericUpDown { Name = "numScheduleInterval", Minimum = 1, Maximum = 365, Value = 1 };
