@@ -17,7 +17,7 @@ namespace Tests.DatabaseManage
     public partial class AccessDaoTests
     {
         /// <summary>These DAOs leave the new key unset after Add; the caller finds it again by a query.</summary>
-        private static long Newest(DataSet found, string key)
+        internal static long Newest(DataSet found, string key)
         {
             return found.Tables[0].Rows.Cast<DataRow>().Max(row => Convert.ToInt64(row[key]));
         }

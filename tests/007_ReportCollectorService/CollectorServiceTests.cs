@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Net;
-using System.Reflection;
 using System.Threading;
 using BatchAgent;
 using Rennonor.BrivoVan.DatabaseManage.DataEntity;
@@ -12,6 +11,8 @@ using Rennonor.BrivoVan.ReportCollectorService;
 using Tests.BradanorNetSnmp;
 using Tests.DatabaseManage;
 using Xunit;
+using static Tests.DatabaseManage.AccessDaoTests;
+using static Tests.ReportPlugIn.CollectorWindowsTests;
 
 namespace Tests.ReportCollectorService
 {
@@ -31,23 +32,6 @@ namespace Tests.ReportCollectorService
             Assert.NotNull(AccessInstall.Folder);
             this.snmpd = snmpd;
             factory = DataFactory.CreateFactory();
-        }
-
-        /// <summary>The service with its timer stopped, and one scan of it.</summary>
-        private static void ScanOnce(Action then)
-        {
-            using (CollectorService service = new CollectorService())
-            {
-                BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
-                ((System.Timers.Timer)typeof(CollectorService).GetField("timer1", own).GetValue(service)).Stop();
-                typeof(CollectorService).GetMethod("Work", own).Invoke(service, null);
-                then();
-            }
-        }
-
-        private static long Newest(DataSet found, string key)
-        {
-            return found.Tables[0].Rows.Cast<DataRow>().Max(row => Convert.ToInt64(row[key]));
         }
 
         private long AddTask(string name, TaskType type, long collectorGroupID, string para)
@@ -84,7 +68,7 @@ namespace Tests.ReportCollectorService
             Environment.SetEnvironmentVariable("SNMP_AGENT_PORT", snmpd.Port.ToString());
             try
             {
-                ScanOnce(() =>
+                ScanOnce(scan =>
                 {
                     Assert.Equal((int)TaskStatus.Working, factory.GetTaskDAO().GetTask(taskID).TaskStatus);
                     // What the report plug-in lists as running.

@@ -49,9 +49,9 @@ namespace Tests.ReportPlugIn
         internal static long AddHost(DataFactory factory, string name, out long submap)
         {
             factory.GetSubmapDAO().Add(new Submap { SubmapName = name, SubmapType = "subnet" });
-            submap = ReportWindowsTests.Newest(factory.GetSubmapDAO().GetDataSet("SubmapName = '" + name + "'"), "SubmapID");
+            submap = AccessDaoTests.Newest(factory.GetSubmapDAO().GetDataSet("SubmapName = '" + name + "'"), "SubmapID");
             factory.GetDeviceDAO().Add(new Device { SubmapID = submap, DeviceName = name, TypeName = "Linux", GetComm = "public", PortNum = 1 });
-            long device = ReportWindowsTests.Newest(factory.GetDeviceDAO().GetDataSet("DeviceName = '" + name + "'"), "DeviceID");
+            long device = AccessDaoTests.Newest(factory.GetDeviceDAO().GetDataSet("DeviceName = '" + name + "'"), "DeviceID");
             factory.GetInterface1DAO().Add(new Interface1 { DeviceID = device, IPAddr = "127.0.0.1", SubnetMask = "255.0.0.0" });
             return device;
         }

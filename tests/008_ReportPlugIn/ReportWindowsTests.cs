@@ -10,6 +10,7 @@ using Rennonor.BrivoVan.ReportPlugIn.Report;
 using Rennonor.BrivoVan.ReportPlugIn.Template;
 using Tests.DatabaseManage;
 using Xunit;
+using static Tests.DatabaseManage.AccessDaoTests;
 
 namespace Tests.ReportPlugIn
 {
@@ -60,11 +61,6 @@ namespace Tests.ReportPlugIn
                 }
             }
             factory.GetSubmapDAO().Delete(submap);
-        }
-
-        internal static long Newest(DataSet found, string key)
-        {
-            return found.Tables[0].Rows.Cast<DataRow>().Max(row => Convert.ToInt64(row[key]));
         }
 
         private long Oid(string meaning, string oid)
