@@ -62,6 +62,13 @@ namespace Tests.WirelessPlugIn
             get { return new[] { Switch, "Read", "public", null, null }; }
         }
 
+        /// <summary>Discovers the device at address as Discover does and stores it in Resources.</summary>
+        internal static void Discover(string address)
+        {
+            ResourcesDiscoverBL discovery = ResourcesDiscoverBL.getInstance();
+            discovery.ModifyDataToDataBase(discovery.GetDeviceInfo(new[] { address, "Read", "public", null, null }, DeviceIdentifier.GetIdentifierTable(), "private"));
+        }
+
         [Fact]
         public void DiscoveryReadsTheSwitchAndItsAPsIntoResources()
         {
@@ -130,6 +137,32 @@ namespace Tests.WirelessPlugIn
                 factory.GetWCM_SmartAPsDAO().Delete(FailedAP);
                 factory.GetWCM_ClientsDAO().Delete(Client);
                 factory.GetWCM_UnifiedSwitchsDAO().Delete(SwitchMac);
+                monitor.Clear();
+            }
+        }
+
+        [Fact]
+        public void DataCollectionReadsADiscoveredStandaloneAPIntoTheMonitor()
+        {
+            const string address = "127.0.0.8", mac = "00:1b:11:00:00:d1";
+            Fixtures.AddDevice(address, "public", "private", "<Profiles><Profile><ProfileManage><Device><DeviceList><SysDescr>AP</SysDescr>"
+                + "<sysObjectID>1.3.6.1.4.1.99999.2590</sysObjectID><SystemUpTime>100</SystemUpTime><SysName>dap-1</SysName><SysLocation>Lobby</SysLocation>"
+                + "<FirmwareVersion>1.10</FirmwareVersion></DeviceList></Device></ProfileManage><WLan><AP><lanIfSettingEntry><Item MacAddress='" + mac + "' />"
+                + "</lanIfSettingEntry><dot11ParametersEntry><Item dot11Channel='11' /></dot11ParametersEntry></AP></WLan></Profile></Profiles>");
+            DataFactory factory = DataFactory.CreateFactory();
+            GlobalMonitorDS monitor = TaskManager.getInstance().GlobalMonitorDS;
+            try
+            {
+                Discover(address);
+                DataCollection.getInstance(DeviceIdentifier.GetIdentifierTable()).CollectData(false);
+
+                GlobalMonitorDS.SmartAPsRow ap = monitor.SmartAPs.FindByMACAddress(mac);
+                Assert.Equal(new[] { "Standalone", "11" }, new[] { ap.Status, ap.Channel });
+            }
+            finally
+            {
+                factory.GetResourcesDAO().Delete(mac);
+                factory.GetWCM_SmartAPsDAO().Delete(mac);
                 monitor.Clear();
             }
         }

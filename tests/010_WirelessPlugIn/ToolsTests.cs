@@ -90,13 +90,13 @@ namespace Tests.WirelessPlugIn
     }
 
     /// <summary>
-    /// Backup and firmware jobs against a DWS-4026 in the device stand-in, with 009's TFTP.exe started
+    /// Backup and firmware jobs against a DWS-4026 discovered in the device stand-in, with 009's TFTP.exe started
     /// by the plug-in on 127.0.0.1 (port 69: the tests run as root) and its notifications on 40086.
     /// </summary>
     [Collection("UDP port 40086")]
     public class TftpJobTests : IDisposable
     {
-        private const string Device = "127.0.0.21", DeviceMac = "00:1b:11:00:00:b1";
+        private const string Device = "127.0.0.21", DeviceMac = "00:1b:11:00:00:b1", AP = "127.0.0.22", APMac = "00:1b:11:00:00:b2";
 
         public TftpJobTests()
         {
@@ -104,7 +104,9 @@ namespace Tests.WirelessPlugIn
             Assert.NotNull(AccessInstall.Folder);
             RegistUtils.WriteRegedit("IPAddress", "127.0.0.1", "Local IPAddress");
             Fixtures.AddDevice(Device, "public", "private", "<Profiles><Profile><ProfileManage><Device><DeviceList>"
-                + "<SysName>ws-backup</SysName></DeviceList></Device></ProfileManage></Profile></Profiles>");
+                + "<SysName>ws-backup</SysName><SysDescr /><SysLocation /><SystemUpTime>100</SystemUpTime><sysObjectID>1.3.6.1.4.1.99999.4026</sysObjectID>"
+                + "<PhysicalSoftwareRev>4.1.0.8</PhysicalSoftwareRev><AgentNetworkMacAddressType>1</AgentNetworkMacAddressType>"
+                + "<AgentNetworkBurnedInMacAddress>" + DeviceMac + "</AgentNetworkBurnedInMacAddress></DeviceList></Device></ProfileManage></Profile></Profiles>");
             // The plug-in starts TFTP.exe from the host's folder (Application.StartupPath), here the test
             // runner's: name the output folder relative to it. The jobs find it running and use it.
             string output = Path.GetDirectoryName(typeof(TFTPSetting).Assembly.Location);
@@ -113,8 +115,7 @@ namespace Tests.WirelessPlugIn
             {
                 Thread.Sleep(100);
             }
-            DataFactory.CreateFactory().GetResourcesDAO().Add(new Resources(DeviceMac, "ws", "DWS-4026", Device, "private", "public",
-                "4.1.0.8", 1, 1, "", "", 1, "", "", 1, Device, 0));
+            DeviceMonitorTests.Discover(Device);
         }
 
         public void Dispose()
@@ -129,43 +130,61 @@ namespace Tests.WirelessPlugIn
         }
 
         [Fact]
-        public void FirmwareTaskDueNowFinishesAndTheDeviceFetchesTheImage()
+        public void FirmwareTasksDueNowFinishOnTheListedSwitchAndAnAPThatFetchTheImage()
         {
+            // A DWL-8600 as discovery stores it: standalone, with no managed state.
+            Fixtures.AddDevice(AP, "public", "private", "<Profiles><Profile><ProfileManage><Device><DeviceList><SysName>dwl-1</SysName><SysDescr />"
+                + "<SysLocation /><SystemUpTime>100</SystemUpTime><sysObjectID>1.3.6.1.4.1.99999.8600</sysObjectID><ApSysConfBaseMac>" + APMac
+                + "</ApSysConfBaseMac><ApSysConfVersion>4.2.0.1</ApSysConfVersion></DeviceList></Device></ProfileManage></Profile></Profiles>");
+            DeviceMonitorTests.Discover(AP);
             FirmwareUpgradeDAO upgrades = DataFactory.CreateFactory().GetFirmwareUpgradeDAO();
             string image = Path.Combine(Fixtures.Root, "fw-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".bin");
             File.WriteAllBytes(image, Enumerable.Range(0, 1500).Select(i => (byte)i).ToArray());
-            FirmwareUpgrade upgrade = new FirmwareUpgrade(0, "fw", Device, DeviceMac, "ws", "DWS-4026", "", DateTime.Now, DateTime.Now,
-                "4.1.0.8", image, (int)EnumProfileTaskState.Waiting);
-            upgrades.Add(upgrade);
-            ManualResetEvent fetched = new ManualResetEvent(false);
+            FirmwareUpgrade[] tasks = new[] { new FirmwareUpgrade(0, "fw", Device, DeviceMac, "ws", "DWS-4026", "", DateTime.Now, DateTime.Now,
+                "4.1.0.8", image, (int)EnumProfileTaskState.Waiting), new FirmwareUpgrade(0, "fw", AP, APMac, "dwl-1", "DWL-8600", "", DateTime.Now,
+                DateTime.Now, "4.2.0.1", image, (int)EnumProfileTaskState.Waiting) };
+            int fetched = 0;
             EventHandler<TFTPMonitorEventAsg> onMessage = (sender, e) =>
             {
                 if (e.Msg.TFTP_Option == TFTPMsg.Option.DownloadSuccess && e.Msg.fileName == Path.GetFileName(image))
                 {
-                    fetched.Set();
+                    Interlocked.Increment(ref fetched);
                 }
             };
             TFTPMonitor.ReceiveMsgEvent += onMessage;
             try
             {
+                // Upgrade Firmware opens on the DWS-4026 and lists the switch.
+                using (Form form = new Form())
+                {
+                    UpgradeFirmware view = new UpgradeFirmware("DWS-4026") { Parent = form };
+                    form.Show();
+                    DataTable listed = (DataTable)((BindingSource)typeof(UpgradeFirmware).GetField("bingdingSourceFirmware", BindingFlags.NonPublic
+                        | BindingFlags.Instance).GetValue(view)).DataSource;
+                    Assert.Contains(DeviceMac, listed.Rows.Cast<DataRow>().Select(r => r["MACaddress"]));
+                    // The view refreshes on TFTP notifications as long as the plug-in runs: take its handler off.
+                    TFTPMonitor.ReceiveMsgEvent -= (EventHandler<TFTPMonitorEventAsg>)Delegate.CreateDelegate(typeof(EventHandler<TFTPMonitorEventAsg>), view, "OnReceiveMsgEvent");
+                }
+                Array.ForEach(tasks, upgrades.Add);
                 // What the main window's firmware timer does each second.
                 object manager = typeof(TFTPSetting).Assembly.GetType("WirelessPlugIn.Tools.Firmware.FirmwareUpgradeManagement")
                     .GetMethod("GetInstance").Invoke(null, null);
                 manager.GetType().GetMethod("OnTime_Tick").Invoke(manager, null);
-                for (int i = 0; i < 100 && upgrades.GetFirmwareUpgrade(upgrade.FirmwareUpgradeID).UpgradeStatus != (int)EnumProfileTaskState.Finished; i++)
+                for (int i = 0; i < 100 && (tasks.Any(t => upgrades.GetFirmwareUpgrade(t.FirmwareUpgradeID).UpgradeStatus != (int)EnumProfileTaskState.Finished) || fetched < 2); i++)
                 {
                     Thread.Sleep(100);
                 }
 
-                Assert.Equal((int)EnumProfileTaskState.Finished, upgrades.GetFirmwareUpgrade(upgrade.FirmwareUpgradeID).UpgradeStatus);
-                Assert.True(fetched.WaitOne(10000));
+                Assert.Equal(new[] { (int)EnumProfileTaskState.Finished, (int)EnumProfileTaskState.Finished }, tasks.Select(t => upgrades.GetFirmwareUpgrade(t.FirmwareUpgradeID).UpgradeStatus));
+                Assert.Equal(2, fetched);
                 Thread.Sleep(500);
-                Assert.Contains("Bytes=\"1500\"", File.ReadAllText(Path.Combine(Fixtures.Root, "devices", Device + ".xml")));
+                Assert.All(new[] { Device, AP }, device => Assert.Contains("Bytes=\"1500\"", File.ReadAllText(Path.Combine(Fixtures.Root, "devices", device + ".xml"))));
             }
             finally
             {
                 TFTPMonitor.ReceiveMsgEvent -= onMessage;
-                upgrades.Delete(upgrade.FirmwareUpgradeID);
+                Array.ForEach(tasks, t => upgrades.Delete(t.FirmwareUpgradeID));
+                DataFactory.CreateFactory().GetResourcesDAO().Delete(APMac);
                 File.Delete(Path.Combine(Constant.ApplicationData_Path, Path.GetFileName(image)));
             }
         }

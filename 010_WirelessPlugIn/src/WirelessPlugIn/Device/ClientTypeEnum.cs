@@ -7,10 +7,6 @@ namespace WirelessPlugIn.Device
     {
         Authenticated = 1,
         Associated = 2,
-        Disassociated = 3,
-        /// <summary>
-        /// The monitor's name for an authenticated (connected) client; it is the same state.
-        /// </summary>
-        Online = Authenticated
+        Disassociated = 3
     }
 }

@@ -62,9 +62,6 @@ namespace WirelessPlugIn.Device
                 device.FWversion = xmldoc.SelectSingleNode("Profiles/Profile/ProfileManage/Device/DeviceList/PhysicalSoftwareRev").InnerXml;
                 // The device is marked managed only when a reply document came back.
                 device.IsManaged = 1;
-                // A switch that answers is stored as managed (1), the state the Resources list shows.
-                device.Status = (int)Monitor.APStatus.TypeEnum.Managed;
-                device.UserSetStatus = (int)Monitor.APStatus.TypeEnum.Managed;
             }
 
             // These lookups run even when no reply was returned. They go in the order managed,

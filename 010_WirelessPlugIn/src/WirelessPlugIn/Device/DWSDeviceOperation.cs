@@ -96,9 +96,6 @@ namespace WirelessPlugIn.Device
                 // The polled switch is marked 1, while AP entities built from it are marked 2 in
                 // SetAPInfoToDeviceEntity.
                 device.IsManaged = 1;
-                // A switch that answers is stored as managed (1), the state the Resources list shows.
-                device.Status = (int)Monitor.APStatus.TypeEnum.Managed;
-                device.UserSetStatus = (int)Monitor.APStatus.TypeEnum.Managed;
             }
             // Managed must run before Failed and Rogue. GetManagedAPBySwitch replaces both AP
             // lists with new ones, while the other two only append and create a list only when it

@@ -519,7 +519,7 @@ namespace WirelessPlugIn.Discover
 
         /// <summary>
         /// SortIPaddress holds a padded form of the address so rows sort numerically rather than as
-        /// text.
+        /// text. A state the device has not got (a switch, an imported row) is stored as 0.
         /// </summary>
         private Resources SetDataEntity(DeviceEntity element)
         {
@@ -532,13 +532,13 @@ namespace WirelessPlugIn.Discover
                 RWCommunity = element.RWCommunity,
                 ROCommunity = element.ROCommunity,
                 FWversion = element.FWversion,
-                Status = element.Status,
-                UserSetStatus = element.UserSetStatus,
+                Status = element.Status ?? 0,
+                UserSetStatus = element.UserSetStatus ?? 0,
                 Location = element.Location,
                 Description = element.Description,
                 PeerID = element.PeerID,
-                IsManaged = element.IsManaged,
-                IsOnline = element.IsOnline,
+                IsManaged = element.IsManaged ?? 0,
+                IsOnline = element.IsOnline ?? 0,
                 Remarks = element.Remarks,
                 SortIPaddress = CommonMethod.PadIP(element.IPaddress)
             };

@@ -2,18 +2,18 @@ namespace WirelessPlugIn.Monitor
 {
 	/// <summary>
 	/// How a switch sees an access point (managed, failed, rogue or standalone). The codes are the
-	/// Status/UserSetStatus values stored for a device: 1 managed, 3 standalone; the lowest wins when
-	/// two switches report one AP.
+	/// Status/UserSetStatus values stored for a device (ResourcesAccessDAO's): 1 managed, 2 failed,
+	/// 3 standalone, 4 rogue, 5 unknown; the lowest wins when two switches report one AP.
 	/// </summary>
 	public class APStatus
 	{
 		public enum TypeEnum
 		{
-			Failed = 0,
 			Managed = 1,
-			Rogue = 2,
+			Failed = 2,
 			Standalone = 3,
-			Unknown = 4
+			Rogue = 4,
+			Unknown = 5
 		}
 
 		public static string GetName(TypeEnum type)

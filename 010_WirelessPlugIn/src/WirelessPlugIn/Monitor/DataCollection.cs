@@ -74,7 +74,7 @@ namespace WirelessPlugIn.Monitor
                     DataTable resources = ResourcesDiscoverBL.getInstance().GetResourcesData().Tables[0];
                     foreach (DataRow row in resources.Rows)
                     {
-                        DeviceOperation operation = GetOperation(row["TypeName"].ToString(), CommonMethod.ObjectToInt32(row["Status"]));
+                        DeviceOperation operation = GetOperation(row["TypeName"].ToString(), APStatus.GetCodeByApStatusName(row["Status"].ToString()));
                         if (operation != null)
                         {
                             Collect(operation, row);

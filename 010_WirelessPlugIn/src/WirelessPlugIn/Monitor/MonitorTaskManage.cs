@@ -131,7 +131,7 @@ namespace WirelessPlugIn.Monitor
             int totalManagedAP = 0;
             lock (lockObject)
             {
-                totalClient = TaskManager.getInstance().GlobalMonitorDS.Clients.Select(string.Format("Status = '{0}'", Enum.GetName(typeof(ClientTypeEnum), ClientTypeEnum.Online))).Count();
+                totalClient = TaskManager.getInstance().GlobalMonitorDS.Clients.Select(string.Format("Status = '{0}'", Enum.GetName(typeof(ClientTypeEnum), ClientTypeEnum.Authenticated))).Count();
                 totalManagedAP = TaskManager.getInstance().GlobalMonitorDS.SmartAPs.Select(string.Format("Status = {0}", APStatus.GetName(APStatus.TypeEnum.Managed))).Count();
             }
 
@@ -143,7 +143,7 @@ namespace WirelessPlugIn.Monitor
             //循环添加经由客户端流量记录
             lock (TaskManager.getInstance().GlobalMonitorDS.Clients)
             {
-                arrCurrentTraffic = TaskManager.getInstance().GlobalMonitorDS.Clients.Select(string.Format("Status = '{0}'", Enum.GetName(typeof(ClientTypeEnum), ClientTypeEnum.Online)));
+                arrCurrentTraffic = TaskManager.getInstance().GlobalMonitorDS.Clients.Select(string.Format("Status = '{0}'", Enum.GetName(typeof(ClientTypeEnum), ClientTypeEnum.Authenticated)));
             }
 
             if (arrCurrentTraffic != null && arrCurrentTraffic.Length > 0)
@@ -269,7 +269,7 @@ namespace WirelessPlugIn.Monitor
 
             // Counts come from fresh database snapshots rather than the in-memory data set.
             // Managed status is matched here by its integer value.
-            totalClient = clientDS.Tables[0].Select(string.Format("Status = '{0}'", Enum.GetName(typeof(ClientTypeEnum), ClientTypeEnum.Online))).Count();
+            totalClient = clientDS.Tables[0].Select(string.Format("Status = '{0}'", Enum.GetName(typeof(ClientTypeEnum), ClientTypeEnum.Authenticated))).Count();
             totalManagedAP = smartAPDS.Tables[0].Select(string.Format("Status = '{0}'", (int)APStatus.TypeEnum.Managed)).Count();
 
             //网管的报表添加
@@ -278,7 +278,7 @@ namespace WirelessPlugIn.Monitor
             this.SaveDataToDataTable("-1", 3, totalManagedAP, "-1", string.Empty);                          //添加管理AP数量记录(Network Manager)
 
             //循环添加经由客户端流量记录
-            arrCurrentTraffic = clientDS.Tables[0].Select(string.Format("Status = '{0}'", Enum.GetName(typeof(ClientTypeEnum), ClientTypeEnum.Online)));
+            arrCurrentTraffic = clientDS.Tables[0].Select(string.Format("Status = '{0}'", Enum.GetName(typeof(ClientTypeEnum), ClientTypeEnum.Authenticated)));
             if (arrCurrentTraffic != null && arrCurrentTraffic.Length > 0)
             {
                 foreach (DataRow currentDR in arrCurrentTraffic)

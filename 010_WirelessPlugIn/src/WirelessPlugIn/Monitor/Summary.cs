@@ -75,7 +75,7 @@ namespace WirelessPlugIn.Monitor
                 counts.Rows.Add("  " + APStatus.GetName(status) + " APs", Count(monitor.SmartAPs, string.Format("Status = '{0}'", APStatus.GetName(status))));
             }
             counts.Rows.Add("Clients", Count(monitor.Clients, null));
-            counts.Rows.Add("  Online clients", Count(monitor.Clients, string.Format("Status = '{0}'", Enum.GetName(typeof(ClientTypeEnum), ClientTypeEnum.Online))));
+            counts.Rows.Add("  Online clients", Count(monitor.Clients, string.Format("Status = '{0}'", Enum.GetName(typeof(ClientTypeEnum), ClientTypeEnum.Authenticated))));
             grid.DataSource = counts;
             if (MainPanel != null)
             {

@@ -342,6 +342,7 @@ namespace WirelessPlugIn.Tools.Firmware
                 string newPath = Path.Combine(Constant.ApplicationData_Path, fileName);
                 if (File.Exists(strFilePath))
                 {
+                    Directory.CreateDirectory(Constant.ApplicationData_Path);
                     // A file of the same name already in the folder is kept, not overwritten, even
                     // if its content differs from the source.
                     if (!File.Exists(newPath))
