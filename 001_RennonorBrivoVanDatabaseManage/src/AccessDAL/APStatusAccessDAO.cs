@@ -75,7 +75,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[6].Value = aPStatus.AuthClients;
 			if (aPStatus.SysUpTime.Equals(DateTime.MinValue))
 			{
-			parameters[7].Value = DateTime.MinValue; }
+			parameters[7].Value = DBNull.Value; }
 			else
 			{
 				parameters[7].Value = aPStatus.SysUpTime; }
@@ -141,7 +141,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[6].Value = aPStatus.AuthClients;
 			if (aPStatus.SysUpTime.Equals(DateTime.MinValue))
 			{
-			parameters[7].Value = System.Data.SqlTypes.SqlDateTime.Null; }
+			parameters[7].Value = DBNull.Value; }
 			else
 			{
 				parameters[7].Value = aPStatus.SysUpTime; }
