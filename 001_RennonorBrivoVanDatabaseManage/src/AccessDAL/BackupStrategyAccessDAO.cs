@@ -25,7 +25,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             // Adds a readable label for the period code: 1 becomes 'Day', 2 'Week', 3 'Month', and
             // any other value, including 0, becomes 'Once Time'. This matches the numbering of
             // EnumScheduleType.
-            strSql.Append(",iif([PeriodType]=1,'Day',iif([PeriodType]=2,'Week',iif([PeriodType]=3,'Month','Once Time'))) AS [PeriodType] ");
+            strSql.Append(",iif([PeriodType]=1,'Day',iif([PeriodType]=2,'Week',iif([PeriodType]=3,'Month','Once Time'))) AS [PeriodTypeName] ");
             strSql.Append(" FROM BackupStrategy ");
             // An empty or whitespace-only filter returns every row.
             if (strWhere.Trim() != "")
@@ -59,10 +59,10 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
             parameters[0].Value = backupStrategy.BackupStrategyName;
 
-            // A DateTime.MinValue time is written as MinValue itself here.
+            // A DateTime.MinValue time is written as a database null here.
             if (backupStrategy.CreationTime.Equals(DateTime.MinValue))
             {
-                parameters[1].Value = DateTime.MinValue;
+                parameters[1].Value = DBNull.Value;
             }
             else
             {
@@ -71,7 +71,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
             if (backupStrategy.LastChangeTime.Equals(DateTime.MinValue))
             {
-                parameters[2].Value = DateTime.MinValue;
+                parameters[2].Value = DBNull.Value;
             }
             else
             {
@@ -80,7 +80,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
             if (backupStrategy.ExecuteTime.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = DateTime.MinValue;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
@@ -139,7 +139,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             // MinValue, so the value round-trips.
             if (backupStrategy.CreationTime.Equals(DateTime.MinValue))
             {
-                parameters[1].Value =  System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[1].Value = DBNull.Value;
             }
             else
             {
@@ -148,7 +148,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
             if (backupStrategy.LastChangeTime.Equals(DateTime.MinValue))
             {
-                parameters[2].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[2].Value = DBNull.Value;
             }
             else
             {
@@ -157,7 +157,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
             if (backupStrategy.ExecuteTime.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
