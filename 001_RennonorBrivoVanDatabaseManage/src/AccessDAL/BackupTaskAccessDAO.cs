@@ -25,7 +25,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 		{	
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("select "+"[BackupTaskID],[TaskName],[TaskState],[TaskExecTime],[ExecFinishTime]"+" ");
-			strSql.Append(",iif([PeriodType]=1,'Day',iif([PeriodType]=2,'Week',iif([PeriodType]=3,'Month','Once Time'))) AS [PeriodType] ");
+			strSql.Append(",iif([PeriodType]=1,'Day',iif([PeriodType]=2,'Week',iif([PeriodType]=3,'Month','Once Time'))) AS [PeriodTypeName] ");
 			strSql.Append(" FROM BackupTask ");
 			//判断过滤条件
 			if (strWhere.Trim()!="")
@@ -58,7 +58,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[1].Value = backupTask.TaskState;
 			if(backupTask.TaskExecTime.Equals(DateTime.MinValue))
 			{
-				parameters[2].Value = DateTime.MinValue;
+				parameters[2].Value = DBNull.Value;
 			}
 			else
 			{
@@ -67,7 +67,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			
 			if(backupTask.ExecFinishTime.Equals(DateTime.MinValue))
 			{
-				parameters[3].Value = DateTime.MinValue;
+				parameters[3].Value = DBNull.Value;
 			}
 			else
 			{
