@@ -6,6 +6,7 @@ using Rennonor.BrivoVan.DatabaseManage.Tools;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
+using System.Globalization;
 
 
 namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
@@ -55,7 +56,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[1].Value = collectData.CollectDataValue;
 			if(collectData.CollectTime.Equals(DateTime.MinValue))
 			{
-				parameters[2].Value = DateTime.MinValue;
+				parameters[2].Value = DBNull.Value;
 			}
 			else
 			{
@@ -68,7 +69,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			OleDbHelper access=new OleDbHelper();
             access.ExecuteSql(strSql.ToString(), parameters);
 
-            DataSet ds = this.GetDataSet(" CollectorID = " + collectData.CollectorID + " And CollectDataValue = " + collectData.CollectDataValue + "");
+            DataSet ds = this.GetDataSet(" CollectorID = " + collectData.CollectorID + " And CollectDataValue = " + ((double)(float)collectData.CollectDataValue).ToString("R", CultureInfo.InvariantCulture) + "");
             Int64 id = 0;
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
@@ -104,7 +105,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[1].Value = collectData.CollectDataValue;
 			if(collectData.CollectTime.Equals(DateTime.MinValue))
 			{
-				parameters[2].Value = System.Data.SqlTypes.SqlDateTime.Null;
+				parameters[2].Value = DBNull.Value;
 			}
 			else
 			{
@@ -164,7 +165,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
                 {
                     info.ID=Convert.ToInt64(row["ID"]);
 					info.CollectorID=Convert.ToInt64(row["CollectorID"]);                    
-                    info.CollectDataValue=(double)row["CollectDataValue"];                    
+                    info.CollectDataValue=Convert.ToDouble(row["CollectDataValue"]);                    
 					if(row["CollectTime"].Equals(DBNull.Value))
 					{
 						info.CollectTime = DateTime.MinValue;
