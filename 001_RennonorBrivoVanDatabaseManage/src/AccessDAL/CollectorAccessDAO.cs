@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlTypes;
 using System.Data;
 using System.Text;
 using System.Data.OleDb;
@@ -105,13 +104,13 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[2].Value = collector.DeviceID;
             parameters[3].Value = collector.PortID;
             parameters[4].Value = collector.TimeInterval;
-            // An unset time is stored as DateTime.MinValue here, whereas Update stores a null.
+            // An unset time is stored as a database null, as Update does.
             if (collector.StartTime.Equals(DateTime.MinValue))
-                parameters[5].Value = DateTime.MinValue;
+                parameters[5].Value = DBNull.Value;
             else
                 parameters[5].Value = collector.StartTime;
             if (collector.EndTime.Equals(DateTime.MinValue))
-                parameters[6].Value = DateTime.MinValue;
+                parameters[6].Value = DBNull.Value;
             else
                 parameters[6].Value = collector.EndTime;
             parameters[7].Value = collector.GetComm;
@@ -166,11 +165,11 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             // MinValue is written as a database null, and GetCollector turns null back into
             // MinValue.
             if (collector.StartTime.Equals(DateTime.MinValue))
-                parameters[5].Value = SqlDateTime.Null;
+                parameters[5].Value = DBNull.Value;
             else
                 parameters[5].Value = collector.StartTime;
             if (collector.EndTime.Equals(DateTime.MinValue))
-                parameters[6].Value = SqlDateTime.Null;
+                parameters[6].Value = DBNull.Value;
             else
                 parameters[6].Value = collector.EndTime;
             parameters[7].Value = collector.GetComm;
