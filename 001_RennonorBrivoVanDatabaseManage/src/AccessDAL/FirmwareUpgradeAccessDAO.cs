@@ -64,11 +64,10 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[3].Value = firmwareUpgrade.DeviceName;
             parameters[4].Value = firmwareUpgrade.TypeName;
             parameters[5].Value = firmwareUpgrade.Location;
-            // Both branches store the same value, so an unset time is written to the column as
-            // DateTime.MinValue rather than as NULL.
+            // An unset time (DateTime.MinValue) is written to the column as NULL.
             if (firmwareUpgrade.CreationTime.Equals(DateTime.MinValue))
             {
-                parameters[6].Value = DateTime.MinValue;
+                parameters[6].Value = System.DBNull.Value;
             }
             else
             {
@@ -76,7 +75,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             }
             if (firmwareUpgrade.ExecuteTime.Equals(DateTime.MinValue))
             {
-                parameters[7].Value = DateTime.MinValue;
+                parameters[7].Value = System.DBNull.Value;
             }
             else
             {
@@ -137,11 +136,11 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[3].Value = firmwareUpgrade.DeviceName;
             parameters[4].Value = firmwareUpgrade.TypeName;
             parameters[5].Value = firmwareUpgrade.Location;
-            // Unlike Add, Update writes a DateTime.MinValue time as a null value rather than
+            // Like Add, Update writes a DateTime.MinValue time as a null value rather than
             // storing MinValue itself.
             if (firmwareUpgrade.CreationTime.Equals(DateTime.MinValue))
             {
-                parameters[6].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[6].Value = System.DBNull.Value;
             }
             else
             {
@@ -149,7 +148,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             }
             if (firmwareUpgrade.ExecuteTime.Equals(DateTime.MinValue))
             {
-                parameters[7].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[7].Value = System.DBNull.Value;
             }
             else
             {
