@@ -163,7 +163,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             // input.
             if (log.Date.Equals(DateTime.MinValue))
             {
-                parameters[1].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[1].Value = DBNull.Value;
             }
             else
             {
