@@ -49,7 +49,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[2].Value = monitorData.Data2;
 			if ( monitorData.Time.Equals(DateTime.MinValue))
 			{
-				parameters[3].Value = DateTime.MinValue;
+				parameters[3].Value = DBNull.Value;
 			}
 			else
 			{
@@ -79,7 +79,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[2].Value = monitorData.Data2;
 			if ( monitorData.Time.Equals(DateTime.MinValue))
 			{
-				parameters[3].Value = System.Data.SqlTypes.SqlDateTime.Null;
+				parameters[3].Value = DBNull.Value;
 			}
 			else
 			{
