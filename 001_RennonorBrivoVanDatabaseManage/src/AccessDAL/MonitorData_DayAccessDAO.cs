@@ -48,7 +48,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[2].Value = monitorData_Day.Data2;
             if (monitorData_Day.Time.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = DateTime.MinValue;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
@@ -75,7 +75,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[2].Value = monitorData_Day.Data2;
             if (monitorData_Day.Time.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
