@@ -63,11 +63,10 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[0].Value = monitorData_Month.TaskTargetID;
             parameters[1].Value = monitorData_Month.Data1;
             parameters[2].Value = monitorData_Month.Data2;
-            // An unset Time is stored as MinValue on insert but as a null on Update; reading a
-            // null back gives MinValue.
+            // An unset Time is stored as a null, as on Update; reading a null back gives MinValue.
             if (monitorData_Month.Time.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = DateTime.MinValue;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
@@ -104,7 +103,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[2].Value = monitorData_Month.Data2;
             if (monitorData_Month.Time.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
