@@ -55,7 +55,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[3].Value = monitorTask.Description;
 			if ( monitorTask.CreateTime.Equals(DateTime.MinValue))
 			{
-				parameters[4].Value = DateTime.MinValue;
+				parameters[4].Value = DBNull.Value;
 			}
 			else
 			{
@@ -64,7 +64,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
 			if ( monitorTask.StartTime.Equals(DateTime.MinValue))
 			{
-				parameters[5].Value = DateTime.MinValue;
+				parameters[5].Value = DBNull.Value;
 			}
 			else
 			{
@@ -73,7 +73,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
 			if ( monitorTask.EndTime.Equals(DateTime.MinValue))
 			{
-				parameters[6].Value = DateTime.MinValue;
+				parameters[6].Value = DBNull.Value;
 			}
 			else
 			{
@@ -112,7 +112,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[3].Value = monitorTask.Description;
 			if ( monitorTask.CreateTime.Equals(DateTime.MinValue))
 			{
-				parameters[4].Value = System.Data.SqlTypes.SqlDateTime.Null;
+				parameters[4].Value = DBNull.Value;
 			}
 			else
 			{
@@ -121,7 +121,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
 			if ( monitorTask.StartTime.Equals(DateTime.MinValue))
 			{
-				parameters[5].Value = System.Data.SqlTypes.SqlDateTime.Null;
+				parameters[5].Value = DBNull.Value;
 			}
 			else
 			{
@@ -130,7 +130,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
 			if ( monitorTask.EndTime.Equals(DateTime.MinValue))
 			{
-				parameters[6].Value = System.Data.SqlTypes.SqlDateTime.Null;
+				parameters[6].Value = DBNull.Value;
 			}
 			else
 			{
