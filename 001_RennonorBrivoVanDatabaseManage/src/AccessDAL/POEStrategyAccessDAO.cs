@@ -72,11 +72,10 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[0].Value = pOEStrategy.POEStrategyName;
             parameters[1].Value = pOEStrategy.POEStrategyType;
             parameters[2].Value = pOEStrategy.POEStrategyContent;
-            // The MinValue test sends MinValue either way, so an unset time is stored as MinValue
-            // here, while Update sends a null for the same input.
+            // An unset time (MinValue) is sent as a database null, the same as in Update.
             if (pOEStrategy.CreationTime.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = DateTime.MinValue;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
@@ -84,7 +83,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             }
             if (pOEStrategy.LastChangeTime.Equals(DateTime.MinValue))
             {
-                parameters[4].Value = DateTime.MinValue;
+                parameters[4].Value = DBNull.Value;
             }
             else
             {
@@ -140,7 +139,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             // back into MinValue, so the value survives a round trip.
             if (pOEStrategy.CreationTime.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
@@ -148,7 +147,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             }
             if (pOEStrategy.LastChangeTime.Equals(DateTime.MinValue))
             {
-                parameters[4].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[4].Value = DBNull.Value;
             }
             else
             {
