@@ -106,7 +106,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL{
 			parameters[1].Value = profileInfo.ProfileDescription;
 			parameters[2].Value = profileInfo.DeviceType;
 			if(profileInfo.CreateTime.Equals(DateTime.MinValue)){
-                    parameters[3].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                    parameters[3].Value = DBNull.Value;
 			}else{
                 parameters[3].Value = profileInfo.CreateTime;
             }
