@@ -88,7 +88,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[2].Value = report005.Data;
             if (report005.Time.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = System.DateTime.MinValue;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
@@ -120,7 +120,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[2].Value = report005.Data;
             if (report005.Time.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
