@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlTypes;
 using System.Text;
 using Rennonor.BrivoVan.DatabaseManage.Engine;
 using Rennonor.BrivoVan.DatabaseManage.DataEntity;
@@ -83,12 +82,10 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[0].Value = report030.DeviceID;
 			parameters[1].Value = report030.DataClass;
 			parameters[2].Value = report030.Data;
-            // Both branches store DateTime.MinValue when it is passed in, so this check leaves
-            // Add's result unchanged. Update handles the same case differently, by writing SQL
-            // NULL.
+            // DateTime.MinValue is stored as NULL, as in Update.
             if (report030.Time.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = DateTime.MinValue;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
@@ -124,7 +121,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             // NULL back into MinValue, so the two methods round-trip.
             if (report030.Time.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = SqlDateTime.Null;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
