@@ -100,7 +100,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[2].Value = report120.Data;
             if (report120.Time.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = DateTime.MinValue;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
@@ -135,7 +135,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[2].Value = report120.Data;
             if (report120.Time.Equals(DateTime.MinValue))
             {
-                parameters[3].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[3].Value = DBNull.Value;
             }
             else
             {
