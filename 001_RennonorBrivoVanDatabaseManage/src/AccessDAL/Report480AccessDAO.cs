@@ -103,7 +103,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL{
 			parameters[1].Value = report480.DataClass;
 			parameters[2].Value = report480.Data;
             if(report480.Time.Equals(DateTime.MinValue)){
-                    parameters[3].Value = DateTime.MinValue;
+                    parameters[3].Value = System.DBNull.Value;
             }else{
                 parameters[3].Value = report480.Time;
             }
@@ -136,7 +136,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL{
 			parameters[1].Value = report480.DataClass;
 			parameters[2].Value = report480.Data;
             if(report480.Time.Equals(DateTime.MinValue)){
-                    parameters[3].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                    parameters[3].Value = System.DBNull.Value;
             }else{
                 parameters[3].Value = report480.Time;
             }
