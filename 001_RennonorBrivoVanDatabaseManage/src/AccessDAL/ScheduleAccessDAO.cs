@@ -49,7 +49,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
             if (schedule.ScheduleStartDate.Equals(DateTime.MinValue))
             {
-                parameters[4].Value = System.DateTime.MinValue;
+                parameters[4].Value = DBNull.Value;
             }
             else
             {
@@ -58,7 +58,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
             if (schedule.ScheduleEndDate.Equals(DateTime.MinValue))
             {
-                parameters[5].Value = System.DateTime.MinValue;
+                parameters[5].Value = DBNull.Value;
             }
             else
             {
@@ -67,7 +67,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
             if (schedule.ScheduleCreateDate.Equals(DateTime.MinValue))
             {
-                parameters[6].Value = System.DateTime.MinValue;
+                parameters[6].Value = DBNull.Value;
             }
             else
             {
@@ -116,7 +116,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             
             if (schedule.ScheduleStartDate.Equals(DateTime.MinValue))
             {
-                parameters[4].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[4].Value = DBNull.Value;
             }
             else
             {
@@ -126,7 +126,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 
             if (schedule.ScheduleEndDate.Equals(DateTime.MinValue))
             {
-                parameters[5].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[5].Value = DBNull.Value;
             }
             else
             {
@@ -135,7 +135,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             
             if (schedule.ScheduleCreateDate.Equals(DateTime.MinValue))
             {
-                parameters[6].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[6].Value = DBNull.Value;
             }
             else
             {
