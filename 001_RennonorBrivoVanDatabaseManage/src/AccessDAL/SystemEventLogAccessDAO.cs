@@ -55,7 +55,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[1].Value = systemEventLog.EventSeverity;
             if (systemEventLog.EventTime.Equals(DateTime.MinValue))
             {
-                parameters[2].Value = DateTime.MinValue;
+                parameters[2].Value = DBNull.Value;
             }
             else
             {
@@ -108,7 +108,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[1].Value = systemEventLog.EventSeverity;
             if (systemEventLog.EventTime.Equals(DateTime.MinValue))
             {
-                parameters[2].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[2].Value = DBNull.Value;
             }
             else
             {
