@@ -64,7 +64,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[6].Value = task.ScheduleID;
             if (task.TaskStartDate.Equals(DateTime.MinValue))
             {
-                parameters[7].Value = DateTime.MinValue;
+                parameters[7].Value = DBNull.Value;
             }
             else
             {
@@ -72,7 +72,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             }
             if (task.TaskEndDate.Equals(DateTime.MinValue))
             {
-                parameters[8].Value = DateTime.MinValue;
+                parameters[8].Value = DBNull.Value;
             }
             else
             {
@@ -80,7 +80,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             }
 			if (task.TaskNextRunDate.Equals(DateTime.MinValue))
             {
-                parameters[9].Value = DateTime.MinValue;
+                parameters[9].Value = DBNull.Value;
             }
             else
             {
@@ -88,7 +88,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             }
 			if (task.TaskCreateDate.Equals(DateTime.MinValue))
             {
-                parameters[10].Value = DateTime.MinValue;
+                parameters[10].Value = DBNull.Value;
             }
             else
             {
@@ -141,7 +141,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[6].Value = task.ScheduleID;
 			if (task.TaskStartDate.Equals(DateTime.MinValue))
             {
-                parameters[7].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[7].Value = DBNull.Value;
             }
             else
             {
@@ -149,7 +149,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             }
             if (task.TaskEndDate.Equals(DateTime.MinValue))
             {
-                parameters[8].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[8].Value = DBNull.Value;
             }
             else
             {
@@ -157,7 +157,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             }
             if (task.TaskNextRunDate.Equals(DateTime.MinValue))
             {
-                parameters[9].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[9].Value = DBNull.Value;
             }
             else
             {
@@ -165,7 +165,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             }
             if (task.TaskCreateDate.Equals(DateTime.MinValue))
             {
-                parameters[10].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[10].Value = DBNull.Value;
             }
             else
             {
