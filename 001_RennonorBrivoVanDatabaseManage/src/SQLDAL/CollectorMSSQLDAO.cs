@@ -21,7 +21,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.SQLDAL
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append(
-				"select count(1) as ResultCount,(sum(case when [Status]&11=5 then 1 else 0 end)/sum(1))*1.0 as SuccessfulRate,sum(case when [Status] = 0 then 1 else 0 end)as NoneCount,sum(case when [Status] = 1 then 1 else 0 end)as AllRunningCount ");
+				"select count(1) as ResultCount,(sum(case when [Status]&11=5 then 1 else 0 end)*1.0/sum(1)) as SuccessfulRate,sum(case when [Status] = 0 then 1 else 0 end)as NoneCount,sum(case when [Status] = 1 then 1 else 0 end)as AllRunningCount ");
             strSql.Append(" FROM Collector ");
 			if(strWhere.Trim()!="")
 			{
@@ -56,7 +56,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.SQLDAL
             sb.Append(" Inner Join Site As te");
             sb.Append(" On Device.SiteID=te.ID");
             sb.Append(" Cross Apply");
-            sb.Append(" (Select Convert(char(10),Data.CollectTime,108) As Date1,Convert(char(10),Data.CollectTime,114) As Date2 From CollectData As Data Where Data.OIDID=CollectOID.ID And Data.CollectTime between Convert(char(10),Collector.ZeroTime,120) And convert(char(10),DATEADD(DAY,1,Collector.ZeroTime),120) Order By re.Date1 desc) As re");
+            sb.Append(" (Select Top 1 Convert(char(10),Data.CollectTime,108) As Date1,Convert(char(10),Data.CollectTime,114) As Date2 From CollectData As Data Where Data.OIDID=CollectOID.ID And Data.CollectTime between Convert(char(10),Collector.ZeroTime,120) And convert(char(10),DATEADD(DAY,1,Collector.ZeroTime),120) Order By Data.CollectTime desc) As re");
             sb.Append(" Where Collector.Deleted=0");
             sb.Append(" ORDER BY Collector.ID Desc,Collector.Status,Device.Name");
             SqlService sqlService = new SqlService();
