@@ -63,6 +63,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.SQLDAL
             {
                 sb.Append(" where " + strWhere);
             }
+            sb.Append(" order by [Time] desc");
             SqlService sqlServices = new SqlService();
             sqlServices.ConnectionString = Constant.SqlString;
             return sqlServices.ExecuteSqlDataSet(sb.ToString());
