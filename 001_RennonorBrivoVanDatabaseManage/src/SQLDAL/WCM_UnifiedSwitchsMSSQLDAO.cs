@@ -29,7 +29,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.SQLDAL
         public override DataSet GetDataSetN(string strWhere)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select top 50 [MACAddress],[IPAddress],[DeviceType],[SysName],[SysLocation],[FirmwareVersion],[PeerID],[ManagedAPCount],[SystemUpTime],[WLANUtilization],[SysDescr],[SortIPAddress],[SortWLANUtilization] ");
+            strSql.Append("select top 50 [MACAddress],[IPAddress],[DeviceType],[DeviceName] as [SysName],[Location] as [SysLocation],[FWversion] as [FirmwareVersion],[PeerID],[ManagedAPCount],[SystemUpTime],[WLANUtilization],[Description] as [SysDescr],[SortIPAddress],[SortWLANUtilization] ");
             strSql.Append(" FROM WCM_UnifiedSwitchs ");
             if (strWhere.Trim() != "")
             {
