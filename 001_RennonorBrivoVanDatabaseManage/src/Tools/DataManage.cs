@@ -64,7 +64,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.Tools
 											new SqlParameter("@TableName",SqlDbType.VarChar,200),
 											new SqlParameter("@FieldList",SqlDbType.VarChar,200),
 											new SqlParameter("@PrimaryKey",SqlDbType.VarChar ,100),
-											new SqlParameter("@Where",SqlDbType.VarChar,100),
+											new SqlParameter("@Where",SqlDbType.VarChar),
 											new SqlParameter("@Order",SqlDbType.VarChar,100),
 											new SqlParameter("@SortType",SqlDbType.Int,4),
 											new SqlParameter("@RecorderCount",SqlDbType.Int,4),
