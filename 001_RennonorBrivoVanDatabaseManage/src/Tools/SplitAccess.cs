@@ -189,6 +189,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.Tools
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
                 finally
                 {
