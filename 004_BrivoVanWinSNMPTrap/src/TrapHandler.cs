@@ -322,9 +322,10 @@ namespace BrivoVanWinSNMPTrap
 					// Timeticks are hundredths of a second, e.g. 12345 ticks is 123450 ms.
 					long milliseconds = ((long)sval.val.uNumber * 10);
 					result = TimeSpan.FromMilliseconds(milliseconds).ToString();
-					// Trims four characters from the end of the TimeSpan text; this assumes it
-					// ends in a fractional part, e.g. "00:02:03.4500000" gives "00:02:03.450".
-					result = result.Substring(0, result.Length-4);
+					// Trims four characters from the end of the TimeSpan text when it ends in a
+					// fractional part, e.g. "00:02:03.4500000" gives "00:02:03.450".
+					if (result.LastIndexOf('.') > result.LastIndexOf(':'))
+						result = result.Substring(0, result.Length-4);
 					break;
 
 				case SNMPAPI_SYNTAX.ASN_COUNTER64:
