@@ -106,6 +106,7 @@ namespace Bradanor.Net.Snmp
         {
             init();
             setOID(oid);
+            setSyntax(syntax);
             setValueAsString(value, Format.STRING);
         }
 
@@ -1302,7 +1303,7 @@ namespace Bradanor.Net.Snmp
 
                 case SNMPAPI.Syntax.CNTR64:
                     {
-                        smiVal.val.hNumber = (int)((getUInt() >> 32) & 0xFFFFFFFF) + (int)(getUInt() & 0xFFFFFFFF);
+                        smiVal.val.hNumber = (long)getUInt();
                         return;
                     }
 
