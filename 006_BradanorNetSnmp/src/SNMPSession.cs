@@ -134,6 +134,9 @@ namespace Bradanor.Net.Snmp
 					{
 						request.setResult( SNMPAPI.ErrorStatus.GENERR, 0, false );
 					}
+					SNMPAPI.SnmpFreeEntity(peer);
+					SNMPAPI.SnmpFreeEntity(dest);
+					SNMPAPI.SnmpFreeContext(ctx);
 					SNMPAPI.SnmpFreeVbl(vbl);
 					return SNMPAPI.Status.SUCCESS;
 				}
@@ -143,6 +146,9 @@ namespace Bradanor.Net.Snmp
 						(SNMPAPI.PDUType)pdutype, remreqid, errstatus, pdu, false );
 					SNMPTracer.SNMPTRACE(str);
 				}
+				SNMPAPI.SnmpFreeEntity(peer);
+				SNMPAPI.SnmpFreeEntity(dest);
+				SNMPAPI.SnmpFreeContext(ctx);
 
 				// Only a RESPONSE may complete a pending request; any other PDU type is detached
 				// from it.
