@@ -44,10 +44,10 @@ namespace Bradanor.Net.Snmp {
         }
 
         public void disable() {
-            _registered = false;
-            if (_pRemoteAgent == null || _registered) {
+            if (_pRemoteAgent == null || !_registered) {
                 return;
             }
+            _registered = false;
 
             SNMPSession pSession = _pRemoteAgent.getSession();
             System.IntPtr tmpPatternPtr = System.IntPtr.Zero;
@@ -101,9 +101,10 @@ namespace Bradanor.Net.Snmp {
             }
 
             // The last argument 1 asks SnmpRegister to turn the registration on.
-            if (!(SNMPAPI.Status.SUCCESS == SNMPAPI.SnmpRegister(pSession.getHandle(), System.IntPtr.Zero, System.IntPtr.Zero, System.IntPtr.Zero, System.IntPtr.Zero, 1))) {
+            if (!(SNMPAPI.Status.SUCCESS == SNMPAPI.SnmpRegister(pSession.getHandle(), System.IntPtr.Zero, _pRemoteAgent.getCommunityHandle(), _pRemoteAgent.getContextHandle(), tmpPatternPtr, 1))) {
                 SNMPException.SNMP_THROW_ERROR("Could not register trap", (int)SNMPAPI.SnmpGetLastError(pSession.getHandle()), 0);
             }
+            _registered = true;
         }
 
         public string _pattern;
