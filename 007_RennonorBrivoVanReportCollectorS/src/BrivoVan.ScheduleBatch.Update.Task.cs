@@ -41,7 +41,8 @@ namespace Rennonor.BrivoVan.ReportCollectorService
 
         override public void Stop()
         {
-            brivoVanScheduleBatchUpdateThread.RunFlag = false;
+            if (brivoVanScheduleBatchUpdateThread != null)
+                brivoVanScheduleBatchUpdateThread.RunFlag = false;
         }
     }
 }
