@@ -127,8 +127,11 @@ namespace TextTFTFServer
             {
                 tftp.Start();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Console.WriteLine("The TFTP Server failed to start: {0}", ex.Message);
+                Console.Read();
+                return;
             }
             // The console waits on Read, so the server runs until a key is pressed; the second
             // Read keeps the window open after Stop.
