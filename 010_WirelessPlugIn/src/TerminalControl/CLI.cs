@@ -46,6 +46,7 @@ namespace TerminalControl
 		{
 			if( disposing )
 			{
+				WalburySoftware.TerminalEmulator.eventcloseform -=new WalburySoftware.CloseFormEventHandler(Dispose);
                 if (components != null)
                 {
                     components.Dispose();
