@@ -135,6 +135,7 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.Filter
             DataTable dt = null;
             List<string[]> lstContent = null;
             string[] strcontent = null;
+            string strIfIndex = (this.DeviceType == UIDeviceType.DAP2690 || this.DeviceType == UIDeviceType.DAP3690) ? CommonMethod.ObjectToString(this.dot11duoBand.SelectedIndex) : "1";
             // For a drop-down list with nothing selected, Text is empty, so no mode entry is
             // written.
             if (!string.IsNullOrEmpty(this.dot11MacAccessControl.Text.Trim()))
@@ -142,9 +143,9 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.Filter
                 dt = new DataTable();
                 lstContent = new List<string[]>();
                 strcontent = new string[] { "ifIndex", "dot11MacAccessControl" };
-                // The selected index is saved rather than the item text, always with ifIndex "1".
+                // The selected index is saved rather than the item text, with the band's ifIndex.
                 // On load, this index comes back through the entry's Default.
-                lstContent.Add(new string[] { "1", CommonMethod.ObjectToString(this.dot11MacAccessControl.SelectedIndex) });
+                lstContent.Add(new string[] { strIfIndex, CommonMethod.ObjectToString(this.dot11MacAccessControl.SelectedIndex) });
                 dt = GetDataTableByPage(strcontent, lstContent, "dot11MacAccessControlEntry");
                 lstsave.Add(dt);
             }
@@ -159,7 +160,7 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.Filter
                 {
                     lstContent.Add(
                         new string[] {
-                        "1", 
+                        strIfIndex, 
                         MACAddress.StringToNoSeparatorString(CommonMethod.ObjectToString(this.dot11MacAccessControlMacAddressDelete.Items[i]))
                     }
                     );
@@ -176,7 +177,7 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.Filter
                 {
                     lstContent.Add(
                         new string[] {
-                        "1",  
+                        strIfIndex,  
                         MACAddress.StringToNoSeparatorString(CommonMethod.ObjectToString(this.dot11MacAccessControlMacAddressAdd.Items[i]))
                     }
                     );
