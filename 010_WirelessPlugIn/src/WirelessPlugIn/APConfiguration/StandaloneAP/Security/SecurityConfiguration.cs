@@ -981,7 +981,8 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.Security
                     // band box's Default.
                     List<string> dot11SecuritiesEntry_ifIndex = ((ProfileXmlDocument)CommandProfile).GetProfileContent_List(FunctionPath + "/dot11SecuritiesEntry", "ifIndex");
 
-                    dot11duoBand.Default = dot11SecuritiesEntry_ifIndex[dot11SecuritiesEntry_ifIndex.Count - 1];
+                    if (dot11SecuritiesEntry_ifIndex != null && dot11SecuritiesEntry_ifIndex.Count > 0)
+                        dot11duoBand.Default = dot11SecuritiesEntry_ifIndex[dot11SecuritiesEntry_ifIndex.Count - 1];
                 }
 
                 //根据Authentication选择功能和数据转换处理
@@ -1043,8 +1044,9 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.Security
                 // against what the profile held.
                 SetPageControlDefaultValue();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
