@@ -102,40 +102,33 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.WirelessSchedule
                 SetWeekEnableStatus(false);
                 return;
             }
-            else if ((dot11ScheduleDaysSelect = dot11ScheduleDaysSelect / 64) == 1)
+            if ((dot11ScheduleDaysSelect & 64) != 0)
             {
                 ucbsat.Checked = true;
-                return;
             }
-            else if ((dot11ScheduleDaysSelect = dot11ScheduleDaysSelect / 32) == 1)
+            if ((dot11ScheduleDaysSelect & 32) != 0)
             {
                 ucbfri.Checked = true;
-                return;
             }
-            else if ((dot11ScheduleDaysSelect = dot11ScheduleDaysSelect / 16) == 1)
+            if ((dot11ScheduleDaysSelect & 16) != 0)
             {
                 ucbthu.Checked = true;
-                return;
             }
-            else if ((dot11ScheduleDaysSelect = dot11ScheduleDaysSelect / 8) == 1)
+            if ((dot11ScheduleDaysSelect & 8) != 0)
             {
                 ucbwed.Checked = true;
-                return;
             }
-            else if ((dot11ScheduleDaysSelect = dot11ScheduleDaysSelect / 4) == 1)
+            if ((dot11ScheduleDaysSelect & 4) != 0)
             {
                 ucbtue.Checked = true;
-                return;
             }
-            else if ((dot11ScheduleDaysSelect = dot11ScheduleDaysSelect / 2) == 1)
+            if ((dot11ScheduleDaysSelect & 2) != 0)
             {
                 ucbmon.Checked = true;
-                return;
             }
-            else if ((dot11ScheduleDaysSelect = dot11ScheduleDaysSelect / 1) == 1)
+            if ((dot11ScheduleDaysSelect & 1) != 0)
             {
                 ucbsun.Checked = true;
-                return;
             }
             return;
         }
@@ -474,10 +467,19 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.WirelessSchedule
                     this.WirelessScheduleEntityList[CommonMethod.ObjectToInt32(dr.Cells["Index"].Value)].schedulingDelete = dr.Cells["Index"].Value.ToString();
                 }
                 dataGridView1.DataSource = GetDataSource();
-                // Count includes entries already marked deleted.
-                if (this.WirelessScheduleEntityList.Count > 0)
+                // The page shows the first entry not marked deleted.
+                WirelessScheduleEntity liveEntity = null;
+                foreach (WirelessScheduleEntity candidate in this.WirelessScheduleEntityList.Values)
                 {
-                    this.SetPageControl(this.WirelessScheduleEntityList[1]);
+                    if (candidate.schedulingDelete == "0")
+                    {
+                        liveEntity = candidate;
+                        break;
+                    }
+                }
+                if (liveEntity != null)
+                {
+                    this.SetPageControl(liveEntity);
                 }
                 else
                 {
