@@ -115,6 +115,7 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.WirelessScheduleConfigurat
             }
             else if ("0" == tempAllDayenable)
             {
+                ucballdayenable.Checked = false;
                 UTBTimeEnable(true);
                 string starttime = DefaultProfile.GetProfileContent_String(FunctionPath + "/dot11ScheduleRuleStartTime");
                 if (string.Empty != starttime)
@@ -149,37 +150,34 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.WirelessScheduleConfigurat
             }
             else
             {
-                if ((dot11ScheduleDaysSelect /= 64) == 1)
+                radioallweek.Checked = false;
+                radiodays.Checked = true;
+                SetWeekEnableStatus(true);
+                if ((dot11ScheduleDaysSelect & 64) != 0)
                 {
                     ucbsat.Checked = true;
-                    return;
                 }
-                if ((dot11ScheduleDaysSelect /= 32) == 1)
+                if ((dot11ScheduleDaysSelect & 32) != 0)
                 {
                     ucbfri.Checked = true;
-                    return;
                 }
-                if ((dot11ScheduleDaysSelect /= 16) == 1)
+                if ((dot11ScheduleDaysSelect & 16) != 0)
                 {
                     ucbthu.Checked = true;
-                    return;
                 }
-                if ((dot11ScheduleDaysSelect /= 8) == 1)
+                if ((dot11ScheduleDaysSelect & 8) != 0)
                 {
                     ucbwed.Checked = true;
-                    return;
                 }
-                if ((dot11ScheduleDaysSelect /= 4) == 1)
+                if ((dot11ScheduleDaysSelect & 4) != 0)
                 {
                     ucbtue.Checked = true;
-                    return;
                 }
-                if ((dot11ScheduleDaysSelect /= 2) == 1)
+                if ((dot11ScheduleDaysSelect & 2) != 0)
                 {
                     ucbmon.Checked = true;
-                    return;
                 }
-                if ((dot11ScheduleDaysSelect /= 1) == 1) ucbsun.Checked = true;
+                if ((dot11ScheduleDaysSelect & 1) != 0) ucbsun.Checked = true;
             }
         }
         /// <summary>
@@ -490,6 +488,7 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.WirelessScheduleConfigurat
             // bit down. Each step removes the matched bit before testing the next one, e.g. 37 =
             // 32+4+1 ticks Fri, Tue and Sun.
             int tempint = intvalue;
+            SetWeekCheckStatus(false);
 
             if (tempint == 0)
             {
