@@ -57,6 +57,9 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.ClientQoS
                     {
                         ClassMapEntity classMapEntity = new ClassMapEntity();
                         classMapEntity.apQosDsClassMapName = dt.Rows[i]["apQosDsClassMapName"].ToString();                      
+                        int l3Protocol;
+                        int.TryParse(dt.Rows[i]["apQosDsClassMapMatchL3Protocol"].ToString(), out l3Protocol);
+                        classMapEntity.apQosDsClassMapMatchL3Protocol = l3Protocol;
                         this.ClassMapEntityList.Add(classMapEntity);
                         strAry[i] = dt.Rows[i]["apQosDsClassMapName"].ToString();
                     }
@@ -154,6 +157,7 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.ClientQoS
                             MessageBox.Show("Successfully added an entry.", FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             ShowClassMapEntityList(ClassMapEntityList);
                             apQosDsClassMapName.Text = "";
+                            btn_Add.Text = "Add Class Map";
                         }
                         
                     }
@@ -161,6 +165,7 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.ClientQoS
                     {
                         ClassMapEntity classMapEntity = new ClassMapEntity();
                         classMapEntity.apQosDsClassMapName = apQosDsClassMapName.Text.Trim();
+                        classMapEntity.apQosDsClassMapMatchL3Protocol = apQosDsClassMapMatchL3Protocol.SelectedIndex+1;
 						
 						// The duplicate check is skipped when the name equals the selected item,
 						// so saving an entry under its own name is allowed.
