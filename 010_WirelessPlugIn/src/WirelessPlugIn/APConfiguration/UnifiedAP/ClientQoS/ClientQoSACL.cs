@@ -210,6 +210,7 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.ClientQoS
 							// This runs after the refresh, so it clears the name that the
 							// selection handler just put into the text box.
 							this.apQosAclName.Text = "";
+							this.btn_Add.Text = "Add ACL";
 						}
 					}
 					else if (this.btn_Add.Text.Contains("Edit"))
