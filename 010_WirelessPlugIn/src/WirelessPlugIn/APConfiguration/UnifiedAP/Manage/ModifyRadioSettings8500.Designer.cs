@@ -308,6 +308,7 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.Manage
             this.uTableLayoutPanel22.ColumnCount = 2;
             this.uTableLayoutPanel22.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.uTableLayoutPanel22.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.uTableLayoutPanel22.Controls.Add(this.tableLayoutPanel1, 0, 0);
             this.uTableLayoutPanel22.Controls.Add(this.TableColunm4_apRadioSuperAg, 0, 0);
             this.uTableLayoutPanel22.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.uTableLayoutPanel22.Location = new System.Drawing.Point(0, 1);
