@@ -88,14 +88,14 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.Services
         }
 
         /// <summary>
-        /// The trimmed text must pass the IP address check. Otherwise the error is shown and
+        /// While the box is editable, the trimmed text must pass the IP address check. Otherwise the error is shown and
         /// e.Cancel keeps focus in the box.
         /// </summary>
         private void apMgmtAccNtpAddr_Validating(object sender, CancelEventArgs e)
         {
             string ErrorMsg = "";
             string str = apMgmtAccNtpAddr.Text.Trim();
-            if (ValidateUtil.IsIPAddress(str, ref ErrorMsg))
+            if (apMgmtAccNtpAddr.ReadOnly || ValidateUtil.IsIPAddress(str, ref ErrorMsg))
             {
                 errorProvider1.SetError((Control)sender, null);
             }
