@@ -332,10 +332,11 @@ namespace WirelessPlugIn.Administration.AdvancedConfiguration.Global
             string checkValue = JudgeInputValueValidity(wsPeerGroupId.Text, 1, 255);
             // A non-empty result is a message for the user. Focus goes to the peer group box so it
             // can be corrected.
-            if (checkValue != string.Empty)
+            if (checkValue != string.Empty && wsPeerGroupId.Text != string.Empty)
             {
                 MessageBox.Show(checkValue, FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 wsPeerGroupId.Focus();
+                throw new MyException(checkValue);
             }
             ((ProfileXmlDocument)CommandProfile).RemoveAt(FunctionPath);
 
@@ -381,30 +382,30 @@ namespace WirelessPlugIn.Administration.AdvancedConfiguration.Global
             {
                 GeneralHash.Add("wsClusterPriority", wsClusterPriorityVal);
             }
-            // When the index is neither 0 nor 1, no key is added. After ComboxInit clears the
+            // When the index is neither 1 nor 2, no key is added. After ComboxInit clears the
             // items, the index is -1 until something selects an entry, so an untouched list saves
             // nothing.
-            if (wsMACAuthenticationMode.SelectedIndex == 0)
+            if (wsMACAuthenticationMode.SelectedIndex == 1)
             {
                 GeneralHash.Add("wsMACAuthenticationMode", "1");
             }
-            else if (wsMACAuthenticationMode.SelectedIndex == 1)
+            else if (wsMACAuthenticationMode.SelectedIndex == 2)
             {
                 GeneralHash.Add("wsMACAuthenticationMode", "2");
             }
-            if (wsTunnelMtu.SelectedIndex == 0)
+            if (wsTunnelMtu.SelectedIndex == 1)
             {
                 GeneralHash.Add("wsTunnelMtu", "1");
             }
-            else if (wsTunnelMtu.SelectedIndex == 1)
+            else if (wsTunnelMtu.SelectedIndex == 2)
             {
                 GeneralHash.Add("wsTunnelMtu", "2");
             }
-            if (wsAPClientQosMode.SelectedIndex == 0)
+            if (wsAPClientQosMode.SelectedIndex == 1)
             {
                 GeneralHash.Add("wsAPClientQosMode", "1");
             }
-            else if (wsAPClientQosMode.SelectedIndex == 1)
+            else if (wsAPClientQosMode.SelectedIndex == 2)
             {
                 GeneralHash.Add("wsAPClientQosMode", "2");
             }
@@ -414,69 +415,69 @@ namespace WirelessPlugIn.Administration.AdvancedConfiguration.Global
             //SNMP Traps
             Hashtable SNMPTrapsHash = new Hashtable();
 
-            // Trap lists follow the same rule as the general lists: indexes 0 and 1 each write a
+            // Trap lists follow the same rule as the general lists: indexes 1 and 2 each write a
             // code, and any other index writes nothing.
-            if (wsStatusTrapMode.SelectedIndex == 0)
+            if (wsStatusTrapMode.SelectedIndex == 1)
             {
                 SNMPTrapsHash.Add("wsStatusTrapMode", "1");
             }
-            else if (wsStatusTrapMode.SelectedIndex == 1)
+            else if (wsStatusTrapMode.SelectedIndex == 2)
             {
                 SNMPTrapsHash.Add("wsStatusTrapMode", "2");
             }
-            if (wsPeerWSTrapMode.SelectedIndex == 0)
+            if (wsPeerWSTrapMode.SelectedIndex == 1)
             {
                 SNMPTrapsHash.Add("wsPeerWSTrapMode", "1");
             }
-            else if (wsPeerWSTrapMode.SelectedIndex == 1)
+            else if (wsPeerWSTrapMode.SelectedIndex == 2)
             {
                 SNMPTrapsHash.Add("wsPeerWSTrapMode", "2");
             }
-            if (wsAPStateTrapMode.SelectedIndex == 0)
+            if (wsAPStateTrapMode.SelectedIndex == 1)
             {
                 SNMPTrapsHash.Add("wsAPStateTrapMode", "1");
             }
-            else if (wsAPStateTrapMode.SelectedIndex == 1)
+            else if (wsAPStateTrapMode.SelectedIndex == 2)
             {
                 SNMPTrapsHash.Add("wsAPStateTrapMode", "2");
             }
-            if (wsAPFailureTrapMode.SelectedIndex == 0)
+            if (wsAPFailureTrapMode.SelectedIndex == 1)
             {
                 SNMPTrapsHash.Add("wsAPFailureTrapMode", "1");
             }
-            else if (wsAPFailureTrapMode.SelectedIndex == 1)
+            else if (wsAPFailureTrapMode.SelectedIndex == 2)
             {
                 SNMPTrapsHash.Add("wsAPFailureTrapMode", "2");
             }
-            if (wsRogueAPTrapMode.SelectedIndex == 0)
+            if (wsRogueAPTrapMode.SelectedIndex == 1)
             {
                 SNMPTrapsHash.Add("wsRogueAPTrapMode", "1");
             }
-            else if (wsRogueAPTrapMode.SelectedIndex == 1)
+            else if (wsRogueAPTrapMode.SelectedIndex == 2)
             {
                 SNMPTrapsHash.Add("wsRogueAPTrapMode", "2");
             }
-            if (wsRFScanTrapMode.SelectedIndex == 0)
+            if (wsRFScanTrapMode.SelectedIndex == 1)
             {
                 SNMPTrapsHash.Add("wsRFScanTrapMode", "1");
             }
-            else if (wsRFScanTrapMode.SelectedIndex == 1)
+            else if (wsRFScanTrapMode.SelectedIndex == 2)
             {
                 SNMPTrapsHash.Add("wsRFScanTrapMode", "2");
             }
-            if (wsClientStateTrapMode.SelectedIndex == 0)
+            if (wsClientStateTrapMode.SelectedIndex == 1)
             {
                 SNMPTrapsHash.Add("wsClientStateTrapMode", "1");
             }
-            else if (wsClientStateTrapMode.SelectedIndex == 1)
+            else if (wsClientStateTrapMode.SelectedIndex == 2)
             {
                 SNMPTrapsHash.Add("wsClientStateTrapMode", "2");
             }
-            if (wsWidsStatusMode.SelectedIndex == 0)
+            if (wsWidsStatusMode.SelectedIndex == 1)
             {
                 SNMPTrapsHash.Add("wsWidsStatusMode", "1");
             }
-            else if (wsWidsStatusMode.SelectedIndex == 1)
+            else if (wsWidsStatusMode.SelectedIndex == 2)
             {
                 SNMPTrapsHash.Add("wsWidsStatusMode", "2");
             }
