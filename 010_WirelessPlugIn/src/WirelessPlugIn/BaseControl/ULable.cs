@@ -18,7 +18,7 @@ namespace WirelessPlugIn.BaseControl
         /// Redeclared only so the designer attribute applies; the value still lives in the base
         /// label.
         /// </summary>
-        [DefaultValue(typeof(Font), "Arial, 12pt, style=Regular")]
+        [DefaultValue(typeof(Font), "Arial, 11pt, style=Regular")]
         new public Font Font
         {
             get { return base.Font; }
