@@ -815,13 +815,13 @@ namespace WirelessPlugIn.Common
                 }
                 catch(Exception)
                 {
+                    return pi;
                 }
                 myRequest.nbrEcho--;
             }
 
-            // The sum covers only the echoes that returned without a timeout, but it is divided by
-            // the requested count, so echoes that threw lower the average. A requested count of 0
-            // makes this divide by zero. Any timed-out echo returns early with IsOnline still -1.
+            // An echo that timed out or threw has already returned with IsOnline still -1, so the
+            // sum covers every requested echo. A requested count of 0 makes this divide by zero.
             pi.PingTime = totalDelay / nbrEchoSave;
             pi.IsOnline = 1;
 
@@ -1321,9 +1321,9 @@ namespace WirelessPlugIn.Common
                     string[] strIPArray = strIP.Split('.');
                     for (int j = 0; j < strIPArray.Length; j++)
                     {
-                        if (2 == strIPArray[j].Length)
+                        if (3 > strIPArray[j].Length)
                         {
-                            strIPArray[j] = "0" + strIPArray[j];
+                            strIPArray[j] = strIPArray[j].PadLeft(3, '0');
                         }
                     }
                     // The new column is typed String but is given an Int64, so the DataTable
@@ -1364,9 +1364,9 @@ namespace WirelessPlugIn.Common
                     string[] strIPArray = strIP1.Split('.');
                     for (int j = 0; j < strIPArray.Length; j++)
                     {
-                        if (2 == strIPArray[j].Length)
+                        if (3 > strIPArray[j].Length)
                         {
-                            strIPArray[j] = "0" + strIPArray[j];
+                            strIPArray[j] = strIPArray[j].PadLeft(3, '0');
                         }
                     }
                     // This does the same as the overload above, but reads the column named by
@@ -1465,13 +1465,13 @@ namespace WirelessPlugIn.Common
                     {
                         result = true;
                     }
-                    else if (int.TryParse(strArray[1], out iSubVersion))
+                    else if (iVersion == 4 && int.TryParse(strArray[1], out iSubVersion))
                     {
                         if (iSubVersion > 1)
                         {
                             result = true;
                         }
-                        else if (int.TryParse(strArray[2], out iSubSubVersion))
+                        else if (iSubVersion == 1 && int.TryParse(strArray[2], out iSubSubVersion))
                         {
                             if (iSubSubVersion > 0)
                             {
