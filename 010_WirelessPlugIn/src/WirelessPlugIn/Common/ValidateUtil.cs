@@ -55,9 +55,9 @@ namespace WirelessPlugIn.Common
             }
 
             // The regex allows any digit count, so a value beyond int range passes the pattern and
-            // int.Parse throws OverflowException rather than returning the range message.
-            int number = int.Parse(str);
-            if (number < min || number > max)
+            // is reported with the range message when it cannot be parsed.
+            int number;
+            if (!int.TryParse(str, out number) || number < min || number > max)
             {
                 strMessage = ValidateMessage.Digit_OutRange;
                 return false;
@@ -80,8 +80,8 @@ namespace WirelessPlugIn.Common
                 return false;
             }
 
-            int number = int.Parse(str);
-            if (number < min || number > max)
+            int number;
+            if (!int.TryParse(str, out number) || number < min || number > max)
             {
                 strMessage = ValidateMessage.Digit_OutRange;
                 return false;
@@ -112,10 +112,9 @@ namespace WirelessPlugIn.Common
                 return false;
             }
 
-            // Digits beyond the range of long make long.Parse throw rather than report out of
-            // range.
-            long number = long.Parse(str);
-            if (number < min || number > max)
+            // Digits beyond the range of long are reported as out of range.
+            long number;
+            if (!long.TryParse(str, out number) || number < min || number > max)
             {
                 strMessage = ValidateMessage.Digit_OutRange;
                 return false;
@@ -138,8 +137,8 @@ namespace WirelessPlugIn.Common
                 return false;
             }
 
-            long number = long.Parse(str);
-            if (number < min || number > max)
+            long number;
+            if (!long.TryParse(str, out number) || number < min || number > max)
             {
                 strMessage = ValidateMessage.Digit_OutRange;
                 return false;
@@ -171,10 +170,10 @@ namespace WirelessPlugIn.Common
                 return false;
             }
 
-            // Leading zeros and "-0" are rejected by the pattern; values outside int range throw
-            // in int.Parse.
-            int number = int.Parse(str);
-            if (number < min || number > max)
+            // Leading zeros and "-0" are rejected by the pattern; values outside int range get
+            // the range message.
+            int number;
+            if (!int.TryParse(str, out number) || number < min || number > max)
             {
                 strMessage = ValidateMessage.Digit_OutRange;
                 return false;
