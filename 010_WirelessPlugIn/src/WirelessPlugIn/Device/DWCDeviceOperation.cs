@@ -56,10 +56,18 @@ namespace WirelessPlugIn.Device
                         device.MACaddress = Constant.NoAnwerItem;
                     }
                 }
-                // Neither path is null-checked here, so any non-null reply has to contain both
-                // PeerID and PhysicalSoftwareRev.
-                device.PeerID = xmldoc.SelectSingleNode("Profiles/Profile/ProfileManage/Device/DeviceList/PeerID").InnerXml;
-                device.FWversion = xmldoc.SelectSingleNode("Profiles/Profile/ProfileManage/Device/DeviceList/PhysicalSoftwareRev").InnerXml;
+                // PeerID and PhysicalSoftwareRev are read only when present; a missing node
+                // leaves the earlier value.
+                XmlNode peerId = xmldoc.SelectSingleNode("Profiles/Profile/ProfileManage/Device/DeviceList/PeerID");
+                if (peerId != null)
+                {
+                    device.PeerID = peerId.InnerXml;
+                }
+                XmlNode softwareRev = xmldoc.SelectSingleNode("Profiles/Profile/ProfileManage/Device/DeviceList/PhysicalSoftwareRev");
+                if (softwareRev != null)
+                {
+                    device.FWversion = softwareRev.InnerXml;
+                }
                 // The device is marked managed only when a reply document came back.
                 device.IsManaged = 1;
             }
