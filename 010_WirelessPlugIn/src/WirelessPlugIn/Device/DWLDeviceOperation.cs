@@ -162,8 +162,7 @@ namespace WirelessPlugIn.Device
                         this.GetAuthenticatedClientInfoByAP(deviceInfo, dv, xeRadioEntry, apRow);
                         string apMac = string.Empty;
                         // MACAddress is read only when it is not DBNull, because reading a null
-                        // typed column throws. Otherwise the first-radio count filters on an empty
-                        // MAC.
+                        // typed column throws. Otherwise the counts filter on an empty MAC.
                         if (!apRow.IsNull("MACAddress"))
                         {
                             apMac = apRow.MACAddress;
@@ -171,12 +170,12 @@ namespace WirelessPlugIn.Device
                         // The first radio stores the AP's total client count, while each later
                         // radio appends only the clients whose Radio matches it. With two radios
                         // holding 3 and 2 clients, the result is "5/2", not "3/2".
-                        apRow.AuthenticatedClient = (apRow.IsAuthenticatedClientNull() || string.IsNullOrEmpty(apRow.AuthenticatedClient)) ? WirelessPlugIn.Monitor.TaskManager.getInstance().GlobalMonitorDS.Clients.Select(string.Format("APMACAddress = '{0}'", apMac)).Count<DataRow>().ToString() : string.Format("{0}/{1}", apRow.AuthenticatedClient, WirelessPlugIn.Monitor.TaskManager.getInstance().GlobalMonitorDS.Clients.Select(string.Format("APMACAddress = '{0}' AND Radio = '{1}'", apRow.MACAddress, GetClientRadioByAPRadio(RadioType.GetNameByCode(xeRadioEntry.Attribute("apRadioMode").Value, (DeviceType.TypeEnum)Enum.Parse(typeof(DeviceType.TypeEnum), CommonMethod.TypenameFormat(dv.TypeName)))))).Count<DataRow>().ToString());
+                        apRow.AuthenticatedClient = (apRow.IsAuthenticatedClientNull() || string.IsNullOrEmpty(apRow.AuthenticatedClient)) ? WirelessPlugIn.Monitor.TaskManager.getInstance().GlobalMonitorDS.Clients.Select(string.Format("APMACAddress = '{0}'", apMac)).Count<DataRow>().ToString() : string.Format("{0}/{1}", apRow.AuthenticatedClient, WirelessPlugIn.Monitor.TaskManager.getInstance().GlobalMonitorDS.Clients.Select(string.Format("APMACAddress = '{0}' AND Radio = '{1}'", apMac, GetClientRadioByAPRadio(RadioType.GetNameByCode(xeRadioEntry.Attribute("apRadioMode").Value, (DeviceType.TypeEnum)Enum.Parse(typeof(DeviceType.TypeEnum), CommonMethod.TypenameFormat(dv.TypeName)))))).Count<DataRow>().ToString());
                     }
                     // This runs after the loop has counted the clients, so the counts in
                     // AuthenticatedClient are fixed before this AP's client rows leave the shared
                     // Clients table. It only runs when the radio query returned data.
-                    DataRow[] deleteRows = WirelessPlugIn.Monitor.TaskManager.getInstance().GlobalMonitorDS.Clients.Select(string.Format("APMACAddress = '{0}'", apRow.MACAddress));
+                    DataRow[] deleteRows = WirelessPlugIn.Monitor.TaskManager.getInstance().GlobalMonitorDS.Clients.Select(string.Format("APMACAddress = '{0}'", apRow.IsNull("MACAddress") ? string.Empty : apRow.MACAddress));
                     for (int i = 0; i < deleteRows.Length; i++)
                     {
                         WirelessPlugIn.Monitor.TaskManager.getInstance().GlobalMonitorDS.Clients.RemoveClientsRow((WirelessPlugIn.Monitor.GlobalMonitorDS.ClientsRow)deleteRows[i]);
