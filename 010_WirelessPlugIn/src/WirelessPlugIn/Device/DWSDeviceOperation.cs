@@ -734,20 +734,23 @@ namespace WirelessPlugIn.Device
             tmp.UserSetStatus = (int)apTypeEnum;
             tmp.IsManaged = 2;
 
-            // The ping goes to the polling switch's address, so every AP built in one pass gets
-            // the same reachability result. IPAddress.Parse throws if that address is not a valid
-            // IP.
-            ToolsCommandRequest _Param = new ToolsCommandRequest(IPAddress.Parse(device.IPaddress), "Hello", 3, 32, 1000, 128);
-            PingInfo _Info = CommonMethod.GetIpState(_Param);
-            // When the target is online, IsOnline holds the ping time instead of 1. Otherwise it
-            // holds the raw IsOnline value.
-            if (1 == _Info.IsOnline)
+            // The ping goes to the AP's own address. When that address is not a valid IP, no
+            // ping is made and IsOnline keeps its default.
+            IPAddress apAddress;
+            if (IPAddress.TryParse(tmp.IPaddress, out apAddress))
             {
-                tmp.IsOnline = (int)_Info.PingTime;
-            }
-            else
-            {
-                tmp.IsOnline = _Info.IsOnline;
+                ToolsCommandRequest _Param = new ToolsCommandRequest(apAddress, "Hello", 3, 32, 1000, 128);
+                PingInfo _Info = CommonMethod.GetIpState(_Param);
+                // When the target is online, IsOnline holds the ping time instead of 1. Otherwise it
+                // holds the raw IsOnline value.
+                if (1 == _Info.IsOnline)
+                {
+                    tmp.IsOnline = (int)_Info.PingTime;
+                }
+                else
+                {
+                    tmp.IsOnline = _Info.IsOnline;
+                }
             }
             tmp.DeviceName = Constant.NoAnwerItem;
             #endregion
