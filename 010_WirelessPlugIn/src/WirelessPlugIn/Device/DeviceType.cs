@@ -274,8 +274,7 @@ namespace WirelessPlugIn.Device
         }
 
         /// <summary>
-        /// Only the four combined modes have labels; All, Ieee50802dot11n and Ieee24802dot11n all
-        /// return "All".
+        /// Every mode has its own label; only All returns "All".
         /// </summary>
         public static string GetName(TypeEnum type)
         {
@@ -292,6 +291,12 @@ namespace WirelessPlugIn.Device
 
                 case TypeEnum.Ieee802dot11bgn:
                     return "802.11b/g/n";
+
+                case TypeEnum.Ieee50802dot11n:
+                    return "5GHz 802.11n";
+
+                case TypeEnum.Ieee24802dot11n:
+                    return "2.4GHz 802.11n";
 
                 default:
                     return "All";
@@ -325,8 +330,7 @@ namespace WirelessPlugIn.Device
                             return GetName(TypeEnum.Ieee802dot11an);
                         case "4":
                             return GetName(TypeEnum.Ieee802dot11bgn);
-                        // Codes "5" and "6" pass enum values that GetName(TypeEnum) has no case
-                        // for, so they fall to its default and return "All", not an 802.11n label.
+                        // Codes "5" and "6" return the 5GHz and 2.4GHz 802.11n labels.
                         case "5":
                             return GetName(TypeEnum.Ieee50802dot11n);
                         case "6":
