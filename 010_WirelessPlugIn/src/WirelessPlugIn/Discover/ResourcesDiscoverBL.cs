@@ -107,15 +107,22 @@ namespace WirelessPlugIn.Discover
             while (NetRange.IPAddrToUlong(currentIP) <= NetRange.IPAddrToUlong(endIP))
             {
                 // Cancelling stops only the launching of new probes. Probes already started keep
-                // running, and nothing is written to the database on this path.
+                // running and are waited for before returning, and nothing is written to the database on this path.
                 if (bw.CancellationPending == true)
                 {
                     e.Cancel = true;
+                    while (threadCount > 0)
+                    {
+                        System.Threading.Thread.Sleep(100);
+                    }
                     return;
                 }
                 // caller thread create
                 TestLiveDeviceD TestLiveDeviceHandler = new TestLiveDeviceD(TestLiveDevice);
-                threadCount++;
+                lock (this)
+                {
+                    threadCount++;
+                }
                 totalIP++;
                 // caller async class
                 TestLiveDeviceHandler.BeginInvoke(iTimeOut, strCommunity, strRWCommunity, ht, currentIP,TestLiveDeviceAsyncCallback, TestLiveDeviceHandler);
