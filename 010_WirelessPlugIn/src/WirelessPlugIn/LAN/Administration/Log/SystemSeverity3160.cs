@@ -303,6 +303,7 @@ namespace WirelessPlugIn.LAN.Administration.Log
             CurrentState = UIDataSource.DEFAULT;
             ShowDefault();
             systemSeverityTrapControl.IsChanged = true;
+            systemSeverityLogControl.IsChanged = true;
         }
 
         private void btn_Blank_Click(object sender, EventArgs e)
