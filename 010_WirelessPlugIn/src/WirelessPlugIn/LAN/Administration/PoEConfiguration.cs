@@ -32,13 +32,13 @@ namespace WirelessPlugIn.LAN.Administration
             try
             {
                 DataTable entryTable = ((ProfileXmlDocument)this.CommandProfile).GetProfileContent_DataTable(FunctionPath + "/pethMainPseEntry");
-                if (entryTable == null)
+                if (entryTable == null || entryTable.Rows.Count == 0)
                 {
                     pethMainPseUsageThreshold.Default = string.Empty;
                 }
                 else
                 {
-                    // Only the first row is read, and the table is expected to hold at least one.
+                    // Only the first row is read.
                     pethMainPseUsageThreshold.Default = entryTable.Rows[0]["pethMainPseUsageThreshold"];
                 }
                 DataTable powerMsgTable = ((ProfileXmlDocument)this.CommandProfile).GetProfileContent_DataTable(FunctionPath + "/pethPsePortEntry");
@@ -55,8 +55,8 @@ namespace WirelessPlugIn.LAN.Administration
                         dataRow["AdminMode"] = powerMsgTable.Rows[i]["pethPsePortAdminEnable"];
                         dataRow["Priority"] = powerMsgTable.Rows[i]["pethPsePortPowerPriority"];
                         // Rows are paired by position, so both tables must list ports in the same
-                        // order and limitTable must have at least as many rows as powerMsgTable.
-                        dataRow["PowerLimit"] = limitTable.Rows[i]["agentPethPowerLimit"];
+                        // order; a port with no limit row gets an empty PowerLimit.
+                        dataRow["PowerLimit"] = i < limitTable.Rows.Count ? limitTable.Rows[i]["agentPethPowerLimit"] : DBNull.Value;
                         depoelslit.Rows.Add(dataRow);
                     }
                     // The combo columns get their item lists before the table is bound, so bound
@@ -107,10 +107,9 @@ namespace WirelessPlugIn.LAN.Administration
             eleArray = new string[] { "pethPsePortGroupIndex", "pethPsePortIndex", "pethPsePortAdminEnable", "pethPsePortPowerPriority" };
             for (int i = 0; i < POELSIT.Rows.Count; i++)
             {
-                // The port index saved is the row position plus one, not the SlotPort cell, so row
-                // 0 is saved as port "1". Cells 1 and 2 are AdminMode and Priority by designer
-                // column order, so reordering the columns changes what is saved.
-                valueList.Add(new string[] { "1", (i + 1).ToString(), CommonMethod.ObjectToString(POELSIT.Rows[i].Cells[1].Value), CommonMethod.ObjectToString(POELSIT.Rows[i].Cells[2].Value) });
+                // The port index saved is the SlotPort cell (cell 0). Cells 1 and 2 are AdminMode
+                // and Priority by designer column order, so reordering the columns changes what is saved.
+                valueList.Add(new string[] { "1", CommonMethod.ObjectToString(POELSIT.Rows[i].Cells[0].Value), CommonMethod.ObjectToString(POELSIT.Rows[i].Cells[1].Value), CommonMethod.ObjectToString(POELSIT.Rows[i].Cells[2].Value) });
             }            
             dataTable = GetDataTableByPage(eleArray, valueList, "pethPsePortEntry");
             dataTableList.Add(dataTable);
@@ -120,9 +119,9 @@ namespace WirelessPlugIn.LAN.Administration
             eleArray = new string[] { "pethPsePortGroupIndex", "pethPsePortIndex", "agentPethPowerLimit" };
             for (int i = 0; i < POELSIT.Rows.Count; i++)
             {
-                // Cell 3 is PowerLimit, and rows are numbered the same way as in pethPsePortEntry
+                // Cell 3 is PowerLimit, and ports are keyed by the SlotPort cell as in pethPsePortEntry
                 // so both tables key the same ports.
-                valueList.Add(new string[] { "1", (i + 1).ToString(), CommonMethod.ObjectToString(POELSIT.Rows[i].Cells[3].Value) });
+                valueList.Add(new string[] { "1", CommonMethod.ObjectToString(POELSIT.Rows[i].Cells[0].Value), CommonMethod.ObjectToString(POELSIT.Rows[i].Cells[3].Value) });
             }            
             dataTable = GetDataTableByPage(eleArray, valueList, "agentPethPsePortEntry");
             dataTableList.Add(dataTable);
