@@ -173,7 +173,7 @@ namespace WirelessPlugIn.LAN.L2Features
                         {
                             if (row["SlotPort"].ToString() != "0")
                             {
-                                if (row["Participation"].ToString() == "1")
+                                if (row["Participation"].ToString() == "1" || row["Participation"].ToString() == "4")
                                 {
                                     portnormal.Append(row["SlotPort"].ToString());
                                     portnormal.Append(",");
@@ -187,7 +187,7 @@ namespace WirelessPlugIn.LAN.L2Features
                                 // 1/1 lands in both the egress and the untagged list. For ports 1
                                 // and 3 both 1/1, both lists are "1,3," with the trailing comma
                                 // kept.
-                                if (row["Tagging"].ToString() == "1")
+                                if (row["Tagging"].ToString() == "1" || row["Participation"].ToString() == "4")
                                 {
                                     tagport802.Append(row["SlotPort"].ToString());
                                     tagport802.Append(",");
