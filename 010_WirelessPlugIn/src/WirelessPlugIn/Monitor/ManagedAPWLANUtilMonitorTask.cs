@@ -157,8 +157,8 @@ namespace WirelessPlugIn.Monitor
                                                         temp1.TaskID = TaskID;
                                                         temp1.Target = mac;
                                                         temp1.TType = TaskType.MANAGE_AP_WLAN_UTILIZATION;
-                                                        // The display gets 0 here, not the stored rate.
-                                                        temp1.Data = new object[] { 0 };
+                                                        // The display gets the stored rate.
+                                                        temp1.Data = new object[] { monitorData.Data1 };
                                                         list3.Add(temp1);
                                                     }
                                                 }
