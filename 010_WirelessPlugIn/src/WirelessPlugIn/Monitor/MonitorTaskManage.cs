@@ -132,7 +132,7 @@ namespace WirelessPlugIn.Monitor
             lock (lockObject)
             {
                 totalClient = TaskManager.getInstance().GlobalMonitorDS.Clients.Select(string.Format("Status = '{0}'", Enum.GetName(typeof(ClientTypeEnum), ClientTypeEnum.Authenticated))).Count();
-                totalManagedAP = TaskManager.getInstance().GlobalMonitorDS.SmartAPs.Select(string.Format("Status = {0}", APStatus.GetName(APStatus.TypeEnum.Managed))).Count();
+                totalManagedAP = TaskManager.getInstance().GlobalMonitorDS.SmartAPs.Select(string.Format("Status = '{0}'", APStatus.GetName(APStatus.TypeEnum.Managed))).Count();
             }
 
             //网管的报表添加
@@ -154,8 +154,8 @@ namespace WirelessPlugIn.Monitor
                     deviceID = currentDR["MACAddress"].ToString();
                     // Both counter rows of one client share a single timestamp, so their times
                     // line up. A null or empty counter is stored as 0.
-                    this.SaveDataToDataTable(deviceID, 8, currentDR["Transmitted"] != DBNull.Value && !string.IsNullOrEmpty(currentDR["Transmitted"].ToString()) ? System.Convert.ToInt64(currentDR["Transmitted"]) : 0, WirelessPlugIn.Common.CommonMethod.ObjectToString(currentDR["APMACAddress"]), time, currentDR["IPAddress"].ToString());
-                    this.SaveDataToDataTable(deviceID, 7, currentDR["BytesRecvd"] != DBNull.Value && !string.IsNullOrEmpty(currentDR["BytesRecvd"].ToString()) ? System.Convert.ToInt64(currentDR["BytesRecvd"]) : 0, WirelessPlugIn.Common.CommonMethod.ObjectToString(currentDR["APMACAddress"]), time, currentDR["IPAddress"].ToString());
+                    this.SaveDataToDataTable(deviceID, 5, currentDR["Transmitted"] != DBNull.Value && !string.IsNullOrEmpty(currentDR["Transmitted"].ToString()) ? System.Convert.ToInt64(currentDR["Transmitted"]) : 0, WirelessPlugIn.Common.CommonMethod.ObjectToString(currentDR["APMACAddress"]), time, currentDR["IPAddress"].ToString());
+                    this.SaveDataToDataTable(deviceID, 4, currentDR["BytesRecvd"] != DBNull.Value && !string.IsNullOrEmpty(currentDR["BytesRecvd"].ToString()) ? System.Convert.ToInt64(currentDR["BytesRecvd"]) : 0, WirelessPlugIn.Common.CommonMethod.ObjectToString(currentDR["APMACAddress"]), time, currentDR["IPAddress"].ToString());
 
                     //客户端流量计算
                     strWhere = string.Format("DataClass = 4 AND DeviceID = '{0}' AND ConnectedDeviceID = '{1}'", deviceID.Replace("'", "''"), WirelessPlugIn.Common.CommonMethod.ObjectToString(currentDR["APMACAddress"]).Replace("'", "''"));
