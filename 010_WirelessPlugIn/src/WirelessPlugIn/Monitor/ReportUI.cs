@@ -407,9 +407,8 @@ namespace WirelessPlugIn.Monitor
         private Dictionary<string, string> dicIPMAC = new Dictionary<string, string>();
         /// <summary>
         /// Resolves a MAC to an IP by checking SmartAPs, then Clients, then Resources, and caches
-        /// the first non-empty result. If every lookup fails or throws, it waits 500 ms and calls
-        /// itself again with no retry limit. The calling thread stays blocked until some source
-        /// returns an IP.
+        /// the first non-empty result. If a lookup throws, the exception is passed to the caller.
+        /// If no source returns an IP, an empty string is returned.
         /// </summary>
         private string FindIPFromMac(string mac)
         {
@@ -420,34 +419,26 @@ namespace WirelessPlugIn.Monitor
             }
             else
             {
-                try
+                var item = smartAPsDAO.GetWCM_SmartAPs(mac);
+                if (item != null)
                 {
-                    var item = smartAPsDAO.GetWCM_SmartAPs(mac);
-                    if (item != null)
+                    ip = item.IPAddress;
+                }
+                if (string.IsNullOrEmpty(ip))
+                {
+                    var cItem = clientsDAO.GetWCM_Clients(mac);
+                    if (cItem != null)
                     {
-                        ip = item.IPAddress;
-                    }
-                    if (string.IsNullOrEmpty(ip))
-                    {
-                        var cItem = clientsDAO.GetWCM_Clients(mac);
-                        if (cItem != null)
-                        {
-                            ip = cItem.IPAddress;
-                        }
-                    }
-                    if (string.IsNullOrEmpty(ip))
-                    {
-                        var rItem = resourcesDAO.GetResources(mac);
-                        if (rItem != null)
-                        {
-                            ip = rItem.IPaddress;
-                        }
+                        ip = cItem.IPAddress;
                     }
                 }
-                catch (Exception ex)
+                if (string.IsNullOrEmpty(ip))
                 {
-                    Thread.Sleep(500);
-                    return FindIPFromMac(mac);
+                    var rItem = resourcesDAO.GetResources(mac);
+                    if (rItem != null)
+                    {
+                        ip = rItem.IPaddress;
+                    }
                 }
             }
             if (!string.IsNullOrEmpty(ip))
@@ -459,13 +450,8 @@ namespace WirelessPlugIn.Monitor
                 {
                     dicIPMAC.Add(mac, ip);
                 }
-                return ip;
             }
-            else
-            {
-                Thread.Sleep(500);
-                return FindIPFromMac(mac);
-            }
+            return ip;
         }
 
         #endregion Common Event
