@@ -23,10 +23,9 @@ namespace WirelessPlugIn.Monitor {
         private List<object> TargetIDs;
 
         /// <summary>
-        /// Single counter shared by every switch, so each delta is taken against the previous
-        /// switch polled, not the same switch.
+        /// Last counter read for each switch, keyed by switch IP.
         /// </summary>
-        private long preData;
+        private Dictionary<string, long> preDataBySwitch = new Dictionary<string, long>();
 
         public SwitchTrafficMonitorTask()
             : base(TaskType.SWITCH_TRAFFIC)
@@ -127,7 +126,9 @@ namespace WirelessPlugIn.Monitor {
                         // skipped quietly.
                         if (ele1 != null && ele2 != null && long.TryParse(ele2.Value, out datetime)) {
                             TimeSpan span;
-                            if (isFirst) {
+                            long prev;
+                            bool known = preDataBySwitch.TryGetValue(t.IP, out prev);
+                            if (isFirst || !known) {
                                 // On the first run the whole uptime is the interval, so the rate
                                 // is the average since boot.
                                 span = XmlDateParse.CreateTimeSpan(datetime);
@@ -140,16 +141,16 @@ namespace WirelessPlugIn.Monitor {
                             
                             if (long.TryParse(ele1.Value, out itemdata)) { 
                                 double result;
-                                if (isFirst) {
+                                if (isFirst || !known) {
                                     result = itemdata / span.TotalSeconds;
                                 } else {
                                     // With 5000000 then 8000000 bytes over a 60 second period the
                                     // rate is 50000. A counter that wraps or resets gives a
                                     // negative rate.
-                                    result = (itemdata-preData) / span.TotalSeconds;
+                                    result = (itemdata-prev) / span.TotalSeconds;
                                 }
                                 // Saved even on the first run so the next poll has a base.
-                                preData = itemdata;
+                                preDataBySwitch[t.IP] = itemdata;
                                 data.TaskTargetID = t.TaskTargetAssoID;
                                 data.Data1 = (int)result;
                                 // The raw counter is truncated to int, so large totals do not fit.
