@@ -48,12 +48,16 @@ namespace WirelessPlugIn.Monitor
         {
             // After Stop the inner timer is null; Set then builds a new one, clamping the due
             // time, and Change re-applies the same values.
+            if (param.dueTime < -1)
+            {
+                param.dueTime = 0;
+            }
             if (_timer == null)
             {
                 param.dueTime = param.dueTime < 0 ? 0 : param.dueTime;
                 _timer = new Timer(param.callback, param.state, param.dueTime, param.period);
             }
-            // Change is given the unclamped due time when the timer already exists.
+            // When the timer already exists, Change is given the due time with only -1 (infinite) kept negative.
             return _timer == null ? false : _timer.Change(param.dueTime, param.period);
         }
 
