@@ -84,9 +84,8 @@ namespace WirelessPlugIn.Tools
                         {
                             //加入任務執行隊列
                             long lTaskID = Convert.ToInt64(dataRow["BackupStrategyID"]);
-                            // The task is queued before the tolerance check, so a late task marked
-                            // fail below is still in the queue when the worker runs.
-                            AddTask(lTaskID);
+                            // The task is queued only when it falls inside the tolerance window; a
+                            // late task is marked fail below and is not queued.
                                 //取得任务
                             BackupStrategy Backup = tasksDAO.GetBackupStrategy(lTaskID);
                             // Example: with a tolerance of 2 seconds, a task set for 10:00:00 and
@@ -95,6 +94,7 @@ namespace WirelessPlugIn.Tools
                             {
                                 isRun = true;
                                 Backup.TaskState = (Int32)EnumProfileTaskState.doing;
+                                AddTask(lTaskID);
                             }
                             else//狀態為由於當前時間超過配置時間加容忍時間，不執行此任務
                             {
@@ -151,9 +151,14 @@ namespace WirelessPlugIn.Tools
                 Queue queue = (Queue)oQueue;
                 while (queue.Count > 0)
                 {
-                    // Dequeue and Count are called without thisLock, so only AddTask's enqueue is
-                    // serialised.
-                    long lTaskID = (long)queue.Dequeue();
+                    // Dequeue takes thisLock, as AddTask's enqueue does.
+                    long lTaskID;
+                    lock (thisLock)
+                    {
+                        lTaskID = (long)queue.Dequeue();
+                    }
+                    try
+                    {
                     DataFactory factory = DataFactory.CreateFactory();
                     BackupStrategyDAO tasksDAO = factory.GetBackupStrategyDAO();
                     //取得任务
@@ -198,8 +203,12 @@ namespace WirelessPlugIn.Tools
                             break;
                     }
                     tasksDAO.Update(Backup);
-                    // After one task is handled, any other IDs in the queue are dropped.
-                    queue.Clear();
+                    }
+                    catch (Exception ex)
+                    {
+                        // Errors are caught per task so that one failed task does not stop the worker loop.
+                        string str = ex.Message + ex.StackTrace;
+                    }
                 }
                 // The event resets itself, so one Set from OnTime_Tick releases one pass of the
                 // outer loop.
@@ -354,7 +363,7 @@ namespace WirelessPlugIn.Tools
                     else
                     {
                         profileTasksResult.FileName = FileName;
-                        deviceDAO.Add(profileTasksResult);
+                        deviceDAO.Update(profileTasksResult);
                     }
                 }
                 // This stored state is overwritten by Apply with the value Work returns, so the
