@@ -55,9 +55,8 @@ namespace WirelessPlugIn.Tools.Firmware
                     if (tExecute<=tCurrent)
                     {
                         long lTaskID = Convert.ToInt64(dataRow["FirmwareUpgradeID"]);
-                        // The task is queued before its status is decided, so late tasks enter the
-                        // queue as well as on-time ones.
-                        AddTask(lTaskID);
+                        // The task is queued only after its status is stored, and only when it was
+                        // marked Working, so late tasks do not enter the queue.
                         firmware = FirmwareUpgradeDAO.GetFirmwareUpgrade(lTaskID);
                         // A due task is started only if its execution time is no older than
                         // SecondTolerance seconds. Otherwise it is marked Fail. With a tolerance
@@ -73,6 +72,10 @@ namespace WirelessPlugIn.Tools.Firmware
                             firmware.UpgradeStatus = (int)EnumProfileTaskState.Fail;
                         }
                         FirmwareUpgradeDAO.Update(firmware);
+                        if (firmware.UpgradeStatus == (int)EnumProfileTaskState.Working)
+                        {
+                            AddTask(lTaskID);
+                        }
                     }
                 }
                 // The worker is woken only when at least one task fell within the tolerance.
@@ -128,16 +131,28 @@ namespace WirelessPlugIn.Tools.Firmware
                 Queue QueueProfile = (Queue)oQueue;
                 while (QueueProfile.Count > 0)
                 {
-                    long lTaskID = (long)QueueProfile.Dequeue();
+                    long lTaskID;
+                    lock (this.thisLock)
+                    {
+                        lTaskID = (long)QueueProfile.Dequeue();
+                    }
                     DataFactory dataFactory = DataFactory.CreateFactory();
                     FirmwareUpgradeDAO FirmwareUpgradeDAO = dataFactory.GetFirmwareUpgradeDAO();
                     FirmwareUpgrade firmware = FirmwareUpgradeDAO.GetFirmwareUpgrade(lTaskID);
                     // The status is stored as Working before the upgrade runs, and the outcome is
-                    // stored after Work returns. A task that throws stays Working and ends this
-                    // worker loop.
+                    // stored after Work returns. A task whose Work throws is stored as Fail.
                     firmware.UpgradeStatus = (int)EnumProfileTaskState.Working;
                     FirmwareUpgradeDAO.Update(firmware);
-                    EnumProfileTaskState enumProfileTaskState = Work(lTaskID);
+                    EnumProfileTaskState enumProfileTaskState;
+                    try
+                    {
+                        enumProfileTaskState = Work(lTaskID);
+                    }
+                    catch (Exception ex)
+                    {
+                        string msg = ex.Message + ex.StackTrace;
+                        enumProfileTaskState = EnumProfileTaskState.Fail;
+                    }
                     firmware.UpgradeStatus = (int)enumProfileTaskState;
                     if (enumProfileTaskState == EnumProfileTaskState.Fail)
                     {
