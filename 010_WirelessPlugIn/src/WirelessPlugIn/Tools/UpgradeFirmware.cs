@@ -437,6 +437,7 @@ namespace WirelessPlugIn.Tools
             int index = 0;
             
             bool upgrade = false;
+            int firstChecked = 0;
             for (int i = 0; i < dataGridView_Firmware.Rows.Count; i++)
             {                
                 // A row counts as chosen only when its cell value's text is "true", compared
@@ -444,6 +445,10 @@ namespace WirelessPlugIn.Tools
                 if(dataGridView_Firmware["dataGridViewCheckBox_Device", i].Value != null
                    && dataGridView_Firmware["dataGridViewCheckBox_Device", i].Value.ToString().ToLower().Equals("true"))
                 {
+                    if (!upgrade)
+                    {
+                        firstChecked = i;
+                    }
                     upgrade = true;
                     // Collects the IP of each checked row into devInfo at consecutive indexes,
                     // starting at 0.
@@ -456,9 +461,9 @@ namespace WirelessPlugIn.Tools
                     MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            // The device type is read from row 0, column 2 (Column_TypeName), whichever rows are
-            // checked. At least one row exists here, because a row was checked.
-            devInfo.DeviceType = Common.CommonMethod.ObjectToString(dataGridView_Firmware[2, 0].Value);
+            // The device type is read from the first checked row, column 2 (Column_TypeName).
+            // That row exists here, because a row was checked.
+            devInfo.DeviceType = Common.CommonMethod.ObjectToString(dataGridView_Firmware[2, firstChecked].Value);
             WirelessPlugIn.Tools.Firmware.FirmwareUpgradeSetting frm = new WirelessPlugIn.Tools.Firmware.FirmwareUpgradeSetting(devInfo);
             frm.OnFirmwareUpgradeCreationEvent += new FirmwareCreationEventHandler(firmwareUpdateSetting_OnFirmwareUpgradeCreationEvent);
             frm.StartPosition = FormStartPosition.CenterScreen;
