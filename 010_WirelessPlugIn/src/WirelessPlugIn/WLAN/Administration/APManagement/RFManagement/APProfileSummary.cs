@@ -538,9 +538,14 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
                 this.Hide();
                 eachAPProfile = new APProfileEntity();
                 eachAPProfile.APProfileName = txtProfileName.Text;
-                // The new ID is the list count plus one. For example, with three profiles in the
-                // list, the new profile gets "4".
-                eachAPProfile.APProfileID = (apProfileList.Count + 1).ToString();
+                // The new ID starts at the list count plus one and moves up past any ID already
+                // in use. For example, with profiles "1" and "3" in the list, the new profile gets "4".
+                int newID = apProfileList.Count + 1;
+                while (apProfileList.Exists(p => p.APProfileID == newID.ToString()))
+                {
+                    newID++;
+                }
+                eachAPProfile.APProfileID = newID.ToString();
                 // Defaults for a new profile come from DefaultProfile. Stored profiles are read
                 // from CommandProfile instead.
                 eachAPProfile.APWiredDetectedVlanId = ((ProfileXmlDocument)DefaultProfile).GetProfileContent_String(FunctionPath + "/WiredNetworkDiscoveryVLANID");
