@@ -58,6 +58,7 @@ namespace WirelessPlugIn.WLAN.Administration.AdvancedConfiguration.Global
             catch (Exception ex)
             {
                 string str = ex.Message + ex.StackTrace;
+                throw;
             }
         }
 
