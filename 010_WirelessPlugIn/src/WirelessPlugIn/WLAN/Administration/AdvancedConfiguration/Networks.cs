@@ -172,6 +172,7 @@ namespace WirelessPlugIn.WLAN.Administration.AdvancedConfiguration
                         newdr["wsNetworkWEPKey2"] = dr["wsNetworkWEPKey2"];
                         newdr["wsNetworkWEPKey3"] = dr["wsNetworkWEPKey3"];
                         newdr["wsNetworkWEPKey4"] = dr["wsNetworkWEPKey4"];
+                        newdr["wsNetworkWPAKey"] = dr["wsNetworkWPAKey"];
 
                         #region 根据设备的加载数据
                         // Each branch copies only the columns the matching device keeps in the
@@ -209,15 +210,19 @@ namespace WirelessPlugIn.WLAN.Administration.AdvancedConfiguration
                         #endregion
 
                         #region 加载网络服务质量（QOS）表格
-                        // QoS rows are paired with network rows by position, not by wsNetworkId.
-                        // Network row i takes QoS row i only when the QoS table has at least i+1
-                        // rows. Otherwise its three QoS cells keep the values the new row was
-                        // created with.
-                        if (profileQosList != null && profileQosList.Rows.Count >= i + 1)
+                        // QoS rows are paired with network rows by wsNetworkId. A network row with
+                        // no matching QoS row keeps the values the new row was created with.
+                        if (profileQosList != null)
                         {
-                            newdr["wsNetworkClientQosMode"] = profileQosList.Rows[i]["wsNetworkClientQosMode"];
-                            newdr["wsNetworkClientQosBandwidthLimitDown"] = profileQosList.Rows[i]["wsNetworkClientQosBandwidthLimitDown"];
-                            newdr["wsNetworkClientQosBandwidthLimitUp"] = profileQosList.Rows[i]["wsNetworkClientQosBandwidthLimitUp"];
+                            foreach (DataRow qosRow in profileQosList.Rows)
+                            {
+                                if (CommonMethod.ObjectToString(qosRow["wsNetworkId"]) == CommonMethod.ObjectToString(dr["wsNetworkId"]))
+                                {
+                                    newdr["wsNetworkClientQosMode"] = qosRow["wsNetworkClientQosMode"];
+                                    newdr["wsNetworkClientQosBandwidthLimitDown"] = qosRow["wsNetworkClientQosBandwidthLimitDown"];
+                                    newdr["wsNetworkClientQosBandwidthLimitUp"] = qosRow["wsNetworkClientQosBandwidthLimitUp"];
+                                }
+                            }
                         }
                         #endregion
                         list.Rows.Add(newdr);
@@ -403,7 +408,7 @@ namespace WirelessPlugIn.WLAN.Administration.AdvancedConfiguration
                     #region 客户端服务质量（QOS）
                     // A network row gets a QoS entry only when all three QoS cells are non-empty.
                     // A row with any of them blank is saved without one. QoS entries are keyed by
-                    // wsNetworkId, unlike the positional pairing used when loading.
+                    // wsNetworkId, as when loading.
                     if (!string.IsNullOrEmpty(CommonMethod.ObjectToString(row.Cells["wsNetworkClientQosMode"].Value))
                         && !string.IsNullOrEmpty(CommonMethod.ObjectToString(row.Cells["wsNetworkClientQosBandwidthLimitDown"].Value))
                         && !string.IsNullOrEmpty(CommonMethod.ObjectToString(row.Cells["wsNetworkClientQosBandwidthLimitUp"].Value)))
