@@ -114,11 +114,11 @@ namespace WirelessPlugIn.WLAN.Security
             // A protocol value other than "1" or "2" leaves both protocol radios untouched.
             if (cpConfigurationEntity.cpCaptivePortalProtocolMode == "1")
             {
-                cpCaptivePortalProtocolMode1.Default = true;
+                cpCaptivePortalProtocolMode2.Default = true;
             }
             else if (cpConfigurationEntity.cpCaptivePortalProtocolMode == "2")
             {
-                cpCaptivePortalProtocolMode2.Default = true;
+                cpCaptivePortalProtocolMode1.Default = true;
             }
 
             if (cpConfigurationEntity.cpCaptivePortalVerificationMode == "1")
@@ -180,11 +180,11 @@ namespace WirelessPlugIn.WLAN.Security
 
             if (cpConfigurationEntity.cpCaptivePortalProtocolMode == "1")
             {
-                cpCaptivePortalProtocolMode1.Default = true;
+                cpCaptivePortalProtocolMode2.Default = true;
             }
             else if (cpConfigurationEntity.cpCaptivePortalProtocolMode == "2")
             {
-                cpCaptivePortalProtocolMode2.Default = true;
+                cpCaptivePortalProtocolMode1.Default = true;
             }
 
             if (cpConfigurationEntity.cpCaptivePortalVerificationMode == "1")
@@ -294,6 +294,10 @@ namespace WirelessPlugIn.WLAN.Security
                     cpCaptivePortalProtocolMode2.Index = 1;
                     cpCaptivePortalProtocolMode1.Index = 2;
                     tempCPConfigurationEntity.cpCaptivePortalProtocolMode =GetControlValue(cpCaptivePortalProtocolMode2);
+                    if (tempCPConfigurationEntity.cpCaptivePortalProtocolMode == "")
+                    {
+                        tempCPConfigurationEntity.cpCaptivePortalProtocolMode = GetControlValue(cpCaptivePortalProtocolMode1);
+                    }
                     // Guest, Local and RADIUS get indices 1, 2 and 3. The value is read from each
                     // radio in that order and the first non-empty result wins. If all three give
                     // "", the field stays "".
@@ -350,6 +354,10 @@ namespace WirelessPlugIn.WLAN.Security
                     cpCaptivePortalProtocolMode2.Index = 1;
                     cpCaptivePortalProtocolMode1.Index = 2;
                     cpConfigurationEntity.cpCaptivePortalProtocolMode = GetControlValue(cpCaptivePortalProtocolMode2);
+                    if (cpConfigurationEntity.cpCaptivePortalProtocolMode == "")
+                    {
+                        cpConfigurationEntity.cpCaptivePortalProtocolMode = GetControlValue(cpCaptivePortalProtocolMode1);
+                    }
                     cpCaptivePortalVerificationMode1.Index = 1;
                     cpCaptivePortalVerificationMode2.Index = 2;
                     cpCaptivePortalVerificationMode3.Index = 3;
