@@ -139,6 +139,34 @@ namespace WirelessPlugIn.WLAN.Security
                 cpIntfAssociationIfIndex.DisplayMember = "Display";
                 cpIntfAssociationIfIndex.ValueMember = "Value";
                 cpIntfAssociationIfIndex.DataSource = assokvsList;
+
+                for (int i = 0; i < InterfaceAssociationList.Count; i++)
+                {
+                    if (InterfaceAssociationList[i].cpIntfAssociationCPID == (cpIntfAssociationCPID.SelectedItem as KeyValue).Key.ToString())
+                    {
+                        List<string> keys = new List<string>(InterfaceAssociationList[i].cpIntfAssociationIfIndex.Split(','));
+                        List<string> values = new List<string>(InterfaceAssociationList[i].cpIntfAssociationIfIndexValue.Split(','));
+                        int pos = keys.IndexOf(clbItemIndexvalue.ToString());
+                        if (pos >= 0)
+                        {
+                            keys.RemoveAt(pos);
+                            if (pos < values.Count)
+                            {
+                                values.RemoveAt(pos);
+                            }
+                            if (keys.Count == 0)
+                            {
+                                InterfaceAssociationList.RemoveAt(i);
+                            }
+                            else
+                            {
+                                InterfaceAssociationList[i].cpIntfAssociationIfIndex = string.Join(",", keys.ToArray());
+                                InterfaceAssociationList[i].cpIntfAssociationIfIndexValue = string.Join(",", values.ToArray());
+                            }
+                        }
+                        break;
+                    }
+                }
             }
             catch
             {
@@ -188,14 +216,16 @@ namespace WirelessPlugIn.WLAN.Security
                             }
                             else
                             {
-                                tempintfEntity.cpIntfAssociationIfIndex = tempintfEntity.cpIntfAssociationIfIndex + itemIndexvalue.ToString()+",";
-                                tempintfEntity.cpIntfAssociationIfIndex = tempintfEntity.cpIntfAssociationIfIndex + clbCpIntfAssociationIfIndexvalue + ",";
-                                tempintfEntity.cpIntfAssociationRowStatus = "4";
+                                InterfaceAssociationList[i].cpIntfAssociationIfIndex = InterfaceAssociationList[i].cpIntfAssociationIfIndex + "," + itemIndexvalue.ToString();
+                                InterfaceAssociationList[i].cpIntfAssociationIfIndexValue = InterfaceAssociationList[i].cpIntfAssociationIfIndexValue + "," + clbCpIntfAssociationIfIndexvalue;
+                                InterfaceAssociationList[i].cpIntfAssociationRowStatus = "4";
+                                break;
                             }
                         }
-                        else
+                        else if (i == InterfaceAssociationList.Count - 1)
                         {
                             InterfaceAssociationList.Add(tempintfEntity);
+                            break;
                         }
                     }
                 }
@@ -331,7 +361,7 @@ namespace WirelessPlugIn.WLAN.Security
 
         /// <summary>
         /// Rebuilds the associated list from the entities whose CPID matches the selected key. An
-        /// entity with any other CPID unbinds the associated list. Parse errors are swallowed.
+        /// entity with any other CPID keeps the matches found so far bound. Parse errors are swallowed.
         /// </summary>
         private void cpIntfAssociationCPID_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -350,6 +380,7 @@ namespace WirelessPlugIn.WLAN.Security
                     return;
                 }
 
+                assokvsList = new KeyValueList();
                 if (InterfaceAssociationList.Count > 0)
                 {
                     for (int i = 0; i < InterfaceAssociationList.Count; i++)
@@ -364,17 +395,17 @@ namespace WirelessPlugIn.WLAN.Security
                             string[] cpIntfAssociationIfIndexValuelist = a.Split(',');
                             int[] myArray = new int[cpIntfAssociationIfIndexValuelist.Length]; // create a set of value's index
                             // Empty pieces from a trailing comma are skipped. Each remaining key
-                            // is paired with every value string. For example, keys "3,5" with
-                            // values "A,B" add 4 items: (3,A), (3,B), (5,A), (5,B).
+                            // is paired with the value string at the same position. For example, keys
+                            // "3,5" with values "A,B" add 2 items: (3,A), (5,B).
                             for (int j = 0; j < cpIntfAssociationIfIndexlist.Length; j++)
                             {
                                 if (cpIntfAssociationIfIndexlist[j] != string.Empty)
                                 {
-                                    for (int k = 0; k < myArray.Length; k++)
+                                    if (j < myArray.Length)
                                     {
 
                                         assokvsList.Add(new KeyValue(int.Parse(cpIntfAssociationIfIndexlist[j]),
-                                        cpIntfAssociationIfIndexValuelist[k])); // add itme to associated interface
+                                        cpIntfAssociationIfIndexValuelist[j])); // add itme to associated interface
                                     }
                                 }
                             }
@@ -391,6 +422,9 @@ namespace WirelessPlugIn.WLAN.Security
                         else
                         {
                             cpIntfAssociationIfIndex.DataSource = null;
+                            cpIntfAssociationIfIndex.DisplayMember = "Display";
+                            cpIntfAssociationIfIndex.ValueMember = "Value";
+                            cpIntfAssociationIfIndex.DataSource = assokvsList;
                             clbCpExcludeIntf.DataSource = null;
                             clbCpExcludeIntf.DisplayMember = "Display";
                             clbCpExcludeIntf.ValueMember = "Value";
