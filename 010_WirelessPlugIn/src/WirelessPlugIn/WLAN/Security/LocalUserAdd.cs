@@ -35,6 +35,11 @@ namespace WirelessPlugIn.WLAN.Security
         {
             #region Initialize control properties
 
+            if (this.ftb2 != null)
+            {
+                this.Controls.Remove(this.ftb2);
+                this.ftb2.Dispose();
+            }
             // Each call replaces the ftb2 table, its panels, labels and text boxes with new
             // objects. Every field that UIInit3k, UIInit4k and ShowDataByEntity touch is null
             // until this method has run once.
