@@ -39,12 +39,10 @@ namespace WirelessPlugIn.WLS.Log
 
         public static Logger getLogger(int userID, string userName)
         {
-            // Cached under a LoggerID key, but Contains checks for a Logger object and LoggerID
-            // has no override of the Equals(object) and GetHashCode used by Hashtable, so each
-            // call creates and adds a new entry, and a repeat adds one that may throw.
+            // Cached under a LoggerID key; LoggerID overrides the Equals(object) and GetHashCode
+            // used by Hashtable, so equal IDs share one entry.
             var lid = new LoggerID(userID, userName);
-            var l = new Logger(userID, userName);
-            if (!loggerList.Contains(l))
+            if (!loggerList.Contains(lid))
             {
                 var ret = new Logger(userID, userName);
                 loggerList.Add(lid, ret);
@@ -150,8 +148,13 @@ namespace WirelessPlugIn.WLS.Log
         }
 
         /// <summary>
-        /// Lowercase equals and a non-override GetHashCode are never used by Hashtable lookups.
+        /// Equals forwards to the lowercase equals; with GetHashCode it backs Hashtable lookups.
         /// </summary>
+        public override bool Equals(object obj)
+        {
+            return equals(obj);
+        }
+
         public bool equals(object obj)
         {
             if (obj == null)
@@ -178,7 +181,7 @@ namespace WirelessPlugIn.WLS.Log
             return true;
         }
 
-        public int GetHashCode()
+        public override int GetHashCode()
         {
             int hash = 7;
             // Uses the 7 and 97 multiply-and-add pattern; strIP is never set, so it always adds 0.
