@@ -394,12 +394,16 @@ namespace WirelessPlugIn.WLS
             : base(oid, 7)
         {
             IsValid = true;
-            setValueAsInteger(dt.Millisecond);
+            setValueAsInteger(ToSeconds(dt));
+        }
+
+        private static int ToSeconds(DateTime dt)
+        {
+            return (int)(dt.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
         }
 
         /// <summary>
-        /// Sends whatever value the object currently holds. The DateTime argument is not written
-        /// into it.
+        /// Writes the DateTime argument into the object as seconds since 1970 (UTC) and sends it.
         /// </summary>
         public SObjResult SetValue(SNMPRemoteAgent agent, DateTime value)
         {
@@ -408,6 +412,7 @@ namespace WirelessPlugIn.WLS
                 return SObjResult.OK;
             }
             Syntax = 8;
+            setValueAsInteger(ToSeconds(value));
             if (RqSet == null)
             {
                 RqSet = new SNMPRemoteAgentSetRequest(this, agent);
