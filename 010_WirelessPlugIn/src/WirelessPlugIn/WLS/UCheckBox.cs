@@ -163,7 +163,7 @@ namespace WirelessPlugIn.WLS
             if (ct is DataGridView)
             {
                 ((DataGridView)ct).Controls.Add(this);
-                Rectangle rec = ((DataGridView)ct).GetCellDisplayRectangle(RowIndex, ColumnIndex, false);
+                Rectangle rec = ((DataGridView)ct).GetCellDisplayRectangle(ColumnIndex, RowIndex, false);
                 this.Location = new Point(rec.Left, rec.Top + 5);
             }
         }
