@@ -167,7 +167,7 @@ namespace WirelessPlugIn.WLS
             {
                 (ct as DataGridView).Controls.Add(this);
 
-                Rectangle rect = (ct as DataGridView).GetCellDisplayRectangle(RowIndex, ColumnIndex, false);
+                Rectangle rect = (ct as DataGridView).GetCellDisplayRectangle(ColumnIndex, RowIndex, false);
 
                 this.Location = new Point(rect.Left, rect.Top);
             }
@@ -465,10 +465,12 @@ namespace WirelessPlugIn.WLS
                 case "wsNetworkL3TunnelSubnetIP":
                 case "wsNetworkL3TunnelSubnetMask":
                 case "wsNetworkRadiusServerIP":
-                case "wsNetworkRadiusServerSecret":
                 case "wsNetworkRadiusBackuponeServerIP":
-                case "wsNetworkRadiusBackuponeServerSecret":
                     IPAddressValidated(e, Columns[e.ColumnIndex].HeaderText);
+                    break;
+
+                case "wsNetworkRadiusServerSecret":
+                case "wsNetworkRadiusBackuponeServerSecret":
                     break;
 
                 case "swSysLogServerAddr":
@@ -750,7 +752,7 @@ namespace WirelessPlugIn.WLS
             }
             else
             {
-                if (def.Rows.Count < Rows.Count)
+                if (def.Rows.Count < Rows.Count - (NewRowIndex >= 0 ? 1 : 0))
                 {
                     this[e.ColumnIndex, e.RowIndex].Style.BackColor = Color.Aqua;
                 }
