@@ -142,7 +142,7 @@ namespace WirelessPlugIn.WLS
             if (ct is DataGridView)
             {
                 (ct as DataGridView).Controls.Add(this);
-                Rectangle r = (ct as DataGridView).GetCellDisplayRectangle(RowIndex, ColumnIndex, false);
+                Rectangle r = (ct as DataGridView).GetCellDisplayRectangle(ColumnIndex, RowIndex, false);
                 // The button is placed at the cell's top-left corner in the grid's client
                 // coordinates. Its size is left unchanged.
                 this.Location = new Point(r.Left,r.Top);
