@@ -221,7 +221,7 @@ namespace WirelessPlugIn.WLS
 
         public virtual bool GetDefault(Profile def)
         {
-            return DefaultProXNode.GetValue(DefaultProf, Path);
+            return DefaultProXNode.GetValue(def, Path);
         }
 
         /// <summary>
@@ -650,6 +650,23 @@ namespace WirelessPlugIn.WLS
         public StringWlsItemRW(WlsEntry entry)
             : base(entry)
         { }
+        public override bool GetDefault(Profile def)
+        {
+            try {
+                IsSuccess = false;
+                bool result = DefaultProXNode.GetValue(def, Path);
+                if (result) {
+                    Value = DefaultProXNode.Value;
+                }
+                IsSuccess = result;
+                return result;
+            } catch (ReadProfileException e) {
+                ErrorInfo = e.Message;
+                return false;
+            } catch (Exception ) {
+                return false;
+            }
+        }
         public override bool SetCustomConfig(Profile custom)
         {
             try {
@@ -662,6 +679,9 @@ namespace WirelessPlugIn.WLS
                 }
                 if (IsBlank) {
                     IsSuccess = CustomProXNode.Remove(CustomProf, Path);
+                    if (IsSuccess) {
+                        CustomProf.Save();
+                    }
                     return IsSuccess;
                 }
                 CustomProXNode.Value = Value;
@@ -772,6 +792,23 @@ namespace WirelessPlugIn.WLS
         public BytesWlsItemRW(WlsEntry entry)
             : base(entry)
         { }
+        public override bool GetDefault(Profile def)
+        {
+            try {
+                IsSuccess = false;
+                bool result = DefaultProXNode.GetValue(def, Path);
+                if (result) {
+                    Value = DefaultProXNode.Value;
+                }
+                IsSuccess = result;
+                return result;
+            } catch (ReadProfileException e) {
+                ErrorInfo = e.Message;
+                return false;
+            } catch (Exception ) {
+                return false;
+            }
+        }
         public override bool SetCustomConfig(Profile custom)
         {
             try {
@@ -784,6 +821,9 @@ namespace WirelessPlugIn.WLS
                 }
                 if (IsBlank) {
                     IsSuccess = CustomProXNode.Remove(CustomProf, Path);
+                    if (IsSuccess) {
+                        CustomProf.Save();
+                    }
                     return IsSuccess;
                 }
                 CustomProXNode.Value = Value;
@@ -887,6 +927,23 @@ namespace WirelessPlugIn.WLS
         public IpAddressWlsItemRW(WlsEntry entry)
             : base(entry)
         { }
+        public override bool GetDefault(Profile def)
+        {
+            try {
+                IsSuccess = false;
+                bool result = DefaultProXNode.GetValue(def, Path);
+                if (result) {
+                    Value = DefaultProXNode.Value;
+                }
+                IsSuccess = result;
+                return result;
+            } catch (ReadProfileException e) {
+                ErrorInfo = e.Message;
+                return false;
+            } catch (Exception ) {
+                return false;
+            }
+        }
         public override bool SetCustomConfig(Profile custom)
         {
             try {
@@ -899,6 +956,9 @@ namespace WirelessPlugIn.WLS
                 }
                 if (IsBlank) {
                     IsSuccess = CustomProXNode.Remove(CustomProf, Path);
+                    if (IsSuccess) {
+                        CustomProf.Save();
+                    }
                     return IsSuccess;
                 }
                 CustomProXNode.Value = Value;
