@@ -415,9 +415,8 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                 return;
             }
 
-            // Only values of existing keys are assigned, so the table is not restructured while it
-            // is enumerated.
-            foreach (DictionaryEntry pair in hashTable)
+            // The entries are copied first, so assigning values does not disturb the enumeration.
+            foreach (DictionaryEntry pair in new ArrayList(hashTable))
             {
                 string strKey = pair.Key.ToString();
 
