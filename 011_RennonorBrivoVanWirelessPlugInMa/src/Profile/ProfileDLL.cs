@@ -72,13 +72,15 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                     strRet = null;
 
                     // Releases the COM object at once instead of waiting for finalization. This is
-                    // skipped if ExcuteCommandCPlus throws.
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(Instance);
+                    // skipped if ExcuteCommandCPlus throws, and for an engine that is no COM object.
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(Instance))
+                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(Instance);
                 }
             }
             catch (Exception ex)
             {
                 string strRet = ex.Message + ex.StackTrace;
+                dErrorCode = -1;
             }
         }
 
