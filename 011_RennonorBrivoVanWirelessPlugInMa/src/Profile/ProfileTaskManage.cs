@@ -65,7 +65,7 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
         public void AddTask(Int64 profileTaskID)
         {
             // The first Contains check is outside the lock and is repeated inside it. Apply
-            // dequeues from the same queue without this lock.
+            // dequeues from the same queue under this lock.
             if (!_Queue.Contains(profileTaskID))
             {
                 lock (thisLock)
@@ -103,9 +103,8 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                         if (dateTime <= current)
                         {
                             // Tasks due within Constant.SecondTolerance seconds are run. Older due
-                            // tasks are marked Fail with every device listed as failed, yet they
-                            // are still enqueued, and the worker later overwrites their state with
-                            // its own result.
+                            // tasks are marked Fail with every device listed as failed, and are not
+                            // queued.
                             if (dateTime.AddSeconds(Constant.SecondTolerance) >= current)
                             {
                                 flag = true;
@@ -123,8 +122,6 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                             {
                                 //查看有没有错过执行时间的任务
                                 Int64 profileTaskID = Convert.ToInt64(ds.Tables[0].Rows[i]["ProfileTaskID"]);
-                                //将定时任务添加至任务队列
-                                AddTask(profileTaskID);
 
                                 //将错过执行时间的任务的任务状态设置为失败
                                 ProfileTask profileTask_1 = profileTaskDAO.GetProfileTask(profileTaskID);
@@ -137,8 +134,7 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
 
                     if (flag)
                     {
-                        // Wakes the worker only when an on-time task was found. Missed tasks added
-                        // alone wait for a later signal.
+                        // Wakes the worker only when an on-time task was found.
                         autoResetEvent.Set();     
                     }                    
                 }        
@@ -171,31 +167,43 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                 System.Collections.Queue queue = (System.Collections.Queue)stateInfo;
                 while (queue.Count > 0)
                 {
-                    this.PrintValues(queue);
+                    Int64 profileTaskID;
+                    lock (thisLock)
+                    {
+                        this.PrintValues(queue);
 
-                    //第一个元素
-                    Int64 profileTaskID = (Int64)queue.Dequeue();
-                    ProfileTaskApply profileTaskApply = new ProfileTaskApply(profileTaskID);
+                        //第一个元素
+                        profileTaskID = (Int64)queue.Dequeue();
+                    }
+                    try
+                    {
+                        ProfileTaskApply profileTaskApply = new ProfileTaskApply(profileTaskID);
 
-                    DataFactory factory = DataFactory.CreateFactory();
-                    ProfileTaskDAO profileTaskDAO = factory.GetProfileTaskDAO();
+                        DataFactory factory = DataFactory.CreateFactory();
+                        ProfileTaskDAO profileTaskDAO = factory.GetProfileTaskDAO();
 
-                    //应用任务
-                    ProfileTask profileTask = profileTaskDAO.GetProfileTask(profileTaskID);
-                    EnumProfileTaskState result = 0;
-                    string failDeviceIDList = "";
-                    // The result state and the failed device IDs come back through the ref
-                    // parameters and are persisted below.
-                    profileTaskApply.Work(profileTask.DeviceType,
-                                        ConstantTool.GetDocumentXMLByFile(Constant.PathFunction),
-                                        "",
-                                        ref result,
-                                        ref failDeviceIDList); 
+                        //应用任务
+                        ProfileTask profileTask = profileTaskDAO.GetProfileTask(profileTaskID);
+                        EnumProfileTaskState result = 0;
+                        string failDeviceIDList = "";
+                        // The result state and the failed device IDs come back through the ref
+                        // parameters and are persisted below.
+                        profileTaskApply.Work(profileTask.DeviceType,
+                                            ConstantTool.GetDocumentXMLByFile(Constant.PathFunction),
+                                            "",
+                                            ref result,
+                                            ref failDeviceIDList); 
 
-                    profileTask.TaskState = (int)result;
-                    profileTask.FailDeviceIDList = failDeviceIDList;
-                    profileTask.ExecFinishTime = DateTime.Now;
-                    profileTaskDAO.Update(profileTask);
+                        profileTask.TaskState = (int)result;
+                        profileTask.FailDeviceIDList = failDeviceIDList;
+                        profileTask.ExecFinishTime = DateTime.Now;
+                        profileTaskDAO.Update(profileTask);
+                    }
+                    catch (Exception ex)
+                    {
+                        // Errors are swallowed so one failed task does not stop the worker.
+                        string strRet = ex.Message + ex.StackTrace;
+                    }
                 }
                 autoResetEvent.WaitOne();
             }
