@@ -93,8 +93,14 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Tools
                 application.Workbooks.Close();
                 // This runs on failure as well, so the Excel process is not left open.
                 application.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
+                if (worksheet != null)
+                {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
+                }
+                if (workbook != null)
+                {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
+                }
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(application);
             }
         }
