@@ -22,9 +22,8 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Tools
         /// </summary>
         static RegistUtils()
         {
-            // Read once when the class first loads. The setter writes to the registry but not to
-            // this cached value, so Timeout keeps returning the value read at load until the next
-            // start.
+            // Read once when the class first loads. The setter writes to the registry and also
+            // updates this cached value.
             _TimeOut = GetRegistData("Timeout", "PING Timeout");
         }
         #endregion
@@ -112,6 +111,7 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Tools
                     value = MinTimeOut;
                 }
                 WriteRegedit("Timeout", value.ToString(), "PING Timeout");
+                _TimeOut = value.ToString();
             }
         }
         #endregion
