@@ -54,7 +54,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[0].Value = backupFile.FileName;
             if (backupFile.CreateTime.Equals(DateTime.MinValue))
             {
-                parameters[1].Value = DateTime.MinValue;
+                parameters[1].Value = DBNull.Value;
             }
             else
             {

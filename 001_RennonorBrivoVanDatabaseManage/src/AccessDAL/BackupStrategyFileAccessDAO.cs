@@ -45,7 +45,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[0].Value = backupStrategyFile.BackupStrategyFileName;
             if (backupStrategyFile.CreateTime.Equals(DateTime.MinValue))
             {
-                parameters[1].Value = DateTime.MinValue;
+                parameters[1].Value = DBNull.Value;
             }
             else
             {

@@ -53,7 +53,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[1].Value = monitorData_Week.Data1;
             parameters[2].Value = monitorData_Week.Data2;
             if (monitorData_Week.Time.Equals(DateTime.MinValue))
-                parameters[3].Value = DateTime.MinValue;
+                parameters[3].Value = DBNull.Value;
             else
                 parameters[3].Value = monitorData_Week.Time;
 
@@ -79,7 +79,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[1].Value = monitorData_Week.Data1;
 			parameters[2].Value = monitorData_Week.Data2;
             if (monitorData_Week.Time.Equals(DateTime.MinValue))
-                parameters[3].Value = System.Data.SqlTypes.SqlDateTime.Null;
+                parameters[3].Value = DBNull.Value;
             else
                 parameters[3].Value = monitorData_Week.Time;
 			parameters[4].Value = monitorData_Week.MonitorDataID;

@@ -96,7 +96,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			parameters[2].Value = profileInfoHis.DeviceType;
 			if(profileInfoHis.CreateTime.Equals(DateTime.MinValue))
 			{
-				parameters[3].Value = System.Data.SqlTypes.SqlDateTime.Null;
+				parameters[3].Value = DBNull.Value;
 			}
 			else
 			{

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlTypes;
 using System.Data;
 using System.Text;
 using System.Data.OleDb;
@@ -56,14 +55,14 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             parameters[3].Value = profileTask.ExecDeviceIDList;
             parameters[4].Value = profileTask.FailDeviceIDList;
             parameters[5].Value = profileTask.TaskState;
-            // Unlike Update, an unset time is written as DateTime.MinValue rather than as null.
-            // Rows added here therefore carry that sentinel instead of DBNull.
+            // An unset TaskExecTime is written as DateTime.MinValue (the column takes no null);
+            // an unset ExecFinishTime is written as null, as in Update.
             if (profileTask.TaskExecTime.Equals(DateTime.MinValue))
                 parameters[6].Value = DateTime.MinValue;
             else
                 parameters[6].Value = profileTask.TaskExecTime;
             if (profileTask.ExecFinishTime.Equals(DateTime.MinValue))
-                parameters[7].Value = DateTime.MinValue;
+                parameters[7].Value = DBNull.Value;
             else
                 parameters[7].Value = profileTask.ExecFinishTime;
 
@@ -115,11 +114,11 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
             // Here DateTime.MinValue maps to a database null, so an unset time round-trips through
             // GetProfileTask back to MinValue.
             if (profileTask.TaskExecTime.Equals(DateTime.MinValue))
-                parameters[6].Value = SqlDateTime.Null;
+                parameters[6].Value = DBNull.Value;
             else
                 parameters[6].Value = profileTask.TaskExecTime;
             if (profileTask.ExecFinishTime.Equals(DateTime.MinValue))
-                parameters[7].Value = SqlDateTime.Null;
+                parameters[7].Value = DBNull.Value;
             else
                 parameters[7].Value = profileTask.ExecFinishTime;
             // ProfileTaskID comes last because the WHERE placeholder comes after the SET list, and
