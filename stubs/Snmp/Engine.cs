@@ -42,6 +42,7 @@ namespace SnmpEngine
 
         static readonly object sync = new object();
         static readonly Dictionary<int, object> handles = new Dictionary<int, object>();
+        static readonly Dictionary<int, int> extraRefs = new Dictionary<int, int>();   // handle -> references beyond the first
         static readonly Dictionary<IntPtr, bool> descriptors = new Dictionary<IntPtr, bool>();
         static readonly List<Session> trapSessions = new List<Session>();
         static UdpClient trapSocket;
@@ -69,7 +70,12 @@ namespace SnmpEngine
             lock (sync)
             {
                 if (Get<T>(h, error) == null) return false;
-                handles.Remove(h);
+                int refs;
+                if (extraRefs.TryGetValue(h, out refs))
+                {
+                    if (refs > 1) extraRefs[h] = refs - 1; else extraRefs.Remove(h);
+                }
+                else handles.Remove(h);
                 return true;
             }
         }
@@ -122,6 +128,10 @@ namespace SnmpEngine
                     // Only a response to a request still pending here is delivered, with the context it was sent with.
                     if (m.Pdu.Type != Tag.Response || !s.Pending.TryGetValue(m.Pdu.RequestId, out ctx)) continue;
                     s.Pending.Remove(m.Pdu.RequestId);
+                    // The receiver gets the request's own context handle, with a reference of its own to free.
+                    int refs;
+                    extraRefs.TryGetValue(ctx, out refs);
+                    extraRefs[ctx] = refs + 1;
                 }
                 Deliver(s, from, (IPEndPoint)s.Socket.Client.LocalEndPoint, ctx, m.Pdu);
             }
