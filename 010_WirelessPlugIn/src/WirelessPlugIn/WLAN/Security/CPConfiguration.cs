@@ -132,11 +132,11 @@ namespace WirelessPlugIn.WLAN.Security
 
         public void ComBoxInit()
         {
-            // The admin, redirect and logout modes share one item list, and only the protocol and
-            // verification modes pass true.
+            // The admin, redirect and logout modes share one item list. Every list's codes start
+            // at 1: HTTP is 1 and HTTPS 2, Guest 1, Local 2 and RADIUS 3, as CPConfigurationAdd saves them.
             CommonMethod.BindComboxDataSource(ComboxItems.itemString1, null, false, cpCaptivePortalAdminMode);
-            CommonMethod.BindComboxDataSource(ComboxItems.itemString47, null, true, cpCaptivePortalProtocolMode);
-            CommonMethod.BindComboxDataSource(ComboxItems.itemString48, null, true, cpCaptivePortalVerificationMode);
+            CommonMethod.BindComboxDataSource(ComboxItems.itemString47, null, false, cpCaptivePortalProtocolMode);
+            CommonMethod.BindComboxDataSource(ComboxItems.itemString48, null, false, cpCaptivePortalVerificationMode);
             CommonMethod.BindComboxDataSource(ComboxItems.itemString1, null, false, cpCaptivePortalURLRedirectMode);
             CommonMethod.BindComboxDataSource(ComboxItems.itemString1, null, false, cpCaptivePortalUserLogoutMode);
         }
