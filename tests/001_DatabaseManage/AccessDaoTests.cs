@@ -67,6 +67,11 @@ namespace Tests.DatabaseManage
             CollectDataDAO data = factory.GetCollectDataDAO();
             RoundTrip(new CollectData { CollectorID = 42, CollectDataValue = 12.5, CollectTime = When },
                 data.Add, d => d.ID, data.GetCollectData, d => d.CollectTime, d => d.CollectTime = When.AddHours(1), data.Update, data.Delete);
+            // A value as the collector service polls it (a float): Add finds the new row again.
+            CollectData polled = new CollectData { CollectorID = 42, CollectDataValue = 0.3f, CollectTime = When };
+            data.Add(polled);
+            Assert.Equal(0.3f, (float)data.GetCollectData(polled.ID).CollectDataValue);
+            data.Delete(polled.ID);
 
             CollectOIDInfomationDAO oids = factory.GetCollectOIDInfomationDAO();
             RoundTrip(new CollectOIDInfomation { OID = "1.3.6.1.2.1.1.3.0", Meaning = "sysUpTime", RelateDeviceType = "" },
