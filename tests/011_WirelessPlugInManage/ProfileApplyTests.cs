@@ -44,15 +44,15 @@ namespace Tests.WirelessPlugInManage
         }
 
         [Fact]
-        public void ApplyToADeviceThatDoesNotAnswerPingLeavesResultAndErrorAsGiven()
+        public void ApplyToAnAddressPingRefusesLeavesTheResultAndReportsAnError()
         {
-            // Loopback's broadcast address: no host answers its ping, and nothing leaves this machine.
+            // Loopback's broadcast address: ping refuses it (Ping.Send throws), and nothing leaves this machine.
             string res = "";
             int err = 0;
             new ProfileApply().Apply(new[] { "127.255.255.255", "Write", "private", null, null },
                 ProfileXmlDocumentTests.BuildProfile().GetXmlDocument().InnerXml, "", "", ref res, ref err);
             Assert.Equal("", res);
-            Assert.Equal(0, err);
+            Assert.Equal(-1, err);
         }
 
         [Fact]

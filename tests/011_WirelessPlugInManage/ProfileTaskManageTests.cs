@@ -95,6 +95,22 @@ namespace Tests.WirelessPlugInManage
         }
 
         [Fact]
+        public void AQueuedTaskWhoseRowIsGoneDoesNotStopTheTasksAfterIt()
+        {
+            ProfileTaskManage.GetInstance().AddTask(-1);
+            ProfileTask next = AddTask("", DateTime.Now);
+            try
+            {
+                ProfileTaskManage.GetInstance().OnTime_Tick();
+                Assert.True(WaitFinished(next).ExecFinishTime >= DateTime.Today);
+            }
+            finally
+            {
+                Remove(next);
+            }
+        }
+
+        [Fact]
         public void ATaskPastItsToleranceFailsForAllItsDevices()
         {
             ProfileTask missed = AddTask("00:11:22:33:44:07$", DateTime.Now.AddSeconds(-Constant.SecondTolerance - 60));
@@ -104,8 +120,8 @@ namespace Tests.WirelessPlugInManage
             ProfileTask stored = factory.GetProfileTaskDAO().GetProfileTask(missed.ProfileTaskID);
             Assert.Equal((int)EnumProfileTaskState.Fail, stored.TaskState);
             Assert.Equal("00:11:22:33:44:07$", stored.FailDeviceIDList);
-            // The tick queued the missed task without waking the worker, which must not find it removed.
-            ProfileTaskManage.GetInstance().TaskQueue.Clear();
+            // A missed task is not queued, so the worker never runs it over its Fail state.
+            Assert.False(ProfileTaskManage.GetInstance().TaskQueue.Contains(missed.ProfileTaskID));
             Remove(missed);
         }
     }
