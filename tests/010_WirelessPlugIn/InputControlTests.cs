@@ -1,4 +1,6 @@
+using System.Data;
 using System.Drawing;
+using System.Windows.Forms;
 using Bradanor.Form;
 using WirelessPlugIn.WLS;
 using Xunit;
@@ -80,6 +82,43 @@ namespace Tests.WirelessPlugIn
 
             box.Text = "password";
             Assert.True(box.ValidateControl());
+        }
+
+        [Fact]
+        public void UDataGridViewTakesARadiusSecretThatIsNoAddress()
+        {
+            // Networks' secret column, as its designer names it.
+            var grid = new UDataGridView();
+            grid.Columns.Add("wsNetworkRadiusServerSecret", "RADIUS Secret");
+            grid.Rows.Add("");
+            using (var form = new Form())
+            {
+                form.Controls.Add(grid);
+                form.Show();
+                grid.CurrentCell = grid[0, 0];
+                grid.BeginEdit(false);
+                grid.EditingControl.Text = "s3cret";
+                Assert.True(grid.EndEdit());
+                Assert.Equal("s3cret", grid[0, 0].Value);
+            }
+        }
+
+        [Fact]
+        public void UDataGridViewLeavesLoadedDefaultsUnmarkedBesideTheNewRowLine()
+        {
+            var defaults = new DataTable();
+            defaults.Columns.Add("agentLogHostTablePort");
+            defaults.Rows.Add("514");
+            var grid = new UDataGridView { DefaultColor = Color.White };
+            grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "agentLogHostTablePort", DataPropertyName = "agentLogHostTablePort" });
+            using (var form = new Form())
+            {
+                form.Controls.Add(grid);
+                grid.Default = defaults;
+                form.Show();
+                Assert.Equal("514", grid[0, 0].FormattedValue);
+                Assert.NotEqual(Color.Aqua, grid[0, 0].Style.BackColor);
+            }
         }
     }
 }

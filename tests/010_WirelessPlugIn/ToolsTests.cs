@@ -143,6 +143,9 @@ namespace Tests.WirelessPlugIn
             FirmwareUpgrade[] tasks = new[] { new FirmwareUpgrade(0, "fw", Device, DeviceMac, "ws", "DWS-4026", "", DateTime.Now, DateTime.Now,
                 "4.1.0.8", image, (int)EnumProfileTaskState.Waiting), new FirmwareUpgrade(0, "fw", AP, APMac, "dwl-1", "DWL-8600", "", DateTime.Now,
                 DateTime.Now, "4.2.0.1", image, (int)EnumProfileTaskState.Waiting) };
+            // Due past the tolerance: marked Fail by the same tick, and not run.
+            DateTime late = DateTime.Now.AddSeconds(-Constant.SecondTolerance - 60);
+            FirmwareUpgrade missed = new FirmwareUpgrade(0, "fw", Device, DeviceMac, "ws", "DWS-4026", "", late, late, "4.1.0.8", image, (int)EnumProfileTaskState.Waiting);
             int fetched = 0;
             EventHandler<TFTPMonitorEventAsg> onMessage = (sender, e) =>
             {
@@ -166,6 +169,7 @@ namespace Tests.WirelessPlugIn
                     TFTPMonitor.ReceiveMsgEvent -= (EventHandler<TFTPMonitorEventAsg>)Delegate.CreateDelegate(typeof(EventHandler<TFTPMonitorEventAsg>), view, "OnReceiveMsgEvent");
                 }
                 Array.ForEach(tasks, upgrades.Add);
+                upgrades.Add(missed);
                 // What the main window's firmware timer does each second.
                 object manager = typeof(TFTPSetting).Assembly.GetType("WirelessPlugIn.Tools.Firmware.FirmwareUpgradeManagement")
                     .GetMethod("GetInstance").Invoke(null, null);
@@ -177,6 +181,7 @@ namespace Tests.WirelessPlugIn
 
                 Assert.Equal(new[] { (int)EnumProfileTaskState.Finished, (int)EnumProfileTaskState.Finished }, tasks.Select(t => upgrades.GetFirmwareUpgrade(t.FirmwareUpgradeID).UpgradeStatus));
                 Assert.Equal(2, fetched);
+                Assert.Equal((int)EnumProfileTaskState.Fail, upgrades.GetFirmwareUpgrade(missed.FirmwareUpgradeID).UpgradeStatus);
                 Thread.Sleep(500);
                 Assert.All(new[] { Device, AP }, device => Assert.Contains("Bytes=\"1500\"", File.ReadAllText(Path.Combine(Fixtures.Root, "devices", device + ".xml"))));
             }
@@ -184,6 +189,7 @@ namespace Tests.WirelessPlugIn
             {
                 TFTPMonitor.ReceiveMsgEvent -= onMessage;
                 Array.ForEach(tasks, t => upgrades.Delete(t.FirmwareUpgradeID));
+                upgrades.Delete(missed.FirmwareUpgradeID);
                 DataFactory.CreateFactory().GetResourcesDAO().Delete(APMac);
                 File.Delete(Path.Combine(Constant.ApplicationData_Path, Path.GetFileName(image)));
             }
@@ -213,6 +219,16 @@ namespace Tests.WirelessPlugIn
                 Thread.Sleep(500);
                 Assert.Contains("<SysName>ws-backup</SysName>", File.ReadAllText(file));
                 File.Delete(file);
+
+                // A second run, as a recurring task makes, keeps the device's one row and its new file name.
+                Assert.Equal(EnumProfileTaskState.succeed, BackupTaskManage.GetInstance().Work(strategy.BackupStrategyID));
+                file = Path.Combine(Constant.ApplicationData_Path, (string)Assert.Single(devices.GetDataSet("BackupStrategyID = " + strategy.BackupStrategyID).Tables[0].Rows.Cast<DataRow>())["FileName"]);
+                for (int i = 0; i < 100 && !File.Exists(file); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                Thread.Sleep(500);
+                File.Delete(file);
             }
             finally
             {
@@ -221,6 +237,50 @@ namespace Tests.WirelessPlugIn
                     devices.Delete(Convert.ToInt64(row["BackupStrategyDeviceID"]));
                 }
                 strategies.Delete(strategy.BackupStrategyID);
+            }
+        }
+
+        [Fact]
+        public void BackupTasksDueInTheSameTickAllRunAndALateOneIsNotRun()
+        {
+            DataFactory factory = DataFactory.CreateFactory();
+            BackupStrategyDAO strategies = factory.GetBackupStrategyDAO();
+            BackupStrategyDeviceDAO devices = factory.GetBackupStrategyDeviceDAO();
+            DateTime now = DateTime.Now, late = now.AddSeconds(-Constant.SecondTolerance - 60);
+            BackupStrategy[] tasks = new[] { now, now, late }.Select(time => new BackupStrategy(0, "due-" + Guid.NewGuid().ToString("N"), time, time,
+                time, (int)EnumProfileTaskState.wait, (int)EnumExecTime.single, 1)).ToArray();
+            foreach (BackupStrategy task in tasks)
+            {
+                strategies.Add(task);
+                devices.Add(new BackupStrategyDevice(0, task.BackupStrategyID, "", "DWS-4026", Device, DeviceMac));
+            }
+            try
+            {
+                BackupTaskManage.GetInstance().OnTime_Tick();
+                for (int i = 0; i < 100 && tasks.Take(2).Any(t => strategies.GetBackupStrategy(t.BackupStrategyID).TaskState != (int)EnumProfileTaskState.succeed); i++)
+                {
+                    Thread.Sleep(100);
+                }
+
+                Assert.Equal(new[] { (int)EnumProfileTaskState.succeed, (int)EnumProfileTaskState.succeed, (int)EnumProfileTaskState.fail },
+                    tasks.Select(t => strategies.GetBackupStrategy(t.BackupStrategyID).TaskState));
+                Assert.Equal("", (string)devices.GetDataSet("BackupStrategyID = " + tasks[2].BackupStrategyID).Tables[0].Rows[0]["FileName"]);
+            }
+            finally
+            {
+                Thread.Sleep(1000);
+                foreach (BackupStrategy task in tasks)
+                {
+                    foreach (DataRow row in devices.GetDataSet("BackupStrategyID = " + task.BackupStrategyID).Tables[0].Rows)
+                    {
+                        if ((string)row["FileName"] != "")
+                        {
+                            File.Delete(Path.Combine(Constant.ApplicationData_Path, (string)row["FileName"]));
+                        }
+                        devices.Delete(Convert.ToInt64(row["BackupStrategyDeviceID"]));
+                    }
+                    strategies.Delete(task.BackupStrategyID);
+                }
             }
         }
     }
