@@ -3,7 +3,6 @@
 // Jet SQL that SQLite lacks is translated here (JetSql), never in the callers' SQL.
 using System.Collections.Generic;
 using System.Data.Common;
-using System.Data.SqlTypes;
 using System.Text;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
@@ -54,8 +53,7 @@ namespace System.Data.OleDb
         internal SqliteParameter ToSqlite()
         {
             object value = Value;
-            // SqlDateTime.Null and the other SqlTypes nulls mean NULL, as for Jet.
-            if (value == null || (value is INullable && ((INullable)value).IsNull))
+            if (value == null)
             {
                 value = DBNull.Value;
             }
