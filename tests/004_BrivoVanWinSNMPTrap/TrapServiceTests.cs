@@ -84,6 +84,13 @@ namespace Tests.BrivoVanWinSNMPTrap
                 SendTrap("-v2c {to} '' 1.3.6.1.4.1.171.0.7 1.3.6.1.2.1.1.5.0 s ab"));
         }
 
+        [Fact]
+        public void TimeticksOfWholeSeconds_KeepTheirSeconds()
+        {
+            Assert.Equal("trap 6 from 127.0.0.1: 1.3.6.1.6.3.1.1.4.1.0: 1.3.6.1.4.1.171.0.7;1.3.6.1.4.1.171.1.1: 00:02:03",
+                SendTrap("-v2c {to} '' 1.3.6.1.4.1.171.0.7 1.3.6.1.4.1.171.1.1 t 12300"));
+        }
+
         [Theory]
         [InlineData("1.3.6.1.6.3.1.1.5.3", 2)]
         [InlineData("1.3.6.1.6.3.1.1.5.1.1", 6)]
