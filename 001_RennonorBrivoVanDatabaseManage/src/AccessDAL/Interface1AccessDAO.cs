@@ -22,8 +22,8 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			{
 				strSql.Append(" where "+strWhere);
 			}
-			OleDbHelper jmc=new OleDbHelper();			
-			return jmc.GetDataSet(strSql.ToString());
+			OleDbHelper helper=new OleDbHelper();			
+			return helper.GetDataSet(strSql.ToString());
 		}
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			strSql.Append("[Portid],[DeviceID],[IPAddr],[IntfType],[SubnetMask],[State],[Comment])");
 			strSql.Append(" values (");
 			strSql.Append("@Portid,@DeviceID,@IPAddr,@IntfType,@SubnetMask,@State,@Comment)");
-			OleDbParameter[] jmvm = {
+			OleDbParameter[] parameters = {
 					new OleDbParameter("@Portid", OleDbType.VarChar,23),
 					new OleDbParameter("@DeviceID", OleDbType.BigInt,8),
 					new OleDbParameter("@IPAddr", OleDbType.VarChar,20),
@@ -46,16 +46,16 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 					new OleDbParameter("@SubnetMask", OleDbType.VarChar,15),
 					new OleDbParameter("@State", OleDbType.SmallInt,2),
 					new OleDbParameter("@Comment", OleDbType.VarChar,20)};                                                         
-			jmvm[0].Value = interface1.Portid;
-			jmvm[1].Value = interface1.DeviceID;
-			jmvm[2].Value = interface1.IPAddr;
-			jmvm[3].Value = interface1.IntfType;
-			jmvm[4].Value = interface1.SubnetMask;
-			jmvm[5].Value = interface1.State;
-			jmvm[6].Value = interface1.Comment;
+			parameters[0].Value = interface1.Portid;
+			parameters[1].Value = interface1.DeviceID;
+			parameters[2].Value = interface1.IPAddr;
+			parameters[3].Value = interface1.IntfType;
+			parameters[4].Value = interface1.SubnetMask;
+			parameters[5].Value = interface1.State;
+			parameters[6].Value = interface1.Comment;
 			
-			OleDbHelper jmc=new OleDbHelper();
-			jmc.ExecuteSql(strSql.ToString(),jmvm);				
+			OleDbHelper helper=new OleDbHelper();
+			helper.ExecuteSql(strSql.ToString(),parameters);				
 		}
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			strSql.Append("update Interface1 set ");
 			strSql.Append("[Portid]=@Portid,[DeviceID]=@DeviceID,[IPAddr]=@IPAddr,[IntfType]=@IntfType,[SubnetMask]=@SubnetMask,[State]=@State,[Comment]=@Comment");
 			strSql.Append(" where InterfaceID=@InterfaceID ");
-			OleDbParameter[] jmvm = {
+			OleDbParameter[] parameters = {
 					new OleDbParameter("@Portid", OleDbType.VarChar,23),
 					new OleDbParameter("@DeviceID", OleDbType.BigInt,8),
 					new OleDbParameter("@IPAddr", OleDbType.VarChar,20),
@@ -78,17 +78,17 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 					new OleDbParameter("@Comment", OleDbType.VarChar,20),
 					new OleDbParameter("@InterfaceID", OleDbType.BigInt,8)};
                                                       
-			jmvm[0].Value = interface1.Portid;
-			jmvm[1].Value = interface1.DeviceID;
-			jmvm[2].Value = interface1.IPAddr;
-			jmvm[3].Value = interface1.IntfType;
-			jmvm[4].Value = interface1.SubnetMask;
-			jmvm[5].Value = interface1.State;
-			jmvm[6].Value = interface1.Comment;
-			jmvm[7].Value = interface1.InterfaceID;
+			parameters[0].Value = interface1.Portid;
+			parameters[1].Value = interface1.DeviceID;
+			parameters[2].Value = interface1.IPAddr;
+			parameters[3].Value = interface1.IntfType;
+			parameters[4].Value = interface1.SubnetMask;
+			parameters[5].Value = interface1.State;
+			parameters[6].Value = interface1.Comment;
+			parameters[7].Value = interface1.InterfaceID;
 			
-			OleDbHelper jmc=new OleDbHelper();
-			jmc.ExecuteSql(strSql.ToString(),jmvm);		
+			OleDbHelper helper=new OleDbHelper();
+			helper.ExecuteSql(strSql.ToString(),parameters);		
 						
 		}
 
@@ -101,13 +101,13 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from Interface1 ");
 			strSql.Append(" where InterfaceID=@InterfaceID ");
-			OleDbParameter[] jmvm = {
+			OleDbParameter[] parameters = {
 					new OleDbParameter("@InterfaceID", OleDbType.BigInt,8)
 			};
-			jmvm[0].Value = interfaceid;
+			parameters[0].Value = interfaceid;
 			
-			OleDbHelper jmc=new OleDbHelper();
-			jmc.ExecuteSql(strSql.ToString(),jmvm);									
+			OleDbHelper helper=new OleDbHelper();
+			helper.ExecuteSql(strSql.ToString(),parameters);									
 		}
 
         /// <summary>
@@ -119,14 +119,14 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("select [InterfaceID],[Portid],[DeviceID],[IPAddr],[IntfType],[SubnetMask],[State],[Comment] from Interface1 ");
 			strSql.Append(" where InterfaceID=@InterfaceID ");
-			OleDbParameter[] jmvm = {
+			OleDbParameter[] parameters = {
 					new OleDbParameter("@InterfaceID", OleDbType.BigInt,8)
 			};
-			jmvm[0].Value = interfaceid;
+			parameters[0].Value = interfaceid;
 			
-			Interface1 edeTopoInterface = new Interface1();
-			OleDbHelper jmc=new OleDbHelper();
-			System.Data.DataSet ds=jmc.GetDataSet(strSql.ToString(),jmvm);
+			Interface1 interface1 = new Interface1();
+			OleDbHelper helper=new OleDbHelper();
+			System.Data.DataSet ds=helper.GetDataSet(strSql.ToString(),parameters);
 			if(ds.Tables[0].Rows.Count==0)
 			{
 				return null;
@@ -137,18 +137,18 @@ namespace Rennonor.BrivoVan.DatabaseManage.AccessDAL
 				foreach(System.Data.DataRow dr in ds.Tables[0].Rows )
 				{
 																													
-					edeTopoInterface.InterfaceID = Convert.ToInt64(dr["InterfaceID"]);			
-					edeTopoInterface.Portid= dr["Portid"].ToString();
-					edeTopoInterface.DeviceID = Convert.ToInt64(dr["DeviceID"]);			
-					edeTopoInterface.IPAddr= dr["IPAddr"].ToString();
-					edeTopoInterface.IntfType = (int)dr["IntfType"];			
-					edeTopoInterface.SubnetMask= dr["SubnetMask"].ToString();
-					edeTopoInterface.State = (short)dr["State"];			
-					edeTopoInterface.Comment= dr["Comment"].ToString();
+					interface1.InterfaceID = Convert.ToInt64(dr["InterfaceID"]);			
+					interface1.Portid= dr["Portid"].ToString();
+					interface1.DeviceID = Convert.ToInt64(dr["DeviceID"]);			
+					interface1.IPAddr= dr["IPAddr"].ToString();
+					interface1.IntfType = (int)dr["IntfType"];			
+					interface1.SubnetMask= dr["SubnetMask"].ToString();
+					interface1.State = (short)dr["State"];			
+					interface1.Comment= dr["Comment"].ToString();
 					
 				}
 			}
-			return edeTopoInterface;		
+			return interface1;		
 		}
 		#endregion	
 	}
