@@ -99,7 +99,6 @@ namespace Rennonor.BrivoVan.DatabaseManage.Tools
         /// </summary>
         private int ExecuteSql2(string SQLString, out bool flag)
         {
-            int returnValue = -1;
             lock (lockAccess)
             {
                 using (OleDbConnection connection = new OleDbConnection(connectionString))
@@ -460,7 +459,6 @@ namespace Rennonor.BrivoVan.DatabaseManage.Tools
 
         private int ExecuteSql2(string SQLString, DbParameter[] cmdParms, out bool flag)
         {
-            int returnValue = -1;
             lock (lockAccess)
             {
                 using (OleDbConnection connection = new OleDbConnection(connectionString))
