@@ -77,9 +77,8 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                         System.Runtime.InteropServices.Marshal.FinalReleaseComObject(Instance);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string strRet = ex.Message + ex.StackTrace;
                 dErrorCode = -1;
             }
         }
@@ -105,9 +104,8 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                 string strRet = profileApplyInfo.XMLResDom;
                 int dErrorCode = profileApplyInfo.ErrorCode;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string strRet = ex.Message + ex.StackTrace;
             }
         }
 
@@ -208,9 +206,8 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                                      ref strResult,
                                      ref dErrorCode);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string strRet = ex.Message + ex.StackTrace;
             }
         }
 

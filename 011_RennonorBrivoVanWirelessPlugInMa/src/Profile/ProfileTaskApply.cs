@@ -118,9 +118,8 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                         state = EnumProfileTaskState.DTS_Fail;
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    string errMsg = ex.Message + ex.StackTrace;
                     // Any exception, such as a missing column or a null profile record, fails only
                     // this device, and the loop goes on.
                     curFailDevices += idList[i] + "$";
@@ -271,9 +270,8 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                         state = EnumProfileTaskState.DTS_Fail;
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
-                    string errMsg = ex.Message + ex.StackTrace;
                     curFailDevices += idList[i] + "$";
                     state = EnumProfileTaskState.DTS_Fail;
                 }

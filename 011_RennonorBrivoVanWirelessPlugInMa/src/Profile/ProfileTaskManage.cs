@@ -139,10 +139,9 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                     }                    
                 }        
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Errors are swallowed so one failed tick does not stop later ticks.
-                string strRet = ex.Message + ex.StackTrace;
             }            
         }
 
@@ -199,10 +198,9 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
                         profileTask.ExecFinishTime = DateTime.Now;
                         profileTaskDAO.Update(profileTask);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         // Errors are swallowed so one failed task does not stop the worker.
-                        string strRet = ex.Message + ex.StackTrace;
                     }
                 }
                 autoResetEvent.WaitOne();
