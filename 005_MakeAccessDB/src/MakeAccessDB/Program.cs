@@ -89,9 +89,8 @@ namespace MakeAccessDB
                     existed = true;
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
-                string stacktrace = exp.Message + exp.StackTrace;
                 existed = false;
             }
 
@@ -118,9 +117,8 @@ namespace MakeAccessDB
                     existed = true;
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
-                string stacktrace = exp.Message + exp.StackTrace;
                 existed = false;
             }
 
