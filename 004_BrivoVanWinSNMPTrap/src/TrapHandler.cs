@@ -204,9 +204,8 @@ namespace BrivoVanWinSNMPTrap
 				
 				}
 			} 
-			catch (Exception x) 
+			catch (Exception) 
 			{
-				string s = x.Message;
 			}
 		
 			// Runs a full collection after every trap.
