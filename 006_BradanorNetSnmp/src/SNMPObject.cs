@@ -1200,7 +1200,7 @@ namespace Bradanor.Net.Snmp
                         // The library writes the dotted OID text into this unmanaged buffer, which
                         // is freed right after the managed string has been copied from it.
                         IntPtr buffer = System.Runtime.InteropServices.Marshal.AllocHGlobal(sizeof(int) * MAX_OID_LENGTH + 1);
-                        if (SNMPAPI.Status.FAILURE == SNMPAPI.SnmpOidToStr(ref smiVal.val.oid, (int)(sizeof(int) * MAX_OID_LENGTH + 1), buffer))
+                        if (SNMPAPI.Status.FAILURE == SNMPAPI.SnmpOidToStr(ref smiVal.val.oid, sizeof(int) * MAX_OID_LENGTH + 1, buffer))
                         {
                             // If the conversion fails, a NUL is written at the start of the buffer
                             // so that the stored OID string becomes empty rather than

@@ -37,7 +37,7 @@ namespace Bradanor.Net.Snmp {
         public void addRequest(SNMPRequest request) {
             // The set stores a clone, so later changes to the caller's request object do not reach
             // the set.
-            _requests.Add(((SNMPRequest)request).clone());
+            _requests.Add(request.clone());
         }
 
         public void execute(SNMPRemoteAgent pRemoteAgent) {
