@@ -79,7 +79,6 @@ namespace Bradanor.Net.Snmp {
             // request.
             bool waitResult = System.Threading.WaitHandle.WaitAll(waitHandles, timeout, true);
             for (int i = 0; i < index; i++) {
-                SNMPRequest request = requestsArray[i];
                 requestsArray[i]._pRemoteAgent.cancelRequest(requestsArray[i].RequesID);
                 SNMPAPI.SnmpFreePdu(requestsArray[i].Pdu);
                 SNMPAPI.SnmpFreeVbl(requestsArray[i].Vbl);
