@@ -130,7 +130,7 @@ namespace Rennonor.BrivoVan.WirelessPlugInManage.Profile
             // not used.
             ProfileInfo profileInfo = new ProfileInfo();
             profileInfoHisDAO.GetProfileInfoHis(profileHisID);
-            ProfileContentHis profileContentHis = profileContentHisDAO.GetProfileContentHis((long)profileHisID);
+            ProfileContentHis profileContentHis = profileContentHisDAO.GetProfileContentHis(profileHisID);
 
             _ProfileInfo = profileInfo;            
             if (profileContentHis.ProfileXML.Length > 0)
