@@ -37,7 +37,7 @@ namespace Bradanor.Net.Snmp {
         public void addRequest(SNMPRequest request) {
             // The set stores a clone, so later changes to the caller's request object do not reach
             // the set.
-            _requests.Add(((SNMPRequest)request).clone());
+            _requests.Add(request.clone());
         }
 
         public void execute(SNMPRemoteAgent pRemoteAgent) {
@@ -79,7 +79,6 @@ namespace Bradanor.Net.Snmp {
             // request.
             bool waitResult = System.Threading.WaitHandle.WaitAll(waitHandles, timeout, true);
             for (int i = 0; i < index; i++) {
-                SNMPRequest request = requestsArray[i];
                 requestsArray[i]._pRemoteAgent.cancelRequest(requestsArray[i].RequesID);
                 SNMPAPI.SnmpFreePdu(requestsArray[i].Pdu);
                 SNMPAPI.SnmpFreeVbl(requestsArray[i].Vbl);
