@@ -134,20 +134,20 @@ namespace WirelessPlugIn
             {
                 DefaultProfileFileName = Constant.DefaultList_DWS3026;
             }
-            // Only a CUSTOM profile is loaded from the database. The second argument is 1 for a
-            // read-only view and 0 for editing. The DEFAULT, BLANK and DEVICE sources start from
-            // an empty commandProfile.
+            // Only a CUSTOM profile is loaded from the database: a read-only view loads a history
+            // copy (ProfileInfoHis), editing the profile itself (ProfileInfo). The DEFAULT, BLANK
+            // and DEVICE sources start from an empty commandProfile.
             if (currentPageState == WirelessPlugIn.WLS.UIDataSource.CUSTOM)
             {
                 //Global Read Only
                 if (readState == PageStates.ReadOnly)
                 {
                     this.ReadOnlyState = readState;
-                    commandProfile.LoadFromDatabase(pe.ProfileID, 1);
+                    commandProfile.LoadFromDatabase(pe.ProfileID, (int)EnumProfileSource.ProfileInfoHis);
                 }
                 else
                 {
-                    commandProfile.LoadFromDatabase(pe.ProfileID, 0);
+                    commandProfile.LoadFromDatabase(pe.ProfileID, (int)EnumProfileSource.ProfileInfo);
                 }
             }
 

@@ -49,18 +49,18 @@ namespace WirelessPlugIn
             DefaultPageState = pageState;
             currentDeviceType = deviceType;
             DefaultProfileFileName = DefaultFile(deviceType);
-            // As in DWSFunctionsPage: only a CUSTOM profile is loaded from the database (1 for a
-            // read-only view, 0 for editing); the defaults are loaded for every source.
+            // As in DWSFunctionsPage: only a CUSTOM profile is loaded from the database (a history
+            // copy for a read-only view); the defaults are loaded for every source.
             if (pageState == UIDataSource.CUSTOM)
             {
                 if (readState == PageStates.ReadOnly)
                 {
                     ReadOnlyState = readState;
-                    commandProfile.LoadFromDatabase(pe.ProfileID, 1);
+                    commandProfile.LoadFromDatabase(pe.ProfileID, (int)EnumProfileSource.ProfileInfoHis);
                 }
                 else
                 {
-                    commandProfile.LoadFromDatabase(pe.ProfileID, 0);
+                    commandProfile.LoadFromDatabase(pe.ProfileID, (int)EnumProfileSource.ProfileInfo);
                 }
             }
             defaultProfile.LoadFromFile(DefaultProfileFileName);

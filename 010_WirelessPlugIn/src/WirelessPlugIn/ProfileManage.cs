@@ -165,8 +165,8 @@ namespace WirelessPlugIn
         }
 
         /// <summary>
-        /// A read-only editor loads a history copy (CommandProfile source 1), so View shows the copy
-        /// made when the selected profile was last applied.
+        /// A read-only editor loads a history copy (EnumProfileSource.ProfileInfoHis), so View
+        /// shows the copy made when the selected profile was last applied.
         /// </summary>
         private void View()
         {
