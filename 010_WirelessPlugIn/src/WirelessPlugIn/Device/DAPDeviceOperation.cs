@@ -49,8 +49,8 @@ namespace WirelessPlugIn.Device
             {
                 device.MACaddress = GetMACAddress(deviceInfo, device.TypeName);
                 device.FWversion = result.SelectSingleNode("Profiles/Profile/ProfileManage/Device/DeviceList/FirmwareVersion").InnerXml;
-                device.Status = 3;
-                device.UserSetStatus = 3;
+                device.Status = (int)APStatus.TypeEnum.Standalone;
+                device.UserSetStatus = (int)APStatus.TypeEnum.Standalone;
             }
             return device;
         }
@@ -211,7 +211,7 @@ namespace WirelessPlugIn.Device
             apRow.SysLocation = dv.Location;
             apRow.SysDescr = dv.Description;
             apRow.UnifiedSwitchsRow = null;
-            apRow.UserSetStatus = 3;
+            apRow.UserSetStatus = (int)APStatus.TypeEnum.Standalone;
             apRow.ManagingSwitch = string.Empty;
 
             if (wirelessTraffic != null)

@@ -51,9 +51,9 @@ namespace WirelessPlugIn.Device
                     device.MACaddress = (node != null) ? node.InnerXml : Constant.NoAnwerItem;
                     node = xmlResponse.SelectSingleNode("Profiles/Profile/ProfileManage/Device/DeviceList/ApSysConfVersion");
                     device.FWversion = (node != null) ? node.InnerXml : Constant.NoAnwerItem;
-                    // Status and UserSetStatus are set to 3 only when a non-empty MAC was read.
-                    device.Status = 3;
-                    device.UserSetStatus = 3;
+                    // Status and UserSetStatus are set to Standalone only when a non-empty MAC was read.
+                    device.Status = (int)WirelessPlugIn.Monitor.APStatus.TypeEnum.Standalone;
+                    device.UserSetStatus = (int)WirelessPlugIn.Monitor.APStatus.TypeEnum.Standalone;
                 }
             }
             else
@@ -62,8 +62,8 @@ namespace WirelessPlugIn.Device
                 device.MACaddress = (node != null) ? node.InnerXml : Constant.NoAnwerItem;
                 node = xmlResponse.SelectSingleNode("Profiles/Profile/ProfileManage/Device/DeviceList/ApSysConfVersion");
                 device.FWversion = (node != null) ? node.InnerXml : Constant.NoAnwerItem;
-                device.Status = 3;
-                device.UserSetStatus = 3;
+                device.Status = (int)WirelessPlugIn.Monitor.APStatus.TypeEnum.Standalone;
+                device.UserSetStatus = (int)WirelessPlugIn.Monitor.APStatus.TypeEnum.Standalone;
             }
             return device;
         }
@@ -139,7 +139,7 @@ namespace WirelessPlugIn.Device
                 // A standalone AP has no unified switch parent, which matches the Standalone
                 // status set above.
                 apRow.UnifiedSwitchsRow = null;
-                apRow.UserSetStatus = 3;
+                apRow.UserSetStatus = (int)WirelessPlugIn.Monitor.APStatus.TypeEnum.Standalone;
                 if (resposeXmlAPRadio != null)
                 {
                     foreach (XElement xeRadioEntry in from item in resposeXmlAPRadio.Elements("Item") select item)
