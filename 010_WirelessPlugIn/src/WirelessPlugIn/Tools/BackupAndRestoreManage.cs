@@ -170,7 +170,7 @@ namespace WirelessPlugIn.Tools
             DataFactory factory = DataFactory.CreateFactory();
             DateTime now = DateTime.Now;
             BackupStrategy strategy = new BackupStrategy(0, "Backup " + now.ToString("yyyy-MM-dd HH:mm:ss"), now, now, now,
-                (int)EnumProfileTaskState.wait, (int)EnumExecTime.single, 1);
+                (int)EnumProfileTaskState.wait, (int)EnumExecTime.single, (int)EnumIsRun.Run);
             factory.GetBackupStrategyDAO().Add(strategy);
             foreach (DataRow row in checkedRows)
             {

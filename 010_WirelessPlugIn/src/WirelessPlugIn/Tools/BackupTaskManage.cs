@@ -250,7 +250,7 @@ namespace WirelessPlugIn.Tools
             {
                 BackupStrategy Backup = BackupDAO.GetBackupStrategy(CommonMethod.ObjectToInt64(dr["BackupStrategyID"]));
                 //若此任務失效則不執行
-                if (0 == CommonMethod.ObjectToInt64(dr["IsRun"]))
+                if ((int)EnumIsRun.StopRun == CommonMethod.ObjectToInt64(dr["IsRun"]))
                     return EnumProfileTaskState.taskisinvalid;
                 //任务
                 DataTable tasksDeviceDT = deviceDAO.GetDataSet(string.Format("BackupStrategyID = {0} ", lTaskID.ToString())).Tables[0];
