@@ -48,7 +48,7 @@ namespace WirelessPlugIn.Monitor
         {
             // After Stop the inner timer is null; Set then builds a new one, clamping the due
             // time, and Change re-applies the same values.
-            if (param.dueTime < -1)
+            if (param.dueTime < Timeout.Infinite)
             {
                 param.dueTime = 0;
             }
