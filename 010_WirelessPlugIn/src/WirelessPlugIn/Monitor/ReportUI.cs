@@ -754,7 +754,7 @@ namespace WirelessPlugIn.Monitor
             tree_Device.Nodes.Add(TN_Root);
             foreach (DataRow dr in dt.Rows)
             {
-                if (!dr["IPAddress"].ToString().Contains("N/A"))
+                if (!dr["IPAddress"].ToString().Contains(Constant.NoAnwerItem))
                 {
                     #region AP Part
 
