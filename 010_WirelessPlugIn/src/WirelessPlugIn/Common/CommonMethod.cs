@@ -791,7 +791,7 @@ namespace WirelessPlugIn.Common
         /// <returns></returns>
         public static PingInfo GetIpState(ToolsCommandRequest myRequest)
         {
-            new Icmp((IPAddress)myRequest.host);
+            new Icmp(myRequest.host);
 
             long totalDelay = 0L;
 

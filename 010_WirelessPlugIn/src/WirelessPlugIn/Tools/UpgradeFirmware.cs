@@ -141,7 +141,7 @@ namespace WirelessPlugIn.Tools
                 // The status code is read by position, column 11 of the task table, so the DAO's
                 // column order must not change. Codes outside the five known values leave Status
                 // empty.
-                switch ((int)Common.CommonMethod.ObjectToInt32(dr[11]))
+                switch (Common.CommonMethod.ObjectToInt32(dr[11]))
                 {
                     case (int)FirmwareUpgradeStatus.Preparing:
                         dr["Status"] = "Preparing";

@@ -276,7 +276,7 @@ namespace WirelessPlugIn.WLAN.Security
                 {
                     int cpID = 0;
                     string cpName = string.Empty;
-                    string id = cpConifgEntryList.cpConfigurationList[i].cpCaptivePortalInstanceId as string;
+                    string id = cpConifgEntryList.cpConfigurationList[i].cpCaptivePortalInstanceId;
                     // If the id cannot be converted, cpID stays 0 and cpName stays empty. The
                     // entry is still added.
                     try

@@ -452,10 +452,10 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.ClientQoS
             // MaxLength of 10 fits its digits. Setting e.Cancel keeps focus in the box until the
             // value passes.
             if (ValidateUtil.IsLongNum8000(Result, 0, 4294967295, ref errorDescribe))
-                this.errorProvider1.SetError((Control)sender, (String)null);
+                this.errorProvider1.SetError((Control)sender, null);
             else
             {
-                this.errorProvider1.SetError((Control)sender, (String)errorDescribe);
+                this.errorProvider1.SetError((Control)sender, errorDescribe);
                 e.Cancel = true;
             }
         }
@@ -465,10 +465,10 @@ namespace WirelessPlugIn.APConfiguration.UnifiedAP.ClientQoS
             string errorDescribe = string.Empty;
             string Result = this.apVapDefBwMaxUp.Text.Trim();
             if (ValidateUtil.IsLongNum8000(Result, 0, 4294967295, ref errorDescribe))
-                this.errorProvider1.SetError((Control)sender, (String)null);
+                this.errorProvider1.SetError((Control)sender, null);
             else
             {
-                this.errorProvider1.SetError((Control)sender, (String)errorDescribe);
+                this.errorProvider1.SetError((Control)sender, errorDescribe);
                 e.Cancel = true;
             }
         }
