@@ -232,9 +232,8 @@ namespace WirelessPlugIn
                         ui.ShowReadOnly();
                     }
                 }
-                catch (Exception exp)
+                catch (Exception)
                 {
-                    _ = exp.Message + exp.StackTrace;
                 }
             }
             tree.ExpandAll();
@@ -298,13 +297,11 @@ namespace WirelessPlugIn
                 commandProfile.SaveIntoDatabase(currentProfile);
                 MessageBox.Show("All configuration changes have been successfully saved to this profile.", FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            catch (MyException exp)
+            catch (MyException)
             {
-                _ = exp.Message;
             }
-            catch (Exception exp)
+            catch (Exception)
             {
-                _ = exp.Message + exp.StackTrace;
                 MessageBox.Show((nowUI == null ? "" : nowUI.GetType() + ": ") + "Save to profile failed.", FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -320,9 +317,8 @@ namespace WirelessPlugIn
                     e.Cancel = true;
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
-                _ = exp.Message + exp.StackTrace;
             }
         }
     }

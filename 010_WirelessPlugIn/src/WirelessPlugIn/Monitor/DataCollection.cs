@@ -109,10 +109,9 @@ namespace WirelessPlugIn.Monitor
                 ResourcesDiscoverBL.getInstance().ModifyDataToDataBase(device);
                 operation.GetDeviceDataByProfile(deviceInfo, device);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // One device's failure leaves the others to be read.
-                string err = e.Message;
             }
         }
 

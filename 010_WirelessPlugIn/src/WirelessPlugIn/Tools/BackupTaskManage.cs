@@ -204,10 +204,9 @@ namespace WirelessPlugIn.Tools
                     }
                     tasksDAO.Update(Backup);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         // Errors are caught per task so that one failed task does not stop the worker loop.
-                        string str = ex.Message + ex.StackTrace;
                     }
                 }
                 // The event resets itself, so one Set from OnTime_Tick releases one pass of the

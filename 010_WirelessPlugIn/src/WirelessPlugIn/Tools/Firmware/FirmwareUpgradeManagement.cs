@@ -148,9 +148,8 @@ namespace WirelessPlugIn.Tools.Firmware
                     {
                         enumProfileTaskState = Work(lTaskID);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        string msg = ex.Message + ex.StackTrace;
                         enumProfileTaskState = EnumProfileTaskState.Fail;
                     }
                     firmware.UpgradeStatus = (int)enumProfileTaskState;
