@@ -110,11 +110,10 @@ namespace WirelessPlugIn.Tools
                         autoResetEvent.Set();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Every exception is caught here so that a failed database read does not stop
-                // later ticks; the text is built but not kept anywhere.
-                string str = ex.Message + ex.StackTrace; 
+                // later ticks.
             }
         }
         /// <summary>

@@ -194,9 +194,8 @@ namespace WirelessPlugIn.Tools
                 strDevice = ShowFirmwareUpgradeList(e, strDevice);
                 //--------------------------------end Firmware------------------------------------------              
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                string msg = ex.Message + ex.Source;
             }
         }
 
@@ -278,9 +277,8 @@ namespace WirelessPlugIn.Tools
                 }
 
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                string msg = ex.Message + ex.Source;
             }
         }
 
@@ -312,9 +310,8 @@ namespace WirelessPlugIn.Tools
                 DataTable dt = firmwareUpgradeDAO.GetDataSet(strDevice).Tables[0];
                 DataBinding(dt);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                string msg = ex.Message + ex.Source;
             }
 
         }
@@ -375,9 +372,8 @@ namespace WirelessPlugIn.Tools
                 DataBinding(dsDataSet.Tables[0]);
 
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                string msg = ex.Message + ex.StackTrace;
                 
             }
         }
@@ -532,9 +528,8 @@ namespace WirelessPlugIn.Tools
                 DataTable dt = firmwareUpgradeDAO.GetDataSet(strDevice).Tables[0];
                 DataBinding(dt);
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                string msg = ex.Message + ex.Source;
             }
         }
 

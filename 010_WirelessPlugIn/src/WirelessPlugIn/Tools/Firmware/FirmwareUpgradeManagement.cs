@@ -86,9 +86,8 @@ namespace WirelessPlugIn.Tools.Firmware
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string msg = ex.Message + ex.StackTrace;
             }
         }
         #endregion
@@ -372,9 +371,8 @@ namespace WirelessPlugIn.Tools.Firmware
                     AppLog.LogMessageType.Error, AppLog.LogType.User);
                 }
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                string strEx = ex.Message + ex.Source;
             }
             return bFlag;
         }
