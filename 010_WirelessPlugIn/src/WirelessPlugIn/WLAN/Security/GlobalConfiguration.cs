@@ -180,9 +180,8 @@ namespace WirelessPlugIn.WLAN.Security
                     
                 }
             }
-            catch (Exception err2)
+            catch (Exception)
             {
-                string stingerr = err2.Message + err2.StackTrace;
             }
         }
 
@@ -258,9 +257,8 @@ namespace WirelessPlugIn.WLAN.Security
                 (this.CommandProfile as ProfileXmlDocument).RemoveAt(this.FunctionPath);
                 (this.CommandProfile as ProfileXmlDocument).AddProfileContent(this.FunctionPath, ht);
             }
-            catch (Exception err2)
+            catch (Exception)
             {
-                string stingerr = err2.Message + err2.StackTrace;
             }
         }
 

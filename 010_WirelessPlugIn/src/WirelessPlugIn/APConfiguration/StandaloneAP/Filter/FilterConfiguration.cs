@@ -299,9 +299,8 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.Filter
                 // When the deletion list is empty this sets -1, which clears the selection.
                 this.dot11MacAccessControlMacAddressDelete.SelectedIndex = this.dot11MacAccessControlMacAddressDelete.Items.Count - 1;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string strError = ex.Message + ex.StackTrace;
             }
 
         }

@@ -290,11 +290,10 @@ namespace WirelessPlugIn.APConfiguration.StandaloneAP.SystemConfig
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // The exception is discarded. The page simply shows whatever Defaults were set
                 // before the failure.
-                string s = ex.Message + ex.StackTrace;
             }
         }
         /// <summary>

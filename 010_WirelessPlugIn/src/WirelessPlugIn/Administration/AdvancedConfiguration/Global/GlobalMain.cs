@@ -307,9 +307,8 @@ namespace WirelessPlugIn.Administration.AdvancedConfiguration.Global
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string s = ex.Message + ex.StackTrace;
             }
         }
 

@@ -171,11 +171,10 @@ namespace WirelessPlugIn.WLAN.Administration.AdvancedConfiguration.Global
                 }
                 //-----------------------------------------------------    
             }
-            catch (Exception ex)
+            catch (Exception)
 			{
 				// Any failure stops loading without a message. Controls assigned before the
 				// failure keep their new Default, and later ones keep their previous value.
-				string message = ex.Message + ex.StackTrace;
 			}
         }
         

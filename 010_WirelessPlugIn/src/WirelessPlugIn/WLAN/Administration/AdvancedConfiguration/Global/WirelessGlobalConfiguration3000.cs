@@ -132,11 +132,10 @@ namespace WirelessPlugIn.WLAN.Administration.AdvancedConfiguration.Global
                     this.wsAPClientQosMode.Default = -1;
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // Any exception ends loading early. Fields already assigned keep their new
                 // defaults, and the rest keep whatever they held before.
-                string s = e.Message + e.StackTrace;
             }
         }
 

@@ -37,9 +37,8 @@ namespace WirelessPlugIn.WLAN.Administration.AdvancedConfiguration.Global
             {
                 this.ShowAllCustomProfile();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string str = ex.Message + ex.StackTrace;
             }
 
         }
@@ -55,9 +54,8 @@ namespace WirelessPlugIn.WLAN.Administration.AdvancedConfiguration.Global
             {
                 this.SaveAllToProfile();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string str = ex.Message + ex.StackTrace;
                 throw;
             }
         }
