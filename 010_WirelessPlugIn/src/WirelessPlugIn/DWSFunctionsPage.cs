@@ -298,9 +298,8 @@ namespace WirelessPlugIn
                     }
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
-                _ = exp.Message + exp.StackTrace;
             }
         }
         private void LANTree_NodeMouseClick_1(object sender, TreeNodeMouseClickEventArgs e)
@@ -937,14 +936,12 @@ namespace WirelessPlugIn
                 commandProfile.SaveIntoDatabase(currentProfile);
                 MessageBox.Show("All configuration changes have been successfully saved to this profile.", FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            catch (Common.MyException exp)
+            catch (Common.MyException)
             {
-                _ = exp.Message;
 
             }
-            catch (Exception exp)
+            catch (Exception)
             {
-                _ = exp.Message + exp.StackTrace;
                 MessageBox.Show(nowUI.GetType().ToString(), FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 MessageBox.Show("Save to profile failed.", FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -976,9 +973,8 @@ namespace WirelessPlugIn
                     }                
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
-                _ = exp.Message + exp.StackTrace;
             }
         }
 
@@ -1001,9 +997,8 @@ namespace WirelessPlugIn
                 ui.DefaultProfile = defaultProfile;
                 ui.OnUIChangedEvent += new UIChangedHandle(OnUIChangedEvent);
             }
-            catch (Exception exp)
+            catch (Exception)
             {
-                _ = exp.Message + exp.StackTrace;
             }
         }
 

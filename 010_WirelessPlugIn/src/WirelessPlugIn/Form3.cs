@@ -252,9 +252,8 @@ namespace WirelessPlugIn
 				this.helpProvider1.SetShowHelp(this, true);
 				this.helpProvider1.SetHelpKeyword(this, "Index");
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				string message = ex.Message + ex.Source;
 			}
 			// The stopwatch starts at the end of construction, so the uptime in the status bar
 			// counts from here rather than from Load.
@@ -1458,9 +1457,8 @@ namespace WirelessPlugIn
 					AppLog.getInstance().DoLog("Server Stop.", "Logtft" + string.Format("{0}*The TFTP Server stop normally.", registData), AppLog.LogMessageType.Info, AppLog.LogType.User);
 				}
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				string text = ex.Message + ex.StackTrace;
 			}
 		}
 
@@ -1769,9 +1767,8 @@ namespace WirelessPlugIn
                     Help.ShowHelp(this, @"WCM.chm", HelpNavigator.KeywordIndex, "Index");
                 }
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
-				string message = ex.Message + ex.Source;
 			}
 		}
 

@@ -217,9 +217,8 @@ namespace WirelessPlugIn.Discover
                     }
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string err = e.Message;
             }
         }
 
