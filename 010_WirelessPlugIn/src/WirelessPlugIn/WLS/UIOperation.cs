@@ -674,7 +674,6 @@ namespace WirelessPlugIn.WLS
             }
             if (ctl is URadioButton)
             {
-                string FixedStr = ((URadioButton)ctl).Name.Substring(0, ((URadioButton)ctl).Name.Length - 1);
                 string ChangeStr = ((URadioButton)ctl).Name.Substring(((URadioButton)ctl).Name.Length - 1);
                 // string.Equals(object) is true only when ctlValue is a string, so a numeric value
                 // never selects a button.
@@ -895,7 +894,6 @@ namespace WirelessPlugIn.WLS
             }
             if (ctl is URadioButton)
             {
-                string FixedStr = ((URadioButton)ctl).Name.Substring(0, ((URadioButton)ctl).Name.Length - 1);
                 string ChangeStr = ((URadioButton)ctl).Name.Substring(((URadioButton)ctl).Name.Length - 1);
                 if (ChangeStr.Equals(ctlValue))
                 {
@@ -1442,7 +1440,6 @@ namespace WirelessPlugIn.WLS
             }
             else if (ctl is URadioButton)
             {
-                    string FixedStr = ((URadioButton)ctl).Name.Substring(0, ((URadioButton)ctl).Name.Length - 1);
                     string ChangeStr = ((URadioButton)ctl).Name.Substring(((URadioButton)ctl).Name.Length - 1);
                     if (ChangeStr == GetCustomControlValue(ctl, dt))
                     {
