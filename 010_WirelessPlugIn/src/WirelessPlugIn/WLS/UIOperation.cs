@@ -1473,19 +1473,19 @@ namespace WirelessPlugIn.WLS
                 }
                 string[] temp = customControlName.Split(new char[1] { '_' });
                 // Table cell controls are named "TableColunm<col>_TableRows<row>_<name>" with
-                // 1-based numbers. For example, "TableColunm3_TableRows2_Rate" reads item index 2
+                // 1-based numbers. For example, "TableColunm3_TableRows2_Rate" reads column index 2
                 // of row index 1.
-                int niezItem = int.Parse(temp[0].Replace("TableColunm", "")) - 1;
-                int niezRow = int.Parse(temp[1].Replace("TableRows", "")) - 1;
+                int columnIndex = int.Parse(temp[0].Replace("TableColunm", "")) - 1;
+                int rowIndex = int.Parse(temp[1].Replace("TableRows", "")) - 1;
                 // For DWL3600, GetTableRows leaves out row 1 and returns only row 2, so a saved
                 // table has a single row. Row-2 controls therefore read Rows[0].
-                if (DeviceType == UIDeviceType.DWL3600 && niezRow == 1)
+                if (DeviceType == UIDeviceType.DWL3600 && rowIndex == 1)
                 {
-                    customControlValue = dt.Rows[niezRow-1][niezItem].ToString();
+                    customControlValue = dt.Rows[rowIndex-1][columnIndex].ToString();
                 }
                 else
                 {
-                    customControlValue = dt.Rows[niezRow][niezItem].ToString();
+                    customControlValue = dt.Rows[rowIndex][columnIndex].ToString();
                 }
             }
             catch (Exception)
