@@ -126,7 +126,7 @@ namespace Tests.WirelessPlugIn
             // The plug-in keeps its log handler for its lifetime: take it off so 40086 is free again.
             MethodInfo handler = typeof(TFTPSetting).GetMethod("OnReceiveMsgEvent", BindingFlags.NonPublic | BindingFlags.Static);
             TFTPMonitor.ReceiveMsgEvent -= (EventHandler<TFTPMonitorEventAsg>)Delegate.CreateDelegate(typeof(EventHandler<TFTPMonitorEventAsg>), handler);
-            typeof(TFTPSetting).GetField("OnReceiveMsgEventFag", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+            typeof(TFTPSetting).GetField("OnReceiveMsgEventFlag", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
         }
 
         [Fact]

@@ -229,10 +229,10 @@ namespace WirelessPlugIn.Tools
 
             // Subscribe only once, however often the server is started; otherwise every transfer
             // message would be logged once per start.
-            if (!OnReceiveMsgEventFag) 
+            if (!OnReceiveMsgEventFlag) 
             {
                 TFTPMonitor.ReceiveMsgEvent += OnReceiveMsgEvent;
-                OnReceiveMsgEventFag = true;            
+                OnReceiveMsgEventFlag = true;            
             }
 
             string localip = RegistUtils.GetRegistData("IPAddress", "Local IPAddress");
@@ -240,7 +240,7 @@ namespace WirelessPlugIn.Tools
             AppLog.getInstance().DoLog("Server Start.", string.Format("Logtft{0}*The TFTP Server Start Successfully.", localip), AppLog.LogMessageType.Info, AppLog.LogType.User);
         }
 
-        private static bool OnReceiveMsgEventFag = false;
+        private static bool OnReceiveMsgEventFlag = false;
 
         /// <summary>
         /// The server started under Mono: holding it keeps its standard input open.
