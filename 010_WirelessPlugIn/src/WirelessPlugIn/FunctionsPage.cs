@@ -49,18 +49,18 @@ namespace WirelessPlugIn
             DefaultPageState = pageState;
             currentDeviceType = deviceType;
             DefaultProfileFileName = DefaultFile(deviceType);
-            // As in DWSFunctionsPage: only a CUSTOM profile is loaded from the database (1 for a
-            // read-only view, 0 for editing); the defaults are loaded for every source.
+            // As in DWSFunctionsPage: only a CUSTOM profile is loaded from the database (a history
+            // copy for a read-only view); the defaults are loaded for every source.
             if (pageState == UIDataSource.CUSTOM)
             {
                 if (readState == PageStates.ReadOnly)
                 {
                     ReadOnlyState = readState;
-                    commandProfile.LoadFromDatabase(pe.ProfileID, 1);
+                    commandProfile.LoadFromDatabase(pe.ProfileID, (int)EnumProfileSource.ProfileInfoHis);
                 }
                 else
                 {
-                    commandProfile.LoadFromDatabase(pe.ProfileID, 0);
+                    commandProfile.LoadFromDatabase(pe.ProfileID, (int)EnumProfileSource.ProfileInfo);
                 }
             }
             defaultProfile.LoadFromFile(DefaultProfileFileName);
@@ -232,9 +232,8 @@ namespace WirelessPlugIn
                         ui.ShowReadOnly();
                     }
                 }
-                catch (Exception exp)
+                catch (Exception)
                 {
-                    _ = exp.Message + exp.StackTrace;
                 }
             }
             tree.ExpandAll();
@@ -298,13 +297,11 @@ namespace WirelessPlugIn
                 commandProfile.SaveIntoDatabase(currentProfile);
                 MessageBox.Show("All configuration changes have been successfully saved to this profile.", FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            catch (MyException exp)
+            catch (MyException)
             {
-                _ = exp.Message;
             }
-            catch (Exception exp)
+            catch (Exception)
             {
-                _ = exp.Message + exp.StackTrace;
                 MessageBox.Show((nowUI == null ? "" : nowUI.GetType() + ": ") + "Save to profile failed.", FormConstant.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
@@ -320,9 +317,8 @@ namespace WirelessPlugIn
                     e.Cancel = true;
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
-                _ = exp.Message + exp.StackTrace;
             }
         }
     }

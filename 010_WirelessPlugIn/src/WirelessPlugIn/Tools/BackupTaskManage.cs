@@ -110,11 +110,10 @@ namespace WirelessPlugIn.Tools
                         autoResetEvent.Set();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Every exception is caught here so that a failed database read does not stop
-                // later ticks; the text is built but not kept anywhere.
-                string str = ex.Message + ex.StackTrace; 
+                // later ticks.
             }
         }
         /// <summary>
@@ -204,10 +203,9 @@ namespace WirelessPlugIn.Tools
                     }
                     tasksDAO.Update(Backup);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         // Errors are caught per task so that one failed task does not stop the worker loop.
-                        string str = ex.Message + ex.StackTrace;
                     }
                 }
                 // The event resets itself, so one Set from OnTime_Tick releases one pass of the
@@ -250,7 +248,7 @@ namespace WirelessPlugIn.Tools
             {
                 BackupStrategy Backup = BackupDAO.GetBackupStrategy(CommonMethod.ObjectToInt64(dr["BackupStrategyID"]));
                 //若此任務失效則不執行
-                if (0 == CommonMethod.ObjectToInt64(dr["IsRun"]))
+                if ((int)EnumIsRun.StopRun == CommonMethod.ObjectToInt64(dr["IsRun"]))
                     return EnumProfileTaskState.taskisinvalid;
                 //任务
                 DataTable tasksDeviceDT = deviceDAO.GetDataSet(string.Format("BackupStrategyID = {0} ", lTaskID.ToString())).Tables[0];

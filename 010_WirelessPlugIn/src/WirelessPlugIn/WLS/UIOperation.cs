@@ -674,7 +674,6 @@ namespace WirelessPlugIn.WLS
             }
             if (ctl is URadioButton)
             {
-                string FixedStr = ((URadioButton)ctl).Name.Substring(0, ((URadioButton)ctl).Name.Length - 1);
                 string ChangeStr = ((URadioButton)ctl).Name.Substring(((URadioButton)ctl).Name.Length - 1);
                 // string.Equals(object) is true only when ctlValue is a string, so a numeric value
                 // never selects a button.
@@ -895,7 +894,6 @@ namespace WirelessPlugIn.WLS
             }
             if (ctl is URadioButton)
             {
-                string FixedStr = ((URadioButton)ctl).Name.Substring(0, ((URadioButton)ctl).Name.Length - 1);
                 string ChangeStr = ((URadioButton)ctl).Name.Substring(((URadioButton)ctl).Name.Length - 1);
                 if (ChangeStr.Equals(ctlValue))
                 {
@@ -1442,7 +1440,6 @@ namespace WirelessPlugIn.WLS
             }
             else if (ctl is URadioButton)
             {
-                    string FixedStr = ((URadioButton)ctl).Name.Substring(0, ((URadioButton)ctl).Name.Length - 1);
                     string ChangeStr = ((URadioButton)ctl).Name.Substring(((URadioButton)ctl).Name.Length - 1);
                     if (ChangeStr == GetCustomControlValue(ctl, dt))
                     {
@@ -1476,19 +1473,19 @@ namespace WirelessPlugIn.WLS
                 }
                 string[] temp = customControlName.Split(new char[1] { '_' });
                 // Table cell controls are named "TableColunm<col>_TableRows<row>_<name>" with
-                // 1-based numbers. For example, "TableColunm3_TableRows2_Rate" reads item index 2
+                // 1-based numbers. For example, "TableColunm3_TableRows2_Rate" reads column index 2
                 // of row index 1.
-                int niezItem = int.Parse(temp[0].Replace("TableColunm", "")) - 1;
-                int niezRow = int.Parse(temp[1].Replace("TableRows", "")) - 1;
+                int columnIndex = int.Parse(temp[0].Replace("TableColunm", "")) - 1;
+                int rowIndex = int.Parse(temp[1].Replace("TableRows", "")) - 1;
                 // For DWL3600, GetTableRows leaves out row 1 and returns only row 2, so a saved
                 // table has a single row. Row-2 controls therefore read Rows[0].
-                if (DeviceType == UIDeviceType.DWL3600 && niezRow == 1)
+                if (DeviceType == UIDeviceType.DWL3600 && rowIndex == 1)
                 {
-                    customControlValue = dt.Rows[niezRow-1][niezItem].ToString();
+                    customControlValue = dt.Rows[rowIndex-1][columnIndex].ToString();
                 }
                 else
                 {
-                    customControlValue = dt.Rows[niezRow][niezItem].ToString();
+                    customControlValue = dt.Rows[rowIndex][columnIndex].ToString();
                 }
             }
             catch (Exception)

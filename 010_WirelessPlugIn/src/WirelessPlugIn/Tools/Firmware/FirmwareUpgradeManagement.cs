@@ -86,9 +86,8 @@ namespace WirelessPlugIn.Tools.Firmware
                 }
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string msg = ex.Message + ex.StackTrace;
             }
         }
         #endregion
@@ -148,9 +147,8 @@ namespace WirelessPlugIn.Tools.Firmware
                     {
                         enumProfileTaskState = Work(lTaskID);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        string msg = ex.Message + ex.StackTrace;
                         enumProfileTaskState = EnumProfileTaskState.Fail;
                     }
                     firmware.UpgradeStatus = (int)enumProfileTaskState;
@@ -373,9 +371,8 @@ namespace WirelessPlugIn.Tools.Firmware
                     AppLog.LogMessageType.Error, AppLog.LogType.User);
                 }
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                string strEx = ex.Message + ex.Source;
             }
             return bFlag;
         }
