@@ -225,6 +225,28 @@ namespace WirelessPlugIn.WLS
         }
 
         /// <summary>
+        /// Reads the item's default text from the profile and hands it to <paramref name="store"/>;
+        /// the text, bytes and address items keep it as their Value.
+        /// </summary>
+        protected bool GetDefaultText(Profile def, Action<string> store)
+        {
+            try {
+                IsSuccess = false;
+                bool result = DefaultProXNode.GetValue(def, Path);
+                if (result) {
+                    store(DefaultProXNode.Value);
+                }
+                IsSuccess = result;
+                return result;
+            } catch (ReadProfileException e) {
+                ErrorInfo = e.Message;
+                return false;
+            } catch (Exception ) {
+                return false;
+            }
+        }
+
+        /// <summary>
         /// The base class stores nothing and always reports failure. Derived types supply the real
         /// profile handling.
         /// </summary>
@@ -652,20 +674,7 @@ namespace WirelessPlugIn.WLS
         { }
         public override bool GetDefault(Profile def)
         {
-            try {
-                IsSuccess = false;
-                bool result = DefaultProXNode.GetValue(def, Path);
-                if (result) {
-                    Value = DefaultProXNode.Value;
-                }
-                IsSuccess = result;
-                return result;
-            } catch (ReadProfileException e) {
-                ErrorInfo = e.Message;
-                return false;
-            } catch (Exception ) {
-                return false;
-            }
+            return GetDefaultText(def, text => Value = text);
         }
         public override bool SetCustomConfig(Profile custom)
         {
@@ -794,20 +803,7 @@ namespace WirelessPlugIn.WLS
         { }
         public override bool GetDefault(Profile def)
         {
-            try {
-                IsSuccess = false;
-                bool result = DefaultProXNode.GetValue(def, Path);
-                if (result) {
-                    Value = DefaultProXNode.Value;
-                }
-                IsSuccess = result;
-                return result;
-            } catch (ReadProfileException e) {
-                ErrorInfo = e.Message;
-                return false;
-            } catch (Exception ) {
-                return false;
-            }
+            return GetDefaultText(def, text => Value = text);
         }
         public override bool SetCustomConfig(Profile custom)
         {
@@ -929,20 +925,7 @@ namespace WirelessPlugIn.WLS
         { }
         public override bool GetDefault(Profile def)
         {
-            try {
-                IsSuccess = false;
-                bool result = DefaultProXNode.GetValue(def, Path);
-                if (result) {
-                    Value = DefaultProXNode.Value;
-                }
-                IsSuccess = result;
-                return result;
-            } catch (ReadProfileException e) {
-                ErrorInfo = e.Message;
-                return false;
-            } catch (Exception ) {
-                return false;
-            }
+            return GetDefaultText(def, text => Value = text);
         }
         public override bool SetCustomConfig(Profile custom)
         {
