@@ -49,6 +49,32 @@ namespace Tests.DatabaseManage
         }
 
         [Fact]
+        public void SchemaToolsBuildTheDatabaseTheArgumentNames()
+        {
+            OleDbHelper helper = new OleDbHelper();
+            string installed = OleDbHelper.GetAccessString();
+            string named = Path.Combine(Path.GetDirectoryName(AccessInstall.Folder), "named.mdb");
+            helper.ExecuteSql("insert into CollectOIDThreshold([CollectorID],[OIDID],[ThresholdValue]) values (97, 1, '1')");
+            try
+            {
+                foreach (string tool in new[] { "MakeAccessDB.Report", "MakeAccessDB.Wireless" })
+                {
+                    Assembly.Load(tool).EntryPoint.Invoke(null, new object[] { new[] { "/d:" + named } });
+                }
+                helper.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + named;
+                Assert.Equal(19, Convert.ToInt32(helper.GetScalar("select count(*) from CollectOIDInfomation")));
+                Assert.NotNull(helper.GetScalar("select count(*) from ProfileInfo"));
+            }
+            finally
+            {
+                // The connection string is shared by every helper: back to the installed database.
+                helper.ConnectionString = installed;
+            }
+            // The installed database is untouched: 003 would have dropped and re-created this table.
+            Assert.Equal(1, helper.ExecuteSql("delete from CollectOIDThreshold where CollectorID = 97"));
+        }
+
+        [Fact]
         public void MonitorTablesRoundTrip()
         {
             MonitorTaskDAO tasks = factory.GetMonitorTaskDAO();

@@ -7,8 +7,8 @@ namespace MakeAccessDB
         {
             Program program = new Program();
 
-            // This default points to dvision3.mdb in the working directory.
-            string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=.\\dvision3.mdb;";
+            // Without an argument the tool works on the database found through the registry.
+            string connectionString = OleDbHelper.GetAccessString();
             if (args.Length > 0)
             {
                 // The first three characters of the first argument are dropped as a prefix before
@@ -16,13 +16,12 @@ namespace MakeAccessDB
                 // throws.
                 connectionString = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + args[ 0].Substring(3);
             }
-            // RunMakeDB never uses the connection string built here; the helper always targets the
-            // database found through the registry.
             program.RunMakeDB( connectionString);
         }
         void RunMakeDB(string connectionString)
         {
             OleDbHelper oleDbHelper = new OleDbHelper();
+            oleDbHelper.ConnectionString = connectionString;
 
             // The drops come first so that the CREATE statements start from empty tables. If a
             // table does not exist, its drop fails quietly through RunSQL.

@@ -19,12 +19,12 @@ namespace MakeAccessDB
             try
             {
                 Program program = new Program();
-                string strDBPath = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=.\\dvision3.mdb;";
+                // Without an argument the tool works on the database found through the registry.
+                string strDBPath = OleDbHelper.GetAccessString();
                 if (args.Length > 0)
                 {
                     // Substring(3) drops the first three characters of the argument and throws
-                    // when it is shorter than three; the result is only passed to RunMakeDB, which
-                    // does not use it.
+                    // when it is shorter than three; the rest is the database file RunMakeDB uses.
                     strDBPath = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + args[0].Substring(3);
                 }
 
@@ -51,6 +51,7 @@ namespace MakeAccessDB
             try
             {
                 OleDbHelper helper = new OleDbHelper();
+                helper.ConnectionString = connectionString;
                 DataSet ds = helper.GetDataSet(strSql.ToString());
                 if (ds.Tables[0].Columns.Count > 0)
                 {
@@ -133,8 +134,10 @@ namespace MakeAccessDB
         /// </summary>
         private void RunMakeDB(string connectionString)
         {
-            // Uses the registry-located database, not the connectionString parameter.
+            // The helper's connection string is shared by every OleDbHelper, so the table checks
+            // below use this database too.
             OleDbHelper accessDB = new OleDbHelper();
+            accessDB.ConnectionString = connectionString;
             // Fixed at false, so the drop block below never runs and existing tables keep their
             // data.
             bool bDropTable = false;
