@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Specialized;
 using System.Data;
 using Rennonor.BrivoVan.DatabaseManage.DataEntity;
 using Rennonor.BrivoVan.DatabaseManage.Engine;
@@ -239,6 +240,20 @@ namespace Tests.DatabaseManage
             // The stand-in's OleDbException, compiled into 001: the one type the helper catches.
             Assert.IsType(typeof(OleDbHelper).Assembly.GetType("System.Data.OleDb.OleDbException"), Record.Exception(() => helper.ExecuteSqlTransaction(statements)));
             Assert.Equal(0, (int)helper.GetScalar("select count(*) from CollectOIDThreshold where CollectorID = 99"));
+        }
+
+        [Fact]
+        public void TransactionRunsDependentStatementsInTheirOrder()
+        {
+            OleDbHelper helper = new OleDbHelper();
+            // Each key is the statement's parameter array (the stand-in's OleDbParameter, compiled into 001).
+            Type parameter = typeof(OleDbHelper).Assembly.GetType("System.Data.OleDb.OleDbParameter");
+            OrderedDictionary statements = new OrderedDictionary();
+            statements.Add(Array.CreateInstance(parameter, 0), "insert into CollectOIDThreshold([CollectorID],[OIDID],[ThresholdValue]) values (98, 1, '1')");
+            statements.Add(Array.CreateInstance(parameter, 0), "update CollectOIDThreshold set [ThresholdValue] = '2' where CollectorID = 98");
+            Assert.True(helper.ExecuteSqlTransaction(statements));
+            Assert.Equal("2", helper.GetScalar("select [ThresholdValue] from CollectOIDThreshold where CollectorID = 98"));
+            helper.ExecuteSql("delete from CollectOIDThreshold where CollectorID = 98");
         }
     }
 }

@@ -493,8 +493,8 @@ namespace Rennonor.BrivoVan.DatabaseManage.Tools
         /// <summary>
         /// 执行多条SQL语句，实现数据库事务。
         /// </summary>
-        /// <param name="SQLStringList">SQL语句的哈希表（key为该语句的OleDbParameter[]，value是sql语句）</param>
-        public bool ExecuteSqlTransaction(Hashtable SQLStringList)
+        /// <param name="SQLStringList">SQL语句的字典（key为该语句的OleDbParameter[]，value是sql语句），按字典的枚举顺序执行；Hashtable不保持加入的顺序，互相依赖的语句请用OrderedDictionary</param>
+        public bool ExecuteSqlTransaction(IDictionary SQLStringList)
         {
             using (OleDbConnection conn = new OleDbConnection(connectionString))
             {

@@ -234,10 +234,11 @@ namespace Rennonor.BrivoVan.ReportPlugInManagement.Tools
 			}
 		}
 		/// <summary>
-		/// Each key must be an OleDbParameter array and each value the SQL text; Hashtable order is
-		/// not insertion order, so statements must not depend on one another's order.
+		/// Each key must be an OleDbParameter array and each value the SQL text; the statements run
+		/// in the dictionary's enumeration order, so statements that depend on one another's order
+		/// come in an ordered dictionary such as OrderedDictionary (a Hashtable keeps no order).
 		/// </summary>
-		public bool ExecuteSqlTransaction(Hashtable SQLStringList)
+		public bool ExecuteSqlTransaction(IDictionary SQLStringList)
 		{
 			using (OleDbConnection conn = new OleDbConnection(connectionString))
 			{

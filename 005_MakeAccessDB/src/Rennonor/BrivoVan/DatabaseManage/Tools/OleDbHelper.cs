@@ -32,8 +32,8 @@ namespace Rennonor.BrivoVan.DatabaseManage.Tools
        }
 
        /// <summary>
-       /// Points the helper at dvision3.mdb in the folder registered for BrivoVanNMS.exe, so the
-       /// connection string passed into the tool's RunMakeDB is not what this helper uses.
+       /// Points the helper at dvision3.mdb in the folder registered for BrivoVanNMS.exe until
+       /// ConnectionString is set.
        /// </summary>
        public OleDbHelper()
 		{
@@ -246,8 +246,8 @@ namespace Rennonor.BrivoVan.DatabaseManage.Tools
         /// <summary>
         /// 执行多条SQL语句，实现数据库事务。
         /// </summary>
-        /// <param name="SQLStringList">SQL语句的哈希表（key是该语句的OleDbParameter[]，value为sql语句）</param>
-        public bool ExecuteSqlTransaction(Hashtable SQLStringList)
+        /// <param name="SQLStringList">SQL语句的字典（key是该语句的OleDbParameter[]，value为sql语句），按字典的枚举顺序执行；Hashtable不保持加入的顺序，互相依赖的语句请用OrderedDictionary</param>
+        public bool ExecuteSqlTransaction(IDictionary SQLStringList)
         {
             using (OleDbConnection conn = new OleDbConnection(connectionString))
             {
