@@ -29,13 +29,16 @@ namespace Rennonor.BrivoVan.ReportCollectorService
 
         /// <summary>
         /// The designer code already enables the timer. This sets a 10 * 1000 = 10000 ms scan
-        /// period and runs the first scan at once. Elapsed runs on pool threads and does not wait
-        /// for the previous scan to finish.
+        /// period and runs the first scan at once. Elapsed runs on pool threads; the lock on the
+        /// type makes each scan, and OnStop, wait until the previous one has finished.
         /// </summary>
         protected override void OnStart(string[] args)
         {
             timer1.Interval = 10 * 1000;
-            Work();
+            lock (typeof(CollectorService))
+            {
+                Work();
+            }
         }
 
         /// <summary>
@@ -344,17 +347,20 @@ namespace Rennonor.BrivoVan.ReportCollectorService
         }
 
         /// <summary>
-        /// Only asks each task to stop. Threads are not waited for.
+        /// Only asks each task to stop, after a running scan has finished. Threads are not waited for.
         /// </summary>
         protected override void OnStop()
         {
-            this.flagStop = true;
-            if (serviceTaskList != null && serviceTaskList.Count > 0)
+            lock (typeof(CollectorService))
             {
-                foreach (DictionaryEntry de in serviceTaskList)
+                this.flagStop = true;
+                if (serviceTaskList != null && serviceTaskList.Count > 0)
                 {
-                    AbstractTask at = (AbstractTask)de.Value;
-                    at.Stop();
+                    foreach (DictionaryEntry de in serviceTaskList)
+                    {
+                        AbstractTask at = (AbstractTask)de.Value;
+                        at.Stop();
+                    }
                 }
             }
             
@@ -362,7 +368,10 @@ namespace Rennonor.BrivoVan.ReportCollectorService
 
         private void timer1_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            Work();
+            lock (typeof(CollectorService))
+            {
+                Work();
+            }
         }
 
     }

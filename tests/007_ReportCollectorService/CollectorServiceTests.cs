@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Threading;
 using BatchAgent;
 using Rennonor.BrivoVan.DatabaseManage.DataEntity;
@@ -119,6 +120,41 @@ namespace Tests.ReportCollectorService
                 factory.GetTaskDAO().Delete(taskID);
                 factory.GetScheduleDAO().Delete(task.ScheduleID);
                 factory.GetCollectorGroupDAO().Delete(empty.CollectorGroupID);
+            }
+        }
+
+        /// <summary>Two timer ticks whose scans overlap (a scan longer than the 10 s period).</summary>
+        [Fact]
+        public void OverlappingScansDoNotFail()
+        {
+            CollectorGroup group = new CollectorGroup { CollectorGroupName = "overlap", Duration = 60 };
+            factory.GetCollectorGroupDAO().Add(group);
+            long[] taskIDs = Enumerable.Range(0, 8).Select(i => AddTask("overlap", TaskType.Collector, group.CollectorGroupID, "")).ToArray();
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            try
+            {
+                using (CollectorService service = new CollectorService())
+                {
+                    BindingFlags own = BindingFlags.Instance | BindingFlags.NonPublic;
+                    ((System.Timers.Timer)typeof(CollectorService).GetField("timer1", own).GetValue(service)).Stop();
+                    Action tick = () => typeof(CollectorService).GetMethod("timer1_Elapsed", own).Invoke(service, new object[] { null, null });
+                    Thread other = new Thread(() => tick());
+                    other.Start();
+                    tick();
+                    other.Join();
+                }
+                Assert.Empty(factory.GetSystemEventLogDAO().GetDataSet("EventModule = 'Rennonor.BrivoVan.ReportCollectorService.CollectorService.Work()'")
+                    .Tables[0].Rows.Cast<DataRow>().Where(row => Convert.ToDateTime(row["EventTime"]) >= start).Select(row => row["EventDesc"].ToString().Split('\n')[0]));
+            }
+            finally
+            {
+                foreach (long taskID in taskIDs)
+                {
+                    Task task = factory.GetTaskDAO().GetTask(taskID);
+                    factory.GetTaskDAO().Delete(taskID);
+                    factory.GetScheduleDAO().Delete(task.ScheduleID);
+                }
+                factory.GetCollectorGroupDAO().Delete(group.CollectorGroupID);
             }
         }
 
