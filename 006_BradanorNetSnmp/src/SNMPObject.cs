@@ -639,7 +639,8 @@ namespace Bradanor.Net.Snmp
 
         /// <summary>
         /// Unsigned syntaxes are returned through a cast to Int64. For octet syntaxes, the stored
-        /// text is parsed as a number, and any parse failure throws.
+        /// text (for more than one byte, the text before the last byte) is parsed as a number, and
+        /// any parse failure throws.
         /// </summary>
         public Int64 getValueAsInteger()
         {
@@ -663,15 +664,16 @@ namespace Bradanor.Net.Snmp
                            string svalue = Encoding.ASCII.GetString(buffer);
                            if (buffer != null && size > 0)
                            {
+                              // Past one byte the last byte ends the text, e.g. 31 32 00 gives 12.
                               switch (size)
                               {
                                   case (1):
                                       return Convert.ToByte(svalue);
                                  case (2):
                                  case (3):
-                                     return Convert.ToInt32(svalue.Substring(0,1));
+                                     return Convert.ToInt32(svalue.Substring(0,size - 1));
                                  default:
-                                    return Convert.ToInt32( svalue.Substring(0,3));
+                                    return Convert.ToInt32( svalue.Substring(0,size - 1));
                               }
                            }
                         }

@@ -100,6 +100,20 @@ namespace Tests.BradanorNetSnmp
         }
     }
 
+    public class SnmpObjectTests
+    {
+        /// <summary>Numeric text that an agent ends with a NUL byte, so it is kept as bytes.</summary>
+        [Fact]
+        public void IntegerFromNulTerminatedOctets()
+        {
+            var obj = new SNMPObject("1.3.6.1.2.1.1.6.0", SNMPObject.SNMP_OCTETS);
+            obj.setValueAsOctets(new byte[] { (byte)'1', (byte)'2', 0 });
+            Assert.Equal(12, obj.getValueAsInteger());
+            obj.setValueAsOctets(new byte[] { (byte)'1', (byte)'5', (byte)'0', (byte)'0', 0 });
+            Assert.Equal(1500, obj.getValueAsInteger());
+        }
+    }
+
     public class SnmpTrapTests
     {
         private class TrapSession : SNMPSession
