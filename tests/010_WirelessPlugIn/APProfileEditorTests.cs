@@ -126,11 +126,15 @@ namespace Tests.WirelessPlugIn
                 main.apProfileRadio.Controls.Find("RadioRadio2", true).OfType<RadioButton>().Single().Checked = true;
                 main.apProfileRadio.Controls.Find("Radio2RFScanDuration", true)[0].Text = "150";
                 main.apProfileRadio.Controls.Find("Radio1RTSThreshold", true)[0].Text = "2347";
+                main.apProfileRadio.Controls.Find("Radio1stateOff", true).OfType<RadioButton>().Single().Checked = true;
                 Application.DoEvents();
                 ProfileEditorTests.Dismissing(main.apProfileRadio.Controls.Find("btn_Add", true).OfType<Button>().Single().PerformClick);
             }
             Assert.Equal("150", entity.RadioEntityRadio2.RFScanDuration);
             Assert.Equal("2347", entity.RadioEntityRadio1.RTSThreshold);
+            // Off is 2 and on is 1; radio 2 stays on.
+            Assert.Equal("2", entity.RadioEntityRadio1.State);
+            Assert.Equal("1", entity.RadioEntityRadio2.State);
             Assert.Same(entity.RadioEntityRadio2, summary.eachAPProfile.RadioEntityRadio2);
         }
     }

@@ -243,9 +243,11 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
         public override void ShowDefault()
         {
             this.ComBoxInit();
-            // The Index values given to the on and off options are 1 and 2.
+            // The Index values given to the on and off options of both radios are 1 and 2.
             this.Radio1stateOn.Index = 1;
             this.Radio1stateOff.Index = 2;
+            this.Radio2stateOn.Index = 1;
+            this.Radio2stateOff.Index = 2;
             this.ShowAllControlDefault();
 
             this.RadioRadio1.Checked = true;
@@ -294,11 +296,11 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
 
                 if (Radio1stateOff.Checked)
                 {
-                    _RadioEntityRadio1.State = GetControlValue(Radio1stateOn);
+                    _RadioEntityRadio1.State = GetControlValue(Radio1stateOff);
                 }
                 if (Radio1stateOn.Checked)
                 {
-                    _RadioEntityRadio1.State =GetControlValue(Radio1stateOff);
+                    _RadioEntityRadio1.State = GetControlValue(Radio1stateOn);
                 }
                 _RadioEntityRadio1.RTSThreshold = GetControlValue(Radio1RTSThreshold);
                 _RadioEntityRadio1.LoadBalancing = GetControlValue(Radio1LoadBalancing);
@@ -340,11 +342,11 @@ namespace WirelessPlugIn.WLAN.Administration.APManagement.RFManagement
 
                 if (Radio2stateOff.Checked)
                 {
-                    _RadioEntityRadio2.State = GetControlValue(Radio2stateOn);
+                    _RadioEntityRadio2.State = GetControlValue(Radio2stateOff);
                 }
                 if (Radio2stateOn.Checked)
                 {
-                    _RadioEntityRadio2.State = GetControlValue(Radio2stateOff);
+                    _RadioEntityRadio2.State = GetControlValue(Radio2stateOn);
                 }
                 _RadioEntityRadio2.RTSThreshold = GetControlValue(Radio2RTSThreshold);
                 _RadioEntityRadio2.LoadBalancing = GetControlValue(Radio2LoadBalancing);
