@@ -20,8 +20,7 @@ namespace MIB.WLAN.Switch
 		}
 	}
 	/// <summary>
-	/// This path's root segment is the DWS3026 constant, so it resolves to the same path as
-	/// ApCodeDownload3k.
+	/// Uses the 4026 root. Otherwise it matches ApCodeDownload3k.
 	/// </summary>
 	public class ApCodeDownload4k
 	{
@@ -33,7 +32,7 @@ namespace MIB.WLAN.Switch
 		{
 			XPath = new string[2]
 			{
-				MibDic.DWSSERIESWLANSWITCHMIB_DWS3026,
+				MibDic.DWSSERIESWLANSWITCHMIB_DWS4026,
 				"apCodeDownload"
 			};
 			Mibs = new WSwitchMib(XPath);
