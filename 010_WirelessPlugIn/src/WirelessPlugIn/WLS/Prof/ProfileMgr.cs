@@ -21,12 +21,14 @@ namespace WirelessPlugIn.WLS.Prof
     public class ProfileMgr
     {
         /// <summary>
-        /// This overload picks objects by walking the profile XML against ProfMap.Ht4k only,
-        /// whatever the profile's device type, and always sends to one fixed agent address.
+        /// This overload picks objects by walking the profile XML against the map of the profile's
+        /// device type (ProfMap.Ht3k for the 3000 series, ProfMap.Ht4k for the others, as Profile
+        /// picks its folder), and always sends to one fixed agent address.
         /// </summary>
         public static void Download(Profile prof)
         {
             XElement xroot = prof.GetProfXElement();
+            Hashtable has = (prof.DType == UIDeviceType.DWS3026 || prof.DType == UIDeviceType.DWS3024 || prof.DType == UIDeviceType.DWS3024L) ? ProfMap.Ht3k : ProfMap.Ht4k;
             var path = new Path();
             var objsPath = new List<Type>();
             foreach (var child in xroot.Elements())
@@ -34,7 +36,7 @@ namespace WirelessPlugIn.WLS.Prof
                 // Each top-level element starts from an empty path, so lookups see only that
                 // element's own chain of names.
                 path.Clear();
-                XWalk(objsPath, path, child);
+                XWalk(has, objsPath, path, child);
             }
             object obj;
 
@@ -145,7 +147,7 @@ namespace WirelessPlugIn.WLS.Prof
         /// down to xnode. Each Apend is matched by one Back on every return path after it, so the
         /// caller's path comes back unchanged.
         /// </summary>
-        private static void XWalk(List<Type> objsPath, Path path, XElement xnode)
+        private static void XWalk(Hashtable has, List<Type> objsPath, Path path, XElement xnode)
         {
             if (xnode == null)
             {
@@ -154,10 +156,10 @@ namespace WirelessPlugIn.WLS.Prof
             path.Apend(xnode.Name.ToString());
             // The lookup works because Path overrides Equals and GetHashCode by content, so a
             // newly built Path matches a key that holds the same names.
-            bool parentFlag = ProfMap.Ht4k.ContainsKey(path);
+            bool parentFlag = has.ContainsKey(path);
             if (parentFlag)
             {
-                objsPath.Add((Type)ProfMap.Ht4k[path]);
+                objsPath.Add((Type)has[path]);
             }
             IEnumerable<XElement> xchilds = xnode.Elements();
             if (xchilds.Count() <= 0)
@@ -167,7 +169,7 @@ namespace WirelessPlugIn.WLS.Prof
             }
             foreach (var xchild in xchilds)
             {
-                XWalk(objsPath, path, xchild);
+                XWalk(has, objsPath, path, xchild);
             }
             path.Back();
         }
