@@ -133,6 +133,26 @@ namespace Tests.WirelessPlugIn
             }
         }
 
+        [Fact]
+        public void SetBlankActsOnTheRightClickedNodeNotTheSelectedOne()
+        {
+            using (DWSFunctionsPage editor = Open(UIDataSource.DEFAULT, UIDeviceType.DWS3026, New("DWS-3026")))
+            {
+                TreeView lan = (TreeView)editor.Controls.Find("LANTree", true)[0];
+                TreeNode sntp = Leaves(editor, "LANTree").Single(n => n.Name == "SNTPSettings");
+                TreeNode ports = Leaves(editor, "LANTree").Single(n => n.Name == "VLANPortConfiguration");
+                DataGridView grid = (DataGridView)Visit(editor, ports).Controls.Find("dot1qPortVlanEntry", true)[0];
+                Control port = Visit(editor, sntp).Controls.Find("agentSntpClientPort", true)[0];
+                lan.SelectedNode = sntp;
+
+                typeof(DWSFunctionsPage).GetMethod("LANTree_NodeMouseClick_1", Own).Invoke(editor, new object[] { lan, new TreeNodeMouseClickEventArgs(ports, MouseButtons.Right, 1, 0, 0) });
+                Menu(editor, "setBlankToolStripMenuItem_Click");
+                Assert.Equal(0, grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                Assert.Equal("123", port.Text);
+                Discard(editor);
+            }
+        }
+
         private static ProfileInfo New(string typeName)
         {
             return new ProfileInfo { ProfileName = "editor " + Guid.NewGuid().ToString("N"), DeviceType = typeName, CreateTime = DateTime.Today };

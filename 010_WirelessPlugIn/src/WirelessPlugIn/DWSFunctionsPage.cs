@@ -308,9 +308,10 @@ namespace WirelessPlugIn
             {
                 if (DefaultPageState != WirelessPlugIn.WLS.UIDataSource.DEVICE)
                 {
-                    // A right click only attaches the Set Default / Set Blank menu. In DEVICE mode
-                    // no menu is attached, so device data cannot be reset or cleared from the
-                    // tree.
+                    // A right click selects the node, which Set Default / Set Blank act on, and
+                    // attaches their menu. In DEVICE mode no menu is attached, so device data
+                    // cannot be reset or cleared from the tree.
+                    LANTree.SelectedNode = e.Node;
                     LANTree.ContextMenuStrip = WLANRightMenu;
                 }
             }
@@ -658,6 +659,7 @@ namespace WirelessPlugIn
             {
                 if (DefaultPageState != WirelessPlugIn.WLS.UIDataSource.DEVICE)
                 {
+                    WLANTree.SelectedNode = e.Node;
                     WLANTree.ContextMenuStrip = WLANRightMenu;
                 }
             }
