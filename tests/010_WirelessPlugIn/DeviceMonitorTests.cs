@@ -12,6 +12,7 @@ using WirelessPlugIn.Discover;
 using WirelessPlugIn.Monitor;
 using Xunit;
 using APStatus = WirelessPlugIn.Monitor.APStatus;
+using MonitorTask = WirelessPlugIn.Monitor.MonitorTask;
 
 namespace Tests.WirelessPlugIn
 {
@@ -192,6 +193,19 @@ namespace Tests.WirelessPlugIn
                 Directory.SetCurrentDirectory(current);
                 resources.Delete(SwitchMac);
             }
+        }
+
+        [Fact]
+        public void AnExpiredTaskWhoseEndIsMovedLaterRunsAgain()
+        {
+            MonitorTask task = new MonitorTask("traffic", TaskType.SWITCH_TRAFFIC) { Start = DateTime.Now.AddHours(-2), End = DateTime.Now.AddHours(-1), Period = TimeSpan.FromHours(1) };
+            task.SetTimeStatus(false);
+            Assert.Equal((int)TaskStatusCode.EXPIRED, task.Status.Code);
+
+            task.End = DateTime.Now.AddHours(1);
+            ProfileEditorTests.Dismissing(() => task.SetTimeStatus(false));
+            Assert.Equal((int)TaskStatusCode.RUNNING, task.Status.Code);
+            task.Cancel();
         }
     }
 }

@@ -205,9 +205,8 @@ namespace WirelessPlugIn.Monitor
         /// <returns>是否成功</returns>
         public bool SetStatus(TaskStatus status)
         {
-            // Switches on the current status rather than the argument and never assigns it, so the
-            // result is true for every known code and the status does not change.
-            switch ((TaskStatusCode)Status.Code)
+            // A state with a known code becomes the task's status; any other is refused.
+            switch ((TaskStatusCode)status.Code)
             {
                 case TaskStatusCode.WAITING:
                 case TaskStatusCode.RUNNING:
@@ -215,6 +214,7 @@ namespace WirelessPlugIn.Monitor
                 case TaskStatusCode.CANCELLED:
                 case TaskStatusCode.FINISHED:
                 case TaskStatusCode.UNKNOWN:
+                    Status = status;
                     return true;
                 default:
                     return false;
