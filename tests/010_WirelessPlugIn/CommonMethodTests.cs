@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using WirelessPlugIn.Common;
 using Xunit;
 
@@ -37,6 +38,25 @@ namespace Tests.WirelessPlugIn
             {
                 Directory.Delete(folder, true);
             }
+        }
+
+        [Fact]
+        public void DevicesSortByTheirAddressesNumericValue()
+        {
+            // The Upgrade Firmware list sorts its IP Address column by this key.
+            DataTable table = new DataTable();
+            table.Columns.Add("IPaddress");
+            foreach (string address in new[] { "10.0.0.1", "not-an-address", "9.0.0.2", "192.168.0.1", "" })
+            {
+                table.Rows.Add(address);
+            }
+
+            CommonMethod.AddSortColumn(ref table);
+            table.DefaultView.Sort = "IPNumber";
+
+            // The malformed row gets no key and comes first; the rows after it still get theirs.
+            Assert.Equal(new[] { "not-an-address", "9.0.0.2", "10.0.0.1", "192.168.0.1", "" },
+                table.DefaultView.Cast<DataRowView>().Select(r => r["IPaddress"].ToString()));
         }
     }
 }

@@ -1306,7 +1306,7 @@ namespace WirelessPlugIn.Common
 
             if (!dt.Columns.Contains("IPNumber"))
             {
-                dt.Columns.Add(new DataColumn("IPNumber", Type.GetType("System.String")));
+                dt.Columns.Add(new DataColumn("IPNumber", Type.GetType("System.Int64")));
             }
 
             try
@@ -1326,9 +1326,12 @@ namespace WirelessPlugIn.Common
                             strIPArray[j] = strIPArray[j].PadLeft(3, '0');
                         }
                     }
-                    // The new column is typed String but is given an Int64, so the DataTable
-                    // stores it as text.
-                    dt.Rows[i]["IPNumber"] = Convert.ToInt64(string.Concat(strIPArray));
+                    // A malformed address gets no key, and the rows after it still get theirs.
+                    long ipNumber;
+                    if (Int64.TryParse(string.Concat(strIPArray), out ipNumber))
+                    {
+                        dt.Rows[i]["IPNumber"] = ipNumber;
+                    }
                 }
             }
             catch (System.Exception)
@@ -1349,7 +1352,7 @@ namespace WirelessPlugIn.Common
 
             if (!dt.Columns.Contains("IPNumber"))
             {
-                dt.Columns.Add(new DataColumn("IPNumber", Type.GetType("System.String")));
+                dt.Columns.Add(new DataColumn("IPNumber", Type.GetType("System.Int64")));
             }
 
             try
@@ -1371,7 +1374,11 @@ namespace WirelessPlugIn.Common
                     }
                     // This does the same as the overload above, but reads the column named by
                     // strIP rather than "IPaddress".
-                    dt.Rows[i]["IPNumber"] = Convert.ToInt64(string.Concat(strIPArray));
+                    long ipNumber;
+                    if (Int64.TryParse(string.Concat(strIPArray), out ipNumber))
+                    {
+                        dt.Rows[i]["IPNumber"] = ipNumber;
+                    }
                 }
             }
             catch (System.Exception)
